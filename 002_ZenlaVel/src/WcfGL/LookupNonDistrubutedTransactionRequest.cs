@@ -1,0 +1,104 @@
+namespace WcfGL
+{
+    using System.Runtime.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "LookupNonDistrubutedTransactionRequest", Namespace = "http://schemas.datacontract.org/2004/07/WcfGL")]
+    public class LookupNonDistrubutedTransactionRequest : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged
+    {
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+
+        private ZenlaVel.PS.Wcf.HostCommon.LookupOperator OperatorField;
+
+        private string WOIdField;
+
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this.extensionDataField;
+            }
+            set
+            {
+                this.extensionDataField = value;
+                this.RaisePropertyChanged("ExtensionData");
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ZenlaVel.PS.Wcf.HostCommon.LookupOperator Operator
+        {
+            get
+            {
+                return this.OperatorField;
+            }
+            set
+            {
+                this.OperatorField = value;
+                this.RaisePropertyChanged("Operator");
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string WOId
+        {
+            get
+            {
+                return this.WOIdField;
+            }
+            set
+            {
+                this.WOIdField = value;
+                this.RaisePropertyChanged("WOId");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        private static object _syncObject = new object();
+        private static System.Collections.Generic.Dictionary<string, System.ComponentModel.PropertyChangedEventArgs> _eventArgCache
+            = new System.Collections.Generic.Dictionary<string, System.ComponentModel.PropertyChangedEventArgs>();
+
+        protected virtual void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            System.ComponentModel.PropertyChangedEventArgs args = this.GetPropertyChangedEventArgs(propertyName);
+
+            if (propertyChanged != null)
+            {
+                propertyChanged(this, args);
+            }
+            this.AfterPropertyChanged(propertyName);
+        }
+
+        protected virtual System.ComponentModel.PropertyChangedEventArgs GetPropertyChangedEventArgs(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventArgs eventArgs = null;
+            bool lockTaken = false;
+            try
+            {
+                System.Threading.Monitor.Enter(_syncObject, ref lockTaken);
+
+                if (!_eventArgCache.TryGetValue(propertyName, out eventArgs))
+                {
+                    eventArgs = new System.ComponentModel.PropertyChangedEventArgs(propertyName);
+                    _eventArgCache.Add(propertyName, eventArgs);
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    System.Threading.Monitor.Exit(_syncObject);
+                }
+            }
+
+            return eventArgs;
+        }
+
+        protected virtual void AfterPropertyChanged(string propertyName)
+        {
+        }
+    }
+}

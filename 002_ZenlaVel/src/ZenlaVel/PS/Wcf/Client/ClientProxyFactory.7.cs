@@ -1,0 +1,517 @@
+using System;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+
+namespace ZenlaVel.PS.Wcf.Client
+{
+	public partial class ClientProxyFactory
+	{
+		/// <summary>
+		/// Builds a purchasing client with scheme, port, limits and timeouts set in code rather
+		/// than read from configuration. The caller owns the returned client and must close or
+		/// abort it. The timeout argument is not read here. Send and receive use the fixed
+		/// 60-minute value, and each call uses the 10-minute operation timeout set below.
+		/// </summary>
+		public static POServicesClient CreatePOServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
+		{
+			// The 60 minutes goes to both SendTimeout and ReceiveTimeout on the binding. Open and
+			// close get their own, much shorter limit.
+			TimeSpan receiveTimeout = TimeSpan.FromMinutes(60.0);
+			// 0.25 minutes is 15 seconds, so an unreachable server fails on open quickly instead
+			// of waiting out the long send limit.
+			TimeSpan timeSpan2 = TimeSpan.FromMinutes(0.25);
+			string text = "http://";
+			SecurityMode mode = SecurityMode.None;
+			// The scheme and the security mode must change together. An https address needs
+			// Transport security on the binding, and an http address needs None. Switching only
+			// one makes the address and binding disagree.
+			if (useSSL)
+			{
+				text = "https://";
+				mode = SecurityMode.Transport;
+			}
+			string text2 = string.Empty;
+			// With no port the URL has no ":port" part, and the scheme's default port applies (80
+			// for http, 443 for https).
+			if (port.HasValue)
+			{
+				text2 = string.Format(":{0}", port.Value);
+			}
+			string text3 = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IPOServices", text2, text, host);
+			Binding binding = null;
+			// Message and buffer limits are raised to int.MaxValue bytes, about 2 GiB, so large
+			// result sets are not rejected by the default quotas. String content is capped
+			// separately at 8388608 characters, which is 8 Mi.
+			binding = new WSHttpBinding(mode)
+			{
+				MaxBufferPoolSize = 2147483647L,
+				MaxReceivedMessageSize = 2147483647L,
+				ReaderQuotas = 
+				{
+					MaxArrayLength = int.MaxValue,
+					MaxStringContentLength = 8388608
+				}
+			};
+			binding.SendTimeout = receiveTimeout;
+			binding.ReceiveTimeout = receiveTimeout;
+			binding.OpenTimeout = timeSpan2;
+			binding.CloseTimeout = timeSpan2;
+			// The host string goes into the URI unchecked. An empty or malformed host makes this
+			// constructor throw UriFormatException.
+			EndpointAddress remoteAddress = new EndpointAddress(text3);
+			// CacheSetting is static per contract type, so it affects every IPOServices client in
+			// the process, not just this one. It is set before the client is constructed because
+			// the setting is fixed once a client of that type exists.
+			ClientBase<IPOServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
+			POServicesClient pOServicesClient = new POServicesClient(binding, remoteAddress);
+			// The per-call limit is 10 minutes, shorter than the 60-minute binding send timeout. A
+			// single operation therefore fails after 10 minutes even though the channel would
+			// allow longer.
+			pOServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
+			// CustomBehavior is one shared instance. When set, the same object is added to every
+			// client this factory creates. When null, no extra behavior is added.
+			if (ClientProxyFactory.CustomBehavior != null)
+			{
+				pOServicesClient.Endpoint.Behaviors.Add(ClientProxyFactory.CustomBehavior);
+			}
+			// Every operation in the contract gets the largest object-graph limit. This way deep
+			// or large data-contract graphs deserialize without hitting the default item count.
+			// Operations without a DataContractSerializer behavior are left as they are.
+			foreach (System.ServiceModel.Description.OperationDescription operationDescription in pOServicesClient.ChannelFactory.Endpoint.Contract.Operations)
+			{
+				System.ServiceModel.Description.DataContractSerializerOperationBehavior dataContractSerializerOperationBehavior = operationDescription.Behaviors.Find<System.ServiceModel.Description.DataContractSerializerOperationBehavior>();
+				if (dataContractSerializerOperationBehavior != null)
+				{
+					dataContractSerializerOperationBehavior.MaxItemsInObjectGraph = int.MaxValue;
+				}
+			}
+			return pOServicesClient;
+		}
+
+		/// <summary>
+		/// Uses the factory-wide TargetServer, Port, IsHttps and Timeout settings. Those must be
+		/// set before calling, or the URL is built from whatever values they currently hold.
+		/// </summary>
+		public static POServicesClient CreatePOServicesClient()
+		{
+			return ClientProxyFactory.CreatePOServicesClient(ClientProxyFactory.TargetServer, ClientProxyFactory.Port, ClientProxyFactory.IsHttps, ClientProxyFactory.Timeout);
+		}
+
+		/// <summary>
+		/// Same as the parameterless overload, but the caller supplies the timeout instead of the
+		/// static Timeout.
+		/// </summary>
+		public static POServicesClient CreatePOServicesClient(TimeSpan timeout)
+		{
+			return ClientProxyFactory.CreatePOServicesClient(ClientProxyFactory.TargetServer, ClientProxyFactory.Port, ClientProxyFactory.IsHttps, timeout);
+		}
+
+		/// <summary>
+		/// Same construction as CreatePOServicesClient, for the time-card contract. The only
+		/// difference is the contract name at the end of the endpoint path and the client type.
+		/// </summary>
+		public static PYTimeCardServicesClient CreatePYTimeCardServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
+		{
+			TimeSpan receiveTimeout = TimeSpan.FromMinutes(60.0);
+			TimeSpan timeSpan2 = TimeSpan.FromMinutes(0.25);
+			string text = "http://";
+			SecurityMode mode = SecurityMode.None;
+			if (useSSL)
+			{
+				text = "https://";
+				mode = SecurityMode.Transport;
+			}
+			string text2 = string.Empty;
+			if (port.HasValue)
+			{
+				text2 = string.Format(":{0}", port.Value);
+			}
+			// Placeholder order is scheme {1}, host {2}, port {0], as in the purchasing URL.
+			string text3 = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IPYTimeCardServices", text2, text, host);
+			Binding binding = null;
+			binding = new WSHttpBinding(mode)
+			{
+				MaxBufferPoolSize = 2147483647L,
+				MaxReceivedMessageSize = 2147483647L,
+				ReaderQuotas = 
+				{
+					MaxArrayLength = int.MaxValue,
+					MaxStringContentLength = 8388608
+				}
+			};
+			binding.SendTimeout = receiveTimeout;
+			binding.ReceiveTimeout = receiveTimeout;
+			binding.OpenTimeout = timeSpan2;
+			binding.CloseTimeout = timeSpan2;
+			EndpointAddress remoteAddress = new EndpointAddress(text3);
+			// Static per contract type: this applies to every IPYTimeCardServices client in the
+			// process.
+			ClientBase<IPYTimeCardServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
+			PYTimeCardServicesClient pYTimeCardServicesClient = new PYTimeCardServicesClient(binding, remoteAddress);
+			pYTimeCardServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
+			if (ClientProxyFactory.CustomBehavior != null)
+			{
+				pYTimeCardServicesClient.Endpoint.Behaviors.Add(ClientProxyFactory.CustomBehavior);
+			}
+			foreach (System.ServiceModel.Description.OperationDescription operationDescription in pYTimeCardServicesClient.ChannelFactory.Endpoint.Contract.Operations)
+			{
+				System.ServiceModel.Description.DataContractSerializerOperationBehavior dataContractSerializerOperationBehavior = operationDescription.Behaviors.Find<System.ServiceModel.Description.DataContractSerializerOperationBehavior>();
+				if (dataContractSerializerOperationBehavior != null)
+				{
+					dataContractSerializerOperationBehavior.MaxItemsInObjectGraph = int.MaxValue;
+				}
+			}
+			return pYTimeCardServicesClient;
+		}
+
+		public static PYTimeCardServicesClient CreatePYTimeCardServicesClient()
+		{
+			return ClientProxyFactory.CreatePYTimeCardServicesClient(ClientProxyFactory.TargetServer, ClientProxyFactory.Port, ClientProxyFactory.IsHttps, ClientProxyFactory.Timeout);
+		}
+
+		public static PYTimeCardServicesClient CreatePYTimeCardServicesClient(TimeSpan timeout)
+		{
+			return ClientProxyFactory.CreatePYTimeCardServicesClient(ClientProxyFactory.TargetServer, ClientProxyFactory.Port, ClientProxyFactory.IsHttps, timeout);
+		}
+
+		/// <summary>
+		/// Same construction as CreatePOServicesClient, for the payroll calendar contract.
+		/// </summary>
+		public static PYCalendarServicesClient CreatePYCalendarServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
+		{
+			TimeSpan receiveTimeout = TimeSpan.FromMinutes(60.0);
+			TimeSpan timeSpan2 = TimeSpan.FromMinutes(0.25);
+			string text = "http://";
+			SecurityMode mode = SecurityMode.None;
+			if (useSSL)
+			{
+				text = "https://";
+				mode = SecurityMode.Transport;
+			}
+			string text2 = string.Empty;
+			if (port.HasValue)
+			{
+				text2 = string.Format(":{0}", port.Value);
+			}
+			// Placeholder order is scheme {1}, host {2}, port {0}. Only the trailing contract name
+			// differs from the other factories.
+			string text3 = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IPYCalendarServices", text2, text, host);
+			Binding binding = null;
+			binding = new WSHttpBinding(mode)
+			{
+				MaxBufferPoolSize = 2147483647L,
+				MaxReceivedMessageSize = 2147483647L,
+				ReaderQuotas = 
+				{
+					MaxArrayLength = int.MaxValue,
+					MaxStringContentLength = 8388608
+				}
+			};
+			binding.SendTimeout = receiveTimeout;
+			binding.ReceiveTimeout = receiveTimeout;
+			binding.OpenTimeout = timeSpan2;
+			binding.CloseTimeout = timeSpan2;
+			EndpointAddress remoteAddress = new EndpointAddress(text3);
+			// Static per contract type: this applies to every IPYCalendarServices client in the
+			// process.
+			ClientBase<IPYCalendarServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
+			PYCalendarServicesClient pYCalendarServicesClient = new PYCalendarServicesClient(binding, remoteAddress);
+			pYCalendarServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
+			if (ClientProxyFactory.CustomBehavior != null)
+			{
+				pYCalendarServicesClient.Endpoint.Behaviors.Add(ClientProxyFactory.CustomBehavior);
+			}
+			foreach (System.ServiceModel.Description.OperationDescription operationDescription in pYCalendarServicesClient.ChannelFactory.Endpoint.Contract.Operations)
+			{
+				System.ServiceModel.Description.DataContractSerializerOperationBehavior dataContractSerializerOperationBehavior = operationDescription.Behaviors.Find<System.ServiceModel.Description.DataContractSerializerOperationBehavior>();
+				if (dataContractSerializerOperationBehavior != null)
+				{
+					dataContractSerializerOperationBehavior.MaxItemsInObjectGraph = int.MaxValue;
+				}
+			}
+			return pYCalendarServicesClient;
+		}
+
+		public static PYCalendarServicesClient CreatePYCalendarServicesClient()
+		{
+			return ClientProxyFactory.CreatePYCalendarServicesClient(ClientProxyFactory.TargetServer, ClientProxyFactory.Port, ClientProxyFactory.IsHttps, ClientProxyFactory.Timeout);
+		}
+
+		public static PYCalendarServicesClient CreatePYCalendarServicesClient(TimeSpan timeout)
+		{
+			return ClientProxyFactory.CreatePYCalendarServicesClient(ClientProxyFactory.TargetServer, ClientProxyFactory.Port, ClientProxyFactory.IsHttps, timeout);
+		}
+
+		/// <summary>
+		/// Same construction as CreatePOServicesClient, for the IPYCdhServices contract.
+		/// </summary>
+		public static PYCdhServicesClient CreatePYCdhServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
+		{
+			TimeSpan receiveTimeout = TimeSpan.FromMinutes(60.0);
+			TimeSpan timeSpan2 = TimeSpan.FromMinutes(0.25);
+			string text = "http://";
+			SecurityMode mode = SecurityMode.None;
+			if (useSSL)
+			{
+				text = "https://";
+				mode = SecurityMode.Transport;
+			}
+			string text2 = string.Empty;
+			if (port.HasValue)
+			{
+				text2 = string.Format(":{0}", port.Value);
+			}
+			// Placeholder order is scheme {1}, host {2}, port {0}. Only the trailing contract name
+			// differs from the other factories.
+			string text3 = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IPYCdhServices", text2, text, host);
+			Binding binding = null;
+			binding = new WSHttpBinding(mode)
+			{
+				MaxBufferPoolSize = 2147483647L,
+				MaxReceivedMessageSize = 2147483647L,
+				ReaderQuotas = 
+				{
+					MaxArrayLength = int.MaxValue,
+					MaxStringContentLength = 8388608
+				}
+			};
+			binding.SendTimeout = receiveTimeout;
+			binding.ReceiveTimeout = receiveTimeout;
+			binding.OpenTimeout = timeSpan2;
+			binding.CloseTimeout = timeSpan2;
+			EndpointAddress remoteAddress = new EndpointAddress(text3);
+			// Static per contract type: this applies to every IPYCdhServices client in the
+			// process.
+			ClientBase<IPYCdhServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
+			PYCdhServicesClient pYCdhServicesClient = new PYCdhServicesClient(binding, remoteAddress);
+			pYCdhServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
+			if (ClientProxyFactory.CustomBehavior != null)
+			{
+				pYCdhServicesClient.Endpoint.Behaviors.Add(ClientProxyFactory.CustomBehavior);
+			}
+			foreach (System.ServiceModel.Description.OperationDescription operationDescription in pYCdhServicesClient.ChannelFactory.Endpoint.Contract.Operations)
+			{
+				System.ServiceModel.Description.DataContractSerializerOperationBehavior dataContractSerializerOperationBehavior = operationDescription.Behaviors.Find<System.ServiceModel.Description.DataContractSerializerOperationBehavior>();
+				if (dataContractSerializerOperationBehavior != null)
+				{
+					dataContractSerializerOperationBehavior.MaxItemsInObjectGraph = int.MaxValue;
+				}
+			}
+			return pYCdhServicesClient;
+		}
+
+		public static PYCdhServicesClient CreatePYCdhServicesClient()
+		{
+			return ClientProxyFactory.CreatePYCdhServicesClient(ClientProxyFactory.TargetServer, ClientProxyFactory.Port, ClientProxyFactory.IsHttps, ClientProxyFactory.Timeout);
+		}
+
+		public static PYCdhServicesClient CreatePYCdhServicesClient(TimeSpan timeout)
+		{
+			return ClientProxyFactory.CreatePYCdhServicesClient(ClientProxyFactory.TargetServer, ClientProxyFactory.Port, ClientProxyFactory.IsHttps, timeout);
+		}
+
+		/// <summary>
+		/// Same construction as CreatePOServicesClient, for the pay-period contract.
+		/// </summary>
+		public static PYPayPeriodServicesClient CreatePYPayPeriodServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
+		{
+			TimeSpan receiveTimeout = TimeSpan.FromMinutes(60.0);
+			TimeSpan timeSpan2 = TimeSpan.FromMinutes(0.25);
+			string text = "http://";
+			SecurityMode mode = SecurityMode.None;
+			if (useSSL)
+			{
+				text = "https://";
+				mode = SecurityMode.Transport;
+			}
+			string text2 = string.Empty;
+			if (port.HasValue)
+			{
+				text2 = string.Format(":{0}", port.Value);
+			}
+			// Placeholder order is scheme {1}, host {2}, port {0}. Only the trailing contract name
+			// differs from the other factories.
+			string text3 = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IPYPayPeriodServices", text2, text, host);
+			Binding binding = null;
+			binding = new WSHttpBinding(mode)
+			{
+				MaxBufferPoolSize = 2147483647L,
+				MaxReceivedMessageSize = 2147483647L,
+				ReaderQuotas = 
+				{
+					MaxArrayLength = int.MaxValue,
+					MaxStringContentLength = 8388608
+				}
+			};
+			binding.SendTimeout = receiveTimeout;
+			binding.ReceiveTimeout = receiveTimeout;
+			binding.OpenTimeout = timeSpan2;
+			binding.CloseTimeout = timeSpan2;
+			EndpointAddress remoteAddress = new EndpointAddress(text3);
+			// Static per contract type: this applies to every IPYPayPeriodServices client in the
+			// process.
+			ClientBase<IPYPayPeriodServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
+			PYPayPeriodServicesClient pYPayPeriodServicesClient = new PYPayPeriodServicesClient(binding, remoteAddress);
+			pYPayPeriodServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
+			if (ClientProxyFactory.CustomBehavior != null)
+			{
+				pYPayPeriodServicesClient.Endpoint.Behaviors.Add(ClientProxyFactory.CustomBehavior);
+			}
+			foreach (System.ServiceModel.Description.OperationDescription operationDescription in pYPayPeriodServicesClient.ChannelFactory.Endpoint.Contract.Operations)
+			{
+				System.ServiceModel.Description.DataContractSerializerOperationBehavior dataContractSerializerOperationBehavior = operationDescription.Behaviors.Find<System.ServiceModel.Description.DataContractSerializerOperationBehavior>();
+				if (dataContractSerializerOperationBehavior != null)
+				{
+					dataContractSerializerOperationBehavior.MaxItemsInObjectGraph = int.MaxValue;
+				}
+			}
+			return pYPayPeriodServicesClient;
+		}
+
+		public static PYPayPeriodServicesClient CreatePYPayPeriodServicesClient()
+		{
+			return ClientProxyFactory.CreatePYPayPeriodServicesClient(ClientProxyFactory.TargetServer, ClientProxyFactory.Port, ClientProxyFactory.IsHttps, ClientProxyFactory.Timeout);
+		}
+
+		public static PYPayPeriodServicesClient CreatePYPayPeriodServicesClient(TimeSpan timeout)
+		{
+			return ClientProxyFactory.CreatePYPayPeriodServicesClient(ClientProxyFactory.TargetServer, ClientProxyFactory.Port, ClientProxyFactory.IsHttps, timeout);
+		}
+
+		/// <summary>
+		/// Same construction as CreatePOServicesClient, for the stock transaction contract.
+		/// </summary>
+		public static SITransactionServicesClient CreateSITransactionServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
+		{
+			TimeSpan receiveTimeout = TimeSpan.FromMinutes(60.0);
+			TimeSpan timeSpan2 = TimeSpan.FromMinutes(0.25);
+			string text = "http://";
+			SecurityMode mode = SecurityMode.None;
+			if (useSSL)
+			{
+				text = "https://";
+				mode = SecurityMode.Transport;
+			}
+			string text2 = string.Empty;
+			if (port.HasValue)
+			{
+				text2 = string.Format(":{0}", port.Value);
+			}
+			// Placeholder order is scheme {1}, host {2}, port {0}. Only the trailing contract name
+			// differs from the other factories.
+			string text3 = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/ISITransactionServices", text2, text, host);
+			Binding binding = null;
+			binding = new WSHttpBinding(mode)
+			{
+				MaxBufferPoolSize = 2147483647L,
+				MaxReceivedMessageSize = 2147483647L,
+				ReaderQuotas = 
+				{
+					MaxArrayLength = int.MaxValue,
+					MaxStringContentLength = 8388608
+				}
+			};
+			binding.SendTimeout = receiveTimeout;
+			binding.ReceiveTimeout = receiveTimeout;
+			binding.OpenTimeout = timeSpan2;
+			binding.CloseTimeout = timeSpan2;
+			EndpointAddress remoteAddress = new EndpointAddress(text3);
+			// Static per contract type: this applies to every ISITransactionServices client in the
+			// process.
+			ClientBase<ISITransactionServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
+			SITransactionServicesClient sITransactionServicesClient = new SITransactionServicesClient(binding, remoteAddress);
+			sITransactionServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
+			if (ClientProxyFactory.CustomBehavior != null)
+			{
+				sITransactionServicesClient.Endpoint.Behaviors.Add(ClientProxyFactory.CustomBehavior);
+			}
+			foreach (System.ServiceModel.Description.OperationDescription operationDescription in sITransactionServicesClient.ChannelFactory.Endpoint.Contract.Operations)
+			{
+				System.ServiceModel.Description.DataContractSerializerOperationBehavior dataContractSerializerOperationBehavior = operationDescription.Behaviors.Find<System.ServiceModel.Description.DataContractSerializerOperationBehavior>();
+				if (dataContractSerializerOperationBehavior != null)
+				{
+					dataContractSerializerOperationBehavior.MaxItemsInObjectGraph = int.MaxValue;
+				}
+			}
+			return sITransactionServicesClient;
+		}
+
+		public static SITransactionServicesClient CreateSITransactionServicesClient()
+		{
+			return ClientProxyFactory.CreateSITransactionServicesClient(ClientProxyFactory.TargetServer, ClientProxyFactory.Port, ClientProxyFactory.IsHttps, ClientProxyFactory.Timeout);
+		}
+
+		public static SITransactionServicesClient CreateSITransactionServicesClient(TimeSpan timeout)
+		{
+			return ClientProxyFactory.CreateSITransactionServicesClient(ClientProxyFactory.TargetServer, ClientProxyFactory.Port, ClientProxyFactory.IsHttps, timeout);
+		}
+
+		/// <summary>
+		/// Same construction as CreatePOServicesClient, for the inventory contract.
+		/// </summary>
+		public static SIInventoryServicesClient CreateSIInventoryServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
+		{
+			TimeSpan receiveTimeout = TimeSpan.FromMinutes(60.0);
+			TimeSpan timeSpan2 = TimeSpan.FromMinutes(0.25);
+			string text = "http://";
+			SecurityMode mode = SecurityMode.None;
+			if (useSSL)
+			{
+				text = "https://";
+				mode = SecurityMode.Transport;
+			}
+			string text2 = string.Empty;
+			if (port.HasValue)
+			{
+				text2 = string.Format(":{0}", port.Value);
+			}
+			// Placeholder order is scheme {1}, host {2}, port {0}. Only the trailing contract name
+			// differs from the other factories.
+			string text3 = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/ISIInventoryServices", text2, text, host);
+			Binding binding = null;
+			binding = new WSHttpBinding(mode)
+			{
+				MaxBufferPoolSize = 2147483647L,
+				MaxReceivedMessageSize = 2147483647L,
+				ReaderQuotas = 
+				{
+					MaxArrayLength = int.MaxValue,
+					MaxStringContentLength = 8388608
+				}
+			};
+			binding.SendTimeout = receiveTimeout;
+			binding.ReceiveTimeout = receiveTimeout;
+			binding.OpenTimeout = timeSpan2;
+			binding.CloseTimeout = timeSpan2;
+			EndpointAddress remoteAddress = new EndpointAddress(text3);
+			// Static per contract type: this applies to every ISIInventoryServices client in the
+			// process.
+			ClientBase<ISIInventoryServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
+			SIInventoryServicesClient sIInventoryServicesClient = new SIInventoryServicesClient(binding, remoteAddress);
+			sIInventoryServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
+			if (ClientProxyFactory.CustomBehavior != null)
+			{
+				sIInventoryServicesClient.Endpoint.Behaviors.Add(ClientProxyFactory.CustomBehavior);
+			}
+			foreach (System.ServiceModel.Description.OperationDescription operationDescription in sIInventoryServicesClient.ChannelFactory.Endpoint.Contract.Operations)
+			{
+				System.ServiceModel.Description.DataContractSerializerOperationBehavior dataContractSerializerOperationBehavior = operationDescription.Behaviors.Find<System.ServiceModel.Description.DataContractSerializerOperationBehavior>();
+				if (dataContractSerializerOperationBehavior != null)
+				{
+					dataContractSerializerOperationBehavior.MaxItemsInObjectGraph = int.MaxValue;
+				}
+			}
+			return sIInventoryServicesClient;
+		}
+
+		public static SIInventoryServicesClient CreateSIInventoryServicesClient()
+		{
+			return ClientProxyFactory.CreateSIInventoryServicesClient(ClientProxyFactory.TargetServer, ClientProxyFactory.Port, ClientProxyFactory.IsHttps, ClientProxyFactory.Timeout);
+		}
+
+		public static SIInventoryServicesClient CreateSIInventoryServicesClient(TimeSpan timeout)
+		{
+			return ClientProxyFactory.CreateSIInventoryServicesClient(ClientProxyFactory.TargetServer, ClientProxyFactory.Port, ClientProxyFactory.IsHttps, timeout);
+		}
+	}
+}

@@ -1,0 +1,858 @@
+namespace ZenlaVel.PS.Wcf.Client {
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class HRPositionSpecificServicesClient : System.ServiceModel.ClientBase<ZenlaVel.PS.Wcf.Client.IHRPositionSpecificServices>, ZenlaVel.PS.Wcf.Client.IHRPositionSpecificServices {
+        
+        private BeginOperationDelegate onBeginGetPositionDelegate;
+        
+        private EndOperationDelegate onEndGetPositionDelegate;
+        
+        private System.Threading.SendOrPostCallback onGetPositionCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginGetEmployeePositionSalariesDelegate;
+        
+        private EndOperationDelegate onEndGetEmployeePositionSalariesDelegate;
+        
+        private System.Threading.SendOrPostCallback onGetEmployeePositionSalariesCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginGetPositionEarningDistributionDelegate;
+        
+        private EndOperationDelegate onEndGetPositionEarningDistributionDelegate;
+        
+        private System.Threading.SendOrPostCallback onGetPositionEarningDistributionCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginGetExtEmpPayPositionsDelegate;
+        
+        private EndOperationDelegate onEndGetExtEmpPayPositionsDelegate;
+        
+        private System.Threading.SendOrPostCallback onGetExtEmpPayPositionsCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginGetBlindPositionSearchByCriteriaDelegate;
+        
+        private EndOperationDelegate onEndGetBlindPositionSearchByCriteriaDelegate;
+        
+        private System.Threading.SendOrPostCallback onGetBlindPositionSearchByCriteriaCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginGetBlindPositionSearchDelegate;
+        
+        private EndOperationDelegate onEndGetBlindPositionSearchDelegate;
+        
+        private System.Threading.SendOrPostCallback onGetBlindPositionSearchCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginGetAllPositionSearchDelegate;
+        
+        private EndOperationDelegate onEndGetAllPositionSearchDelegate;
+        
+        private System.Threading.SendOrPostCallback onGetAllPositionSearchCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginGetPositionSearchDelegate;
+        
+        private EndOperationDelegate onEndGetPositionSearchDelegate;
+        
+        private System.Threading.SendOrPostCallback onGetPositionSearchCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginGetPositionChangeDelegate;
+        
+        private EndOperationDelegate onEndGetPositionChangeDelegate;
+        
+        private System.Threading.SendOrPostCallback onGetPositionChangeCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginGetEmployeePositionTitleDelegate;
+        
+        private EndOperationDelegate onEndGetEmployeePositionTitleDelegate;
+        
+        private System.Threading.SendOrPostCallback onGetEmployeePositionTitleCompletedDelegate;
+
+        private System.EventHandler<GetPositionCompletedEventArgs> getPositionCompletedHandler;
+        
+        private System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs> getEmployeePositionSalariesCompletedHandler;
+        
+        private System.EventHandler<GetPositionEarningDistributionCompletedEventArgs> getPositionEarningDistributionCompletedHandler;
+        
+        private System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs> getExtEmpPayPositionsCompletedHandler;
+        
+        private System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs> getBlindPositionSearchByCriteriaCompletedHandler;
+        
+        private System.EventHandler<GetBlindPositionSearchCompletedEventArgs> getBlindPositionSearchCompletedHandler;
+        
+        private System.EventHandler<GetAllPositionSearchCompletedEventArgs> getAllPositionSearchCompletedHandler;
+        
+        private System.EventHandler<GetPositionSearchCompletedEventArgs> getPositionSearchCompletedHandler;
+        
+        private System.EventHandler<GetPositionChangeCompletedEventArgs> getPositionChangeCompletedHandler;
+        
+        private System.EventHandler<GetEmployeePositionTitleCompletedEventArgs> getEmployeePositionTitleCompletedHandler;
+        
+        public HRPositionSpecificServicesClient() {
+        }
+        
+        public HRPositionSpecificServicesClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public HRPositionSpecificServicesClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public HRPositionSpecificServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public HRPositionSpecificServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public event System.EventHandler<GetPositionCompletedEventArgs> GetPositionCompleted {
+            add {
+                System.EventHandler<GetPositionCompletedEventArgs> inValue = this.getPositionCompletedHandler;
+                System.EventHandler<GetPositionCompletedEventArgs> resVal;
+                do {
+                    resVal = inValue;
+                    System.EventHandler<GetPositionCompletedEventArgs> outVal = ((System.EventHandler<GetPositionCompletedEventArgs>)(System.Delegate.Combine(resVal, value)));
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getPositionCompletedHandler, outVal, resVal);
+                } while (((object)inValue != (object)resVal));
+            }
+            remove {
+                System.EventHandler<GetPositionCompletedEventArgs> inValue = this.getPositionCompletedHandler;
+                System.EventHandler<GetPositionCompletedEventArgs> resVal;
+                do {
+                    resVal = inValue;
+                    System.EventHandler<GetPositionCompletedEventArgs> outVal = ((System.EventHandler<GetPositionCompletedEventArgs>)(System.Delegate.Remove(resVal, value)));
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getPositionCompletedHandler, outVal, resVal);
+                } while (((object)inValue != (object)resVal));
+            }
+        }
+        
+        public event System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs> GetEmployeePositionSalariesCompleted {
+            add {
+                System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs> inValue = this.getEmployeePositionSalariesCompletedHandler;
+                System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs> resVal;
+                do {
+                    resVal = inValue;
+                    System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs> outVal = ((System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs>)(System.Delegate.Combine(resVal, value)));
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getEmployeePositionSalariesCompletedHandler, outVal, resVal);
+                } while (((object)inValue != (object)resVal));
+            }
+            remove {
+                System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs> inValue = this.getEmployeePositionSalariesCompletedHandler;
+                System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs> resVal;
+                do {
+                    resVal = inValue;
+                    System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs> outVal = ((System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs>)(System.Delegate.Remove(resVal, value)));
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getEmployeePositionSalariesCompletedHandler, outVal, resVal);
+                } while (((object)inValue != (object)resVal));
+            }
+        }
+
+        public event System.EventHandler<GetPositionEarningDistributionCompletedEventArgs> GetPositionEarningDistributionCompleted {
+            add {
+                System.EventHandler<GetPositionEarningDistributionCompletedEventArgs> inValue = this.getPositionEarningDistributionCompletedHandler;
+                System.EventHandler<GetPositionEarningDistributionCompletedEventArgs> resVal;
+                do {
+                    resVal = inValue;
+                    System.EventHandler<GetPositionEarningDistributionCompletedEventArgs> outVal = ((System.EventHandler<GetPositionEarningDistributionCompletedEventArgs>)(System.Delegate.Combine(resVal, value)));
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getPositionEarningDistributionCompletedHandler, outVal, resVal);
+                } while (((object)inValue != (object)resVal));
+            }
+            remove {
+                System.EventHandler<GetPositionEarningDistributionCompletedEventArgs> inValue = this.getPositionEarningDistributionCompletedHandler;
+                System.EventHandler<GetPositionEarningDistributionCompletedEventArgs> resVal;
+                do {
+                    resVal = inValue;
+                    System.EventHandler<GetPositionEarningDistributionCompletedEventArgs> outVal = ((System.EventHandler<GetPositionEarningDistributionCompletedEventArgs>)(System.Delegate.Remove(resVal, value)));
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getPositionEarningDistributionCompletedHandler, outVal, resVal);
+                } while (((object)inValue != (object)resVal));
+            }
+        }
+        
+        public event System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs> GetExtEmpPayPositionsCompleted {
+            add {
+                System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs> inValue = this.getExtEmpPayPositionsCompletedHandler;
+                System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs> resVal;
+                do {
+                    resVal = inValue;
+                    System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs> outVal = ((System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs>)(System.Delegate.Combine(resVal, value)));
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getExtEmpPayPositionsCompletedHandler, outVal, resVal);
+                } while (((object)inValue != (object)resVal));
+            }
+            remove {
+                System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs> inValue = this.getExtEmpPayPositionsCompletedHandler;
+                System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs> resVal;
+                do {
+                    resVal = inValue;
+                    System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs> outVal = ((System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs>)(System.Delegate.Remove(resVal, value)));
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getExtEmpPayPositionsCompletedHandler, outVal, resVal);
+                } while (((object)inValue != (object)resVal));
+            }
+        }
+
+        public event System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs> GetBlindPositionSearchByCriteriaCompleted {
+            add {
+                System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs> inValue = this.getBlindPositionSearchByCriteriaCompletedHandler;
+                System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs> resVal;
+                do {
+                    resVal = inValue;
+                    System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs> outVal = ((System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs>)(System.Delegate.Combine(resVal, value)));
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getBlindPositionSearchByCriteriaCompletedHandler, outVal, resVal);
+                } while (((object)inValue != (object)resVal));
+            }
+            remove {
+                System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs> inValue = this.getBlindPositionSearchByCriteriaCompletedHandler;
+                System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs> resVal;
+                do {
+                    resVal = inValue;
+                    System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs> outVal = ((System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs>)(System.Delegate.Remove(resVal, value)));
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getBlindPositionSearchByCriteriaCompletedHandler, outVal, resVal);
+                } while (((object)inValue != (object)resVal));
+            }
+        }
+        
+        public event System.EventHandler<GetBlindPositionSearchCompletedEventArgs> GetBlindPositionSearchCompleted {
+            add {
+                System.EventHandler<GetBlindPositionSearchCompletedEventArgs> inValue = this.getBlindPositionSearchCompletedHandler;
+                System.EventHandler<GetBlindPositionSearchCompletedEventArgs> resVal;
+                do {
+                    resVal = inValue;
+                    System.EventHandler<GetBlindPositionSearchCompletedEventArgs> outVal = ((System.EventHandler<GetBlindPositionSearchCompletedEventArgs>)(System.Delegate.Combine(resVal, value)));
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getBlindPositionSearchCompletedHandler, outVal, resVal);
+                } while (((object)inValue != (object)resVal));
+            }
+            remove {
+                System.EventHandler<GetBlindPositionSearchCompletedEventArgs> inValue = this.getBlindPositionSearchCompletedHandler;
+                System.EventHandler<GetBlindPositionSearchCompletedEventArgs> resVal;
+                do {
+                    resVal = inValue;
+                    System.EventHandler<GetBlindPositionSearchCompletedEventArgs> outVal = ((System.EventHandler<GetBlindPositionSearchCompletedEventArgs>)(System.Delegate.Remove(resVal, value)));
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getBlindPositionSearchCompletedHandler, outVal, resVal);
+                } while (((object)inValue != (object)resVal));
+            }
+        }
+        
+        public event System.EventHandler<GetAllPositionSearchCompletedEventArgs> GetAllPositionSearchCompleted {
+            add {
+                System.EventHandler<GetAllPositionSearchCompletedEventArgs> inValue = this.getAllPositionSearchCompletedHandler;
+                System.EventHandler<GetAllPositionSearchCompletedEventArgs> resVal;
+                do {
+                    resVal = inValue;
+                    System.EventHandler<GetAllPositionSearchCompletedEventArgs> outVal = ((System.EventHandler<GetAllPositionSearchCompletedEventArgs>)(System.Delegate.Combine(resVal, value)));
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getAllPositionSearchCompletedHandler, outVal, resVal);
+                } while (((object)inValue != (object)resVal));
+            }
+            remove {
+                System.EventHandler<GetAllPositionSearchCompletedEventArgs> inValue = this.getAllPositionSearchCompletedHandler;
+                System.EventHandler<GetAllPositionSearchCompletedEventArgs> resVal;
+                do {
+                    resVal = inValue;
+                    System.EventHandler<GetAllPositionSearchCompletedEventArgs> outVal = ((System.EventHandler<GetAllPositionSearchCompletedEventArgs>)(System.Delegate.Remove(resVal, value)));
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getAllPositionSearchCompletedHandler, outVal, resVal);
+                } while (((object)inValue != (object)resVal));
+            }
+        }
+
+        public event System.EventHandler<GetPositionSearchCompletedEventArgs> GetPositionSearchCompleted {
+            add {
+                System.EventHandler<GetPositionSearchCompletedEventArgs> inValue = this.getPositionSearchCompletedHandler;
+                System.EventHandler<GetPositionSearchCompletedEventArgs> resVal;
+                do {
+                    resVal = inValue;
+                    System.EventHandler<GetPositionSearchCompletedEventArgs> outVal = ((System.EventHandler<GetPositionSearchCompletedEventArgs>)(System.Delegate.Combine(resVal, value)));
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getPositionSearchCompletedHandler, outVal, resVal);
+                } while (((object)inValue != (object)resVal));
+            }
+            remove {
+                System.EventHandler<GetPositionSearchCompletedEventArgs> inValue = this.getPositionSearchCompletedHandler;
+                System.EventHandler<GetPositionSearchCompletedEventArgs> resVal;
+                do {
+                    resVal = inValue;
+                    System.EventHandler<GetPositionSearchCompletedEventArgs> outVal = ((System.EventHandler<GetPositionSearchCompletedEventArgs>)(System.Delegate.Remove(resVal, value)));
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getPositionSearchCompletedHandler, outVal, resVal);
+                } while (((object)inValue != (object)resVal));
+            }
+        }
+
+        public event System.EventHandler<GetPositionChangeCompletedEventArgs> GetPositionChangeCompleted {
+            add {
+                System.EventHandler<GetPositionChangeCompletedEventArgs> inValue = this.getPositionChangeCompletedHandler;
+                System.EventHandler<GetPositionChangeCompletedEventArgs> resVal;
+                do {
+                    resVal = inValue;
+                    System.EventHandler<GetPositionChangeCompletedEventArgs> outVal = ((System.EventHandler<GetPositionChangeCompletedEventArgs>)(System.Delegate.Combine(resVal, value)));
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getPositionChangeCompletedHandler, outVal, resVal);
+                } while (((object)inValue != (object)resVal));
+            }
+            remove {
+                System.EventHandler<GetPositionChangeCompletedEventArgs> inValue = this.getPositionChangeCompletedHandler;
+                System.EventHandler<GetPositionChangeCompletedEventArgs> resVal;
+                do {
+                    resVal = inValue;
+                    System.EventHandler<GetPositionChangeCompletedEventArgs> outVal = ((System.EventHandler<GetPositionChangeCompletedEventArgs>)(System.Delegate.Remove(resVal, value)));
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getPositionChangeCompletedHandler, outVal, resVal);
+                } while (((object)inValue != (object)resVal));
+            }
+        }
+
+        public event System.EventHandler<GetEmployeePositionTitleCompletedEventArgs> GetEmployeePositionTitleCompleted {
+            add {
+                System.EventHandler<GetEmployeePositionTitleCompletedEventArgs> inValue = this.getEmployeePositionTitleCompletedHandler;
+                System.EventHandler<GetEmployeePositionTitleCompletedEventArgs> resVal;
+                do {
+                    resVal = inValue;
+                    System.EventHandler<GetEmployeePositionTitleCompletedEventArgs> outVal = ((System.EventHandler<GetEmployeePositionTitleCompletedEventArgs>)(System.Delegate.Combine(resVal, value)));
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getEmployeePositionTitleCompletedHandler, outVal, resVal);
+                } while (((object)inValue != (object)resVal));
+            }
+            remove {
+                System.EventHandler<GetEmployeePositionTitleCompletedEventArgs> inValue = this.getEmployeePositionTitleCompletedHandler;
+                System.EventHandler<GetEmployeePositionTitleCompletedEventArgs> resVal;
+                do {
+                    resVal = inValue;
+                    System.EventHandler<GetEmployeePositionTitleCompletedEventArgs> outVal = ((System.EventHandler<GetEmployeePositionTitleCompletedEventArgs>)(System.Delegate.Remove(resVal, value)));
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getEmployeePositionTitleCompletedHandler, outVal, resVal);
+                } while (((object)inValue != (object)resVal));
+            }
+        }
+        
+        public ZenlaVel.PS.WcfHR.PositionResponse[] GetPosition(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionRequest request) {
+            return base.Channel.GetPosition(ref context, request);
+        }
+
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginGetPosition(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetPosition(ref context, request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public ZenlaVel.PS.WcfHR.PositionResponse[] EndGetPosition(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+            return base.Channel.EndGetPosition(ref context, result);
+        }
+
+        private System.IAsyncResult OnBeginGetPosition(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
+            ZenlaVel.PS.WcfHR.PositionRequest request = ((ZenlaVel.PS.WcfHR.PositionRequest)(inValues[1]));
+            return this.BeginGetPosition(ref context, request, callback, asyncState);
+        }
+        
+        private object[] OnEndGetPosition(System.IAsyncResult result) {
+            ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
+            ZenlaVel.PS.WcfHR.PositionResponse[] retVal = this.EndGetPosition(ref context, result);
+            return new object[] {
+                    context,
+                    retVal};
+        }
+        
+        private void OnGetPositionCompleted(object state) {
+            if ((this.getPositionCompletedHandler != null)) {
+                System.ServiceModel.ClientBase<IHRPositionSpecificServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IHRPositionSpecificServices>.InvokeAsyncCompletedEventArgs)(state));
+                this.getPositionCompletedHandler(this, new GetPositionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetPositionAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionRequest request) {
+            this.GetPositionAsync(context, request, null);
+        }
+        
+        public void GetPositionAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionRequest request, object userState) {
+            if ((this.onBeginGetPositionDelegate == null)) {
+                this.onBeginGetPositionDelegate = new BeginOperationDelegate(this.OnBeginGetPosition);
+            }
+            if ((this.onEndGetPositionDelegate == null)) {
+                this.onEndGetPositionDelegate = new EndOperationDelegate(this.OnEndGetPosition);
+            }
+            if ((this.onGetPositionCompletedDelegate == null)) {
+                this.onGetPositionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetPositionCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetPositionDelegate, new object[] {
+                        context,
+                        request}, this.onEndGetPositionDelegate, this.onGetPositionCompletedDelegate, userState);
+        }
+        
+        public ZenlaVel.PS.WcfHR.EmployeePositionSalariesResponse[] GetEmployeePositionSalaries(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.EmployeePositionSalariesRequest request) {
+            return base.Channel.GetEmployeePositionSalaries(ref context, request);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginGetEmployeePositionSalaries(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.EmployeePositionSalariesRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetEmployeePositionSalaries(ref context, request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public ZenlaVel.PS.WcfHR.EmployeePositionSalariesResponse[] EndGetEmployeePositionSalaries(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+            return base.Channel.EndGetEmployeePositionSalaries(ref context, result);
+        }
+
+        private System.IAsyncResult OnBeginGetEmployeePositionSalaries(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
+            ZenlaVel.PS.WcfHR.EmployeePositionSalariesRequest request = ((ZenlaVel.PS.WcfHR.EmployeePositionSalariesRequest)(inValues[1]));
+            return this.BeginGetEmployeePositionSalaries(ref context, request, callback, asyncState);
+        }
+        
+        private object[] OnEndGetEmployeePositionSalaries(System.IAsyncResult result) {
+            ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
+            ZenlaVel.PS.WcfHR.EmployeePositionSalariesResponse[] retVal = this.EndGetEmployeePositionSalaries(ref context, result);
+            return new object[] {
+                    context,
+                    retVal};
+        }
+        
+        private void OnGetEmployeePositionSalariesCompleted(object state) {
+            if ((this.getEmployeePositionSalariesCompletedHandler != null)) {
+                System.ServiceModel.ClientBase<IHRPositionSpecificServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IHRPositionSpecificServices>.InvokeAsyncCompletedEventArgs)(state));
+                this.getEmployeePositionSalariesCompletedHandler(this, new GetEmployeePositionSalariesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetEmployeePositionSalariesAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.EmployeePositionSalariesRequest request) {
+            this.GetEmployeePositionSalariesAsync(context, request, null);
+        }
+        
+        public void GetEmployeePositionSalariesAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.EmployeePositionSalariesRequest request, object userState) {
+            if ((this.onBeginGetEmployeePositionSalariesDelegate == null)) {
+                this.onBeginGetEmployeePositionSalariesDelegate = new BeginOperationDelegate(this.OnBeginGetEmployeePositionSalaries);
+            }
+            if ((this.onEndGetEmployeePositionSalariesDelegate == null)) {
+                this.onEndGetEmployeePositionSalariesDelegate = new EndOperationDelegate(this.OnEndGetEmployeePositionSalaries);
+            }
+            if ((this.onGetEmployeePositionSalariesCompletedDelegate == null)) {
+                this.onGetEmployeePositionSalariesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetEmployeePositionSalariesCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetEmployeePositionSalariesDelegate, new object[] {
+                        context,
+                        request}, this.onEndGetEmployeePositionSalariesDelegate, this.onGetEmployeePositionSalariesCompletedDelegate, userState);
+        }
+        
+        public ZenlaVel.PS.WcfHR.PositionEarningDistributionResponse[] GetPositionEarningDistribution(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionEarningDistributionRequest request) {
+            return base.Channel.GetPositionEarningDistribution(ref context, request);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginGetPositionEarningDistribution(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionEarningDistributionRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetPositionEarningDistribution(ref context, request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public ZenlaVel.PS.WcfHR.PositionEarningDistributionResponse[] EndGetPositionEarningDistribution(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+            return base.Channel.EndGetPositionEarningDistribution(ref context, result);
+        }
+
+        private System.IAsyncResult OnBeginGetPositionEarningDistribution(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
+            ZenlaVel.PS.WcfHR.PositionEarningDistributionRequest request = ((ZenlaVel.PS.WcfHR.PositionEarningDistributionRequest)(inValues[1]));
+            return this.BeginGetPositionEarningDistribution(ref context, request, callback, asyncState);
+        }
+        
+        private object[] OnEndGetPositionEarningDistribution(System.IAsyncResult result) {
+            ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
+            ZenlaVel.PS.WcfHR.PositionEarningDistributionResponse[] retVal = this.EndGetPositionEarningDistribution(ref context, result);
+            return new object[] {
+                    context,
+                    retVal};
+        }
+        
+        private void OnGetPositionEarningDistributionCompleted(object state) {
+            if ((this.getPositionEarningDistributionCompletedHandler != null)) {
+                System.ServiceModel.ClientBase<IHRPositionSpecificServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IHRPositionSpecificServices>.InvokeAsyncCompletedEventArgs)(state));
+                this.getPositionEarningDistributionCompletedHandler(this, new GetPositionEarningDistributionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetPositionEarningDistributionAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionEarningDistributionRequest request) {
+            this.GetPositionEarningDistributionAsync(context, request, null);
+        }
+        
+        public void GetPositionEarningDistributionAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionEarningDistributionRequest request, object userState) {
+            if ((this.onBeginGetPositionEarningDistributionDelegate == null)) {
+                this.onBeginGetPositionEarningDistributionDelegate = new BeginOperationDelegate(this.OnBeginGetPositionEarningDistribution);
+            }
+            if ((this.onEndGetPositionEarningDistributionDelegate == null)) {
+                this.onEndGetPositionEarningDistributionDelegate = new EndOperationDelegate(this.OnEndGetPositionEarningDistribution);
+            }
+            if ((this.onGetPositionEarningDistributionCompletedDelegate == null)) {
+                this.onGetPositionEarningDistributionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetPositionEarningDistributionCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetPositionEarningDistributionDelegate, new object[] {
+                        context,
+                        request}, this.onEndGetPositionEarningDistributionDelegate, this.onGetPositionEarningDistributionCompletedDelegate, userState);
+        }
+        
+        public ZenlaVel.PS.WcfHR.ExtEmpPayPositionsResponse[] GetExtEmpPayPositions(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.ExtEmpPayPositionsRequest request) {
+            return base.Channel.GetExtEmpPayPositions(ref context, request);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginGetExtEmpPayPositions(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.ExtEmpPayPositionsRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetExtEmpPayPositions(ref context, request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public ZenlaVel.PS.WcfHR.ExtEmpPayPositionsResponse[] EndGetExtEmpPayPositions(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+            return base.Channel.EndGetExtEmpPayPositions(ref context, result);
+        }
+
+        private System.IAsyncResult OnBeginGetExtEmpPayPositions(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
+            ZenlaVel.PS.WcfHR.ExtEmpPayPositionsRequest request = ((ZenlaVel.PS.WcfHR.ExtEmpPayPositionsRequest)(inValues[1]));
+            return this.BeginGetExtEmpPayPositions(ref context, request, callback, asyncState);
+        }
+        
+        private object[] OnEndGetExtEmpPayPositions(System.IAsyncResult result) {
+            ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
+            ZenlaVel.PS.WcfHR.ExtEmpPayPositionsResponse[] retVal = this.EndGetExtEmpPayPositions(ref context, result);
+            return new object[] {
+                    context,
+                    retVal};
+        }
+        
+        private void OnGetExtEmpPayPositionsCompleted(object state) {
+            if ((this.getExtEmpPayPositionsCompletedHandler != null)) {
+                System.ServiceModel.ClientBase<IHRPositionSpecificServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IHRPositionSpecificServices>.InvokeAsyncCompletedEventArgs)(state));
+                this.getExtEmpPayPositionsCompletedHandler(this, new GetExtEmpPayPositionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetExtEmpPayPositionsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.ExtEmpPayPositionsRequest request) {
+            this.GetExtEmpPayPositionsAsync(context, request, null);
+        }
+        
+        public void GetExtEmpPayPositionsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.ExtEmpPayPositionsRequest request, object userState) {
+            if ((this.onBeginGetExtEmpPayPositionsDelegate == null)) {
+                this.onBeginGetExtEmpPayPositionsDelegate = new BeginOperationDelegate(this.OnBeginGetExtEmpPayPositions);
+            }
+            if ((this.onEndGetExtEmpPayPositionsDelegate == null)) {
+                this.onEndGetExtEmpPayPositionsDelegate = new EndOperationDelegate(this.OnEndGetExtEmpPayPositions);
+            }
+            if ((this.onGetExtEmpPayPositionsCompletedDelegate == null)) {
+                this.onGetExtEmpPayPositionsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetExtEmpPayPositionsCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetExtEmpPayPositionsDelegate, new object[] {
+                        context,
+                        request}, this.onEndGetExtEmpPayPositionsDelegate, this.onGetExtEmpPayPositionsCompletedDelegate, userState);
+        }
+        
+        public ZenlaVel.PS.WcfHR.BlindPositionSearchResponse[] GetBlindPositionSearchByCriteria(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.BlindPositionSearchByCriteriaRequest request) {
+            return base.Channel.GetBlindPositionSearchByCriteria(ref context, request);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginGetBlindPositionSearchByCriteria(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.BlindPositionSearchByCriteriaRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetBlindPositionSearchByCriteria(ref context, request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public ZenlaVel.PS.WcfHR.BlindPositionSearchResponse[] EndGetBlindPositionSearchByCriteria(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+            return base.Channel.EndGetBlindPositionSearchByCriteria(ref context, result);
+        }
+
+        private System.IAsyncResult OnBeginGetBlindPositionSearchByCriteria(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
+            ZenlaVel.PS.WcfHR.BlindPositionSearchByCriteriaRequest request = ((ZenlaVel.PS.WcfHR.BlindPositionSearchByCriteriaRequest)(inValues[1]));
+            return this.BeginGetBlindPositionSearchByCriteria(ref context, request, callback, asyncState);
+        }
+        
+        private object[] OnEndGetBlindPositionSearchByCriteria(System.IAsyncResult result) {
+            ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
+            ZenlaVel.PS.WcfHR.BlindPositionSearchResponse[] retVal = this.EndGetBlindPositionSearchByCriteria(ref context, result);
+            return new object[] {
+                    context,
+                    retVal};
+        }
+        
+        private void OnGetBlindPositionSearchByCriteriaCompleted(object state) {
+            if ((this.getBlindPositionSearchByCriteriaCompletedHandler != null)) {
+                System.ServiceModel.ClientBase<IHRPositionSpecificServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IHRPositionSpecificServices>.InvokeAsyncCompletedEventArgs)(state));
+                this.getBlindPositionSearchByCriteriaCompletedHandler(this, new GetBlindPositionSearchByCriteriaCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetBlindPositionSearchByCriteriaAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.BlindPositionSearchByCriteriaRequest request) {
+            this.GetBlindPositionSearchByCriteriaAsync(context, request, null);
+        }
+        
+        public void GetBlindPositionSearchByCriteriaAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.BlindPositionSearchByCriteriaRequest request, object userState) {
+            if ((this.onBeginGetBlindPositionSearchByCriteriaDelegate == null)) {
+                this.onBeginGetBlindPositionSearchByCriteriaDelegate = new BeginOperationDelegate(this.OnBeginGetBlindPositionSearchByCriteria);
+            }
+            if ((this.onEndGetBlindPositionSearchByCriteriaDelegate == null)) {
+                this.onEndGetBlindPositionSearchByCriteriaDelegate = new EndOperationDelegate(this.OnEndGetBlindPositionSearchByCriteria);
+            }
+            if ((this.onGetBlindPositionSearchByCriteriaCompletedDelegate == null)) {
+                this.onGetBlindPositionSearchByCriteriaCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetBlindPositionSearchByCriteriaCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetBlindPositionSearchByCriteriaDelegate, new object[] {
+                        context,
+                        request}, this.onEndGetBlindPositionSearchByCriteriaDelegate, this.onGetBlindPositionSearchByCriteriaCompletedDelegate, userState);
+        }
+        
+        public ZenlaVel.PS.WcfHR.BlindPositionSearchResponse[] GetBlindPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.BlindPositionSearchRequest request) {
+            return base.Channel.GetBlindPositionSearch(ref context, request);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginGetBlindPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.BlindPositionSearchRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetBlindPositionSearch(ref context, request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public ZenlaVel.PS.WcfHR.BlindPositionSearchResponse[] EndGetBlindPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+            return base.Channel.EndGetBlindPositionSearch(ref context, result);
+        }
+
+        private System.IAsyncResult OnBeginGetBlindPositionSearch(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
+            ZenlaVel.PS.WcfHR.BlindPositionSearchRequest request = ((ZenlaVel.PS.WcfHR.BlindPositionSearchRequest)(inValues[1]));
+            return this.BeginGetBlindPositionSearch(ref context, request, callback, asyncState);
+        }
+        
+        private object[] OnEndGetBlindPositionSearch(System.IAsyncResult result) {
+            ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
+            ZenlaVel.PS.WcfHR.BlindPositionSearchResponse[] retVal = this.EndGetBlindPositionSearch(ref context, result);
+            return new object[] {
+                    context,
+                    retVal};
+        }
+        
+        private void OnGetBlindPositionSearchCompleted(object state) {
+            if ((this.getBlindPositionSearchCompletedHandler != null)) {
+                System.ServiceModel.ClientBase<IHRPositionSpecificServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IHRPositionSpecificServices>.InvokeAsyncCompletedEventArgs)(state));
+                this.getBlindPositionSearchCompletedHandler(this, new GetBlindPositionSearchCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+
+        public void GetBlindPositionSearchAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.BlindPositionSearchRequest request) {
+            this.GetBlindPositionSearchAsync(context, request, null);
+        }
+        
+        public void GetBlindPositionSearchAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.BlindPositionSearchRequest request, object userState) {
+            if ((this.onBeginGetBlindPositionSearchDelegate == null)) {
+                this.onBeginGetBlindPositionSearchDelegate = new BeginOperationDelegate(this.OnBeginGetBlindPositionSearch);
+            }
+            if ((this.onEndGetBlindPositionSearchDelegate == null)) {
+                this.onEndGetBlindPositionSearchDelegate = new EndOperationDelegate(this.OnEndGetBlindPositionSearch);
+            }
+            if ((this.onGetBlindPositionSearchCompletedDelegate == null)) {
+                this.onGetBlindPositionSearchCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetBlindPositionSearchCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetBlindPositionSearchDelegate, new object[] {
+                        context,
+                        request}, this.onEndGetBlindPositionSearchDelegate, this.onGetBlindPositionSearchCompletedDelegate, userState);
+        }
+        
+        public ZenlaVel.PS.WcfHR.PositionSearchResponse[] GetAllPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionSearchRequest request) {
+            return base.Channel.GetAllPositionSearch(ref context, request);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginGetAllPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionSearchRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetAllPositionSearch(ref context, request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public ZenlaVel.PS.WcfHR.PositionSearchResponse[] EndGetAllPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+            return base.Channel.EndGetAllPositionSearch(ref context, result);
+        }
+
+        private System.IAsyncResult OnBeginGetAllPositionSearch(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
+            ZenlaVel.PS.WcfHR.PositionSearchRequest request = ((ZenlaVel.PS.WcfHR.PositionSearchRequest)(inValues[1]));
+            return this.BeginGetAllPositionSearch(ref context, request, callback, asyncState);
+        }
+        
+        private object[] OnEndGetAllPositionSearch(System.IAsyncResult result) {
+            ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
+            ZenlaVel.PS.WcfHR.PositionSearchResponse[] retVal = this.EndGetAllPositionSearch(ref context, result);
+            return new object[] {
+                    context,
+                    retVal};
+        }
+        
+        private void OnGetAllPositionSearchCompleted(object state) {
+            if ((this.getAllPositionSearchCompletedHandler != null)) {
+                System.ServiceModel.ClientBase<IHRPositionSpecificServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IHRPositionSpecificServices>.InvokeAsyncCompletedEventArgs)(state));
+                this.getAllPositionSearchCompletedHandler(this, new GetAllPositionSearchCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetAllPositionSearchAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionSearchRequest request) {
+            this.GetAllPositionSearchAsync(context, request, null);
+        }
+        
+        public void GetAllPositionSearchAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionSearchRequest request, object userState) {
+            if ((this.onBeginGetAllPositionSearchDelegate == null)) {
+                this.onBeginGetAllPositionSearchDelegate = new BeginOperationDelegate(this.OnBeginGetAllPositionSearch);
+            }
+            if ((this.onEndGetAllPositionSearchDelegate == null)) {
+                this.onEndGetAllPositionSearchDelegate = new EndOperationDelegate(this.OnEndGetAllPositionSearch);
+            }
+            if ((this.onGetAllPositionSearchCompletedDelegate == null)) {
+                this.onGetAllPositionSearchCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAllPositionSearchCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetAllPositionSearchDelegate, new object[] {
+                        context,
+                        request}, this.onEndGetAllPositionSearchDelegate, this.onGetAllPositionSearchCompletedDelegate, userState);
+        }
+        
+        public ZenlaVel.PS.WcfHR.PositionSearchResponse[] GetPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionSearchRequest request) {
+            return base.Channel.GetPositionSearch(ref context, request);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginGetPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionSearchRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetPositionSearch(ref context, request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public ZenlaVel.PS.WcfHR.PositionSearchResponse[] EndGetPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+            return base.Channel.EndGetPositionSearch(ref context, result);
+        }
+
+        private System.IAsyncResult OnBeginGetPositionSearch(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
+            ZenlaVel.PS.WcfHR.PositionSearchRequest request = ((ZenlaVel.PS.WcfHR.PositionSearchRequest)(inValues[1]));
+            return this.BeginGetPositionSearch(ref context, request, callback, asyncState);
+        }
+        
+        private object[] OnEndGetPositionSearch(System.IAsyncResult result) {
+            ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
+            ZenlaVel.PS.WcfHR.PositionSearchResponse[] retVal = this.EndGetPositionSearch(ref context, result);
+            return new object[] {
+                    context,
+                    retVal};
+        }
+        
+        private void OnGetPositionSearchCompleted(object state) {
+            if ((this.getPositionSearchCompletedHandler != null)) {
+                System.ServiceModel.ClientBase<IHRPositionSpecificServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IHRPositionSpecificServices>.InvokeAsyncCompletedEventArgs)(state));
+                this.getPositionSearchCompletedHandler(this, new GetPositionSearchCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetPositionSearchAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionSearchRequest request) {
+            this.GetPositionSearchAsync(context, request, null);
+        }
+        
+        public void GetPositionSearchAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionSearchRequest request, object userState) {
+            if ((this.onBeginGetPositionSearchDelegate == null)) {
+                this.onBeginGetPositionSearchDelegate = new BeginOperationDelegate(this.OnBeginGetPositionSearch);
+            }
+            if ((this.onEndGetPositionSearchDelegate == null)) {
+                this.onEndGetPositionSearchDelegate = new EndOperationDelegate(this.OnEndGetPositionSearch);
+            }
+            if ((this.onGetPositionSearchCompletedDelegate == null)) {
+                this.onGetPositionSearchCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetPositionSearchCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetPositionSearchDelegate, new object[] {
+                        context,
+                        request}, this.onEndGetPositionSearchDelegate, this.onGetPositionSearchCompletedDelegate, userState);
+        }
+        
+        public ZenlaVel.PS.WcfHR.PositionChangeResponse[] GetPositionChange(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionChangeRequest request) {
+            return base.Channel.GetPositionChange(ref context, request);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginGetPositionChange(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionChangeRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetPositionChange(ref context, request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public ZenlaVel.PS.WcfHR.PositionChangeResponse[] EndGetPositionChange(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+            return base.Channel.EndGetPositionChange(ref context, result);
+        }
+
+        private System.IAsyncResult OnBeginGetPositionChange(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
+            ZenlaVel.PS.WcfHR.PositionChangeRequest request = ((ZenlaVel.PS.WcfHR.PositionChangeRequest)(inValues[1]));
+            return this.BeginGetPositionChange(ref context, request, callback, asyncState);
+        }
+        
+        private object[] OnEndGetPositionChange(System.IAsyncResult result) {
+            ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
+            ZenlaVel.PS.WcfHR.PositionChangeResponse[] retVal = this.EndGetPositionChange(ref context, result);
+            return new object[] {
+                    context,
+                    retVal};
+        }
+        
+        private void OnGetPositionChangeCompleted(object state) {
+            if ((this.getPositionChangeCompletedHandler != null)) {
+                System.ServiceModel.ClientBase<IHRPositionSpecificServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IHRPositionSpecificServices>.InvokeAsyncCompletedEventArgs)(state));
+                this.getPositionChangeCompletedHandler(this, new GetPositionChangeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetPositionChangeAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionChangeRequest request) {
+            this.GetPositionChangeAsync(context, request, null);
+        }
+        
+        public void GetPositionChangeAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionChangeRequest request, object userState) {
+            if ((this.onBeginGetPositionChangeDelegate == null)) {
+                this.onBeginGetPositionChangeDelegate = new BeginOperationDelegate(this.OnBeginGetPositionChange);
+            }
+            if ((this.onEndGetPositionChangeDelegate == null)) {
+                this.onEndGetPositionChangeDelegate = new EndOperationDelegate(this.OnEndGetPositionChange);
+            }
+            if ((this.onGetPositionChangeCompletedDelegate == null)) {
+                this.onGetPositionChangeCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetPositionChangeCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetPositionChangeDelegate, new object[] {
+                        context,
+                        request}, this.onEndGetPositionChangeDelegate, this.onGetPositionChangeCompletedDelegate, userState);
+        }
+        
+        public ZenlaVel.PS.WcfHR.EmployeePositionTitleResponse[] GetEmployeePositionTitle(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.EmployeePositionTitleRequest request) {
+            return base.Channel.GetEmployeePositionTitle(ref context, request);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginGetEmployeePositionTitle(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.EmployeePositionTitleRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetEmployeePositionTitle(ref context, request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public ZenlaVel.PS.WcfHR.EmployeePositionTitleResponse[] EndGetEmployeePositionTitle(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+            return base.Channel.EndGetEmployeePositionTitle(ref context, result);
+        }
+
+        private System.IAsyncResult OnBeginGetEmployeePositionTitle(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
+            ZenlaVel.PS.WcfHR.EmployeePositionTitleRequest request = ((ZenlaVel.PS.WcfHR.EmployeePositionTitleRequest)(inValues[1]));
+            return this.BeginGetEmployeePositionTitle(ref context, request, callback, asyncState);
+        }
+        
+        private object[] OnEndGetEmployeePositionTitle(System.IAsyncResult result) {
+            ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
+            ZenlaVel.PS.WcfHR.EmployeePositionTitleResponse[] retVal = this.EndGetEmployeePositionTitle(ref context, result);
+            return new object[] {
+                    context,
+                    retVal};
+        }
+        
+        private void OnGetEmployeePositionTitleCompleted(object state) {
+            if ((this.getEmployeePositionTitleCompletedHandler != null)) {
+                System.ServiceModel.ClientBase<IHRPositionSpecificServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IHRPositionSpecificServices>.InvokeAsyncCompletedEventArgs)(state));
+                this.getEmployeePositionTitleCompletedHandler(this, new GetEmployeePositionTitleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void GetEmployeePositionTitleAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.EmployeePositionTitleRequest request) {
+            this.GetEmployeePositionTitleAsync(context, request, null);
+        }
+        
+        public void GetEmployeePositionTitleAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.EmployeePositionTitleRequest request, object userState) {
+            if ((this.onBeginGetEmployeePositionTitleDelegate == null)) {
+                this.onBeginGetEmployeePositionTitleDelegate = new BeginOperationDelegate(this.OnBeginGetEmployeePositionTitle);
+            }
+            if ((this.onEndGetEmployeePositionTitleDelegate == null)) {
+                this.onEndGetEmployeePositionTitleDelegate = new EndOperationDelegate(this.OnEndGetEmployeePositionTitle);
+            }
+            if ((this.onGetEmployeePositionTitleCompletedDelegate == null)) {
+                this.onGetEmployeePositionTitleCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetEmployeePositionTitleCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetEmployeePositionTitleDelegate, new object[] {
+                        context,
+                        request}, this.onEndGetEmployeePositionTitleDelegate, this.onGetEmployeePositionTitleCompletedDelegate, userState);
+        }
+    }
+}

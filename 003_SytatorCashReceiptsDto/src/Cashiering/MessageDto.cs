@@ -1,0 +1,9 @@
+using Sytator.Global.Messages.Interfaces;
+
+namespace Sytator.CashReceipts.Dto.Cashiering
+{
+    public class MessageDto : IAmADto
+    {
+        public string Message { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Sytator.CashReceipts.Dto
+{
+    public enum JobEnumType : short
+    {
+        PostToSourceSystem = 1,
+        ImportLockbox,
+        ImportMassPayments,
+        VoidBatch
+    }
+}
