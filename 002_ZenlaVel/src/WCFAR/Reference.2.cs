@@ -562,7 +562,7 @@ namespace WCFAR {
         
         private string AccountNameField;
         
-        private ARCRPersonSources SourceField;
+        private WCFARCR.ARCRPersonSources SourceField;
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
@@ -599,7 +599,7 @@ namespace WCFAR {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ARCRPersonSources Source {
+        public WCFARCR.ARCRPersonSources Source {
             get {
                 return this.SourceField;
             }

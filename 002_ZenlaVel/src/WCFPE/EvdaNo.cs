@@ -101,7 +101,7 @@ namespace WCFPE
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        private ZenlaVel.PS.Entities.PeNameMstr[] PeNameMstrArrayField;
+        private WCFPE.PeNameMstr[] PeNameMstrArrayField;
         
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -114,7 +114,7 @@ namespace WCFPE
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ZenlaVel.PS.Entities.PeNameMstr[] PeNameMstrArray {
+        public WCFPE.PeNameMstr[] PeNameMstrArray {
             get {
                 return this.PeNameMstrArrayField;
             }
@@ -161,7 +161,7 @@ namespace WCFPE
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        private ZenlaVel.PS.SPSOne.Entities.PeSummary RecordField;
+        private WCFPE.PeSummary RecordField;
         
         private bool ValidateField;
         
@@ -176,7 +176,7 @@ namespace WCFPE
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ZenlaVel.PS.SPSOne.Entities.PeSummary Record {
+        public WCFPE.PeSummary Record {
             get {
                 return this.RecordField;
             }

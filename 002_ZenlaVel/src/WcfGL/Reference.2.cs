@@ -325,7 +325,7 @@ namespace WcfGL
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
 
-        private ZenlaVel.PS.SPSOne.Entities.GLTTrnsDtl[] GLTransactionDetaillArrayField;
+        private WcfGL.GLTTrnsDtl[] GLTransactionDetaillArrayField;
 
         private static object _syncObject = new object();
 
@@ -342,7 +342,7 @@ namespace WcfGL
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ZenlaVel.PS.SPSOne.Entities.GLTTrnsDtl[] GLTransactionDetaillArray {
+        public WcfGL.GLTTrnsDtl[] GLTransactionDetaillArray {
             get {
                 return this.GLTransactionDetaillArrayField;
             }

@@ -81,29 +81,29 @@ namespace ZenlaVel.PS.Wcf.Client {
 
         public event System.EventHandler<GetFinanceARCRPersonListCompletedEventArgs> GetFinanceARCRPersonListCompleted;
 
-        public ZenlaVel.PS.Wcf.WCFAR.ARCRResponse[] InsertArCrRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.WCFAR.ARCRRecord[] arcrRecords) {
+        public WCFAR.ARCRResponse[] InsertArCrRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, WCFAR.ARCRRecord[] arcrRecords) {
             return base.Channel.InsertArCrRecords(ref context, arcrRecords);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginInsertArCrRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.WCFAR.ARCRRecord[] arcrRecords, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginInsertArCrRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, WCFAR.ARCRRecord[] arcrRecords, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginInsertArCrRecords(ref context, arcrRecords, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.Wcf.WCFAR.ARCRResponse[] EndInsertArCrRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WCFAR.ARCRResponse[] EndInsertArCrRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndInsertArCrRecords(ref context, result);
         }
         
         private System.IAsyncResult OnBeginInsertArCrRecords(object[] inValues, System.AsyncCallback callback, object asyncState) {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.Wcf.WCFAR.ARCRRecord[] arcrRecords = ((ZenlaVel.PS.Wcf.WCFAR.ARCRRecord[])(inValues[1]));
+            WCFAR.ARCRRecord[] arcrRecords = ((WCFAR.ARCRRecord[])(inValues[1]));
             return this.BeginInsertArCrRecords(ref context, arcrRecords, callback, asyncState);
         }
         
         private object[] OnEndInsertArCrRecords(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.Wcf.WCFAR.ARCRResponse[] retVal = this.EndInsertArCrRecords(ref context, result);
+            WCFAR.ARCRResponse[] retVal = this.EndInsertArCrRecords(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -116,11 +116,11 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public void InsertArCrRecordsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.WCFAR.ARCRRecord[] arcrRecords) {
+        public void InsertArCrRecordsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WCFAR.ARCRRecord[] arcrRecords) {
             this.InsertArCrRecordsAsync(context, arcrRecords, null);
         }
         
-        public void InsertArCrRecordsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.WCFAR.ARCRRecord[] arcrRecords, object userState) {
+        public void InsertArCrRecordsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WCFAR.ARCRRecord[] arcrRecords, object userState) {
             if ((this.onBeginInsertArCrRecordsDelegate == null)) {
                 this.onBeginInsertArCrRecordsDelegate = new System.ServiceModel.ClientBase<ZenlaVel.PS.Wcf.Client.IARCRService>.BeginOperationDelegate(this.OnBeginInsertArCrRecords);
             }
@@ -135,29 +135,29 @@ namespace ZenlaVel.PS.Wcf.Client {
                         arcrRecords}, this.onEndInsertArCrRecordsDelegate, this.onInsertArCrRecordsCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.Wcf.WCFAR.ARCRResponse InsertAndValidateArCrRecord(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.WCFAR.ARCRRecord arcrRecord) {
+        public WCFAR.ARCRResponse InsertAndValidateArCrRecord(ref ZenlaVel.PS.WcfCommon.RequestContext context, WCFAR.ARCRRecord arcrRecord) {
             return base.Channel.InsertAndValidateArCrRecord(ref context, arcrRecord);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginInsertAndValidateArCrRecord(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.WCFAR.ARCRRecord arcrRecord, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginInsertAndValidateArCrRecord(ref ZenlaVel.PS.WcfCommon.RequestContext context, WCFAR.ARCRRecord arcrRecord, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginInsertAndValidateArCrRecord(ref context, arcrRecord, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.Wcf.WCFAR.ARCRResponse EndInsertAndValidateArCrRecord(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WCFAR.ARCRResponse EndInsertAndValidateArCrRecord(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndInsertAndValidateArCrRecord(ref context, result);
         }
         
         private System.IAsyncResult OnBeginInsertAndValidateArCrRecord(object[] inValues, System.AsyncCallback callback, object asyncState) {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.Wcf.WCFAR.ARCRRecord arcrRecord = ((ZenlaVel.PS.Wcf.WCFAR.ARCRRecord)(inValues[1]));
+            WCFAR.ARCRRecord arcrRecord = ((WCFAR.ARCRRecord)(inValues[1]));
             return this.BeginInsertAndValidateArCrRecord(ref context, arcrRecord, callback, asyncState);
         }
         
         private object[] OnEndInsertAndValidateArCrRecord(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.Wcf.WCFAR.ARCRResponse retVal = this.EndInsertAndValidateArCrRecord(ref context, result);
+            WCFAR.ARCRResponse retVal = this.EndInsertAndValidateArCrRecord(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -170,11 +170,11 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public void InsertAndValidateArCrRecordAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.WCFAR.ARCRRecord arcrRecord) {
+        public void InsertAndValidateArCrRecordAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WCFAR.ARCRRecord arcrRecord) {
             this.InsertAndValidateArCrRecordAsync(context, arcrRecord, null);
         }
         
-        public void InsertAndValidateArCrRecordAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.WCFAR.ARCRRecord arcrRecord, object userState) {
+        public void InsertAndValidateArCrRecordAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WCFAR.ARCRRecord arcrRecord, object userState) {
             if ((this.onBeginInsertAndValidateArCrRecordDelegate == null)) {
                 this.onBeginInsertAndValidateArCrRecordDelegate = new System.ServiceModel.ClientBase<ZenlaVel.PS.Wcf.Client.IARCRService>.BeginOperationDelegate(this.OnBeginInsertAndValidateArCrRecord);
             }
@@ -189,12 +189,12 @@ namespace ZenlaVel.PS.Wcf.Client {
                         arcrRecord}, this.onEndInsertAndValidateArCrRecordDelegate, this.onInsertAndValidateArCrRecordCompletedDelegate, userState);
         }
         
-        public void DeleteArCrRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.WCFAR.ARCRRecord[] arcrRecords) {
+        public void DeleteArCrRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, WCFAR.ARCRRecord[] arcrRecords) {
             base.Channel.DeleteArCrRecords(ref context, arcrRecords);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginDeleteArCrRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.WCFAR.ARCRRecord[] arcrRecords, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginDeleteArCrRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, WCFAR.ARCRRecord[] arcrRecords, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginDeleteArCrRecords(ref context, arcrRecords, callback, asyncState);
         }
         
@@ -205,7 +205,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         
         private System.IAsyncResult OnBeginDeleteArCrRecords(object[] inValues, System.AsyncCallback callback, object asyncState) {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.Wcf.WCFAR.ARCRRecord[] arcrRecords = ((ZenlaVel.PS.Wcf.WCFAR.ARCRRecord[])(inValues[1]));
+            WCFAR.ARCRRecord[] arcrRecords = ((WCFAR.ARCRRecord[])(inValues[1]));
             return this.BeginDeleteArCrRecords(ref context, arcrRecords, callback, asyncState);
         }
         
@@ -223,11 +223,11 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public void DeleteArCrRecordsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.WCFAR.ARCRRecord[] arcrRecords) {
+        public void DeleteArCrRecordsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WCFAR.ARCRRecord[] arcrRecords) {
             this.DeleteArCrRecordsAsync(context, arcrRecords, null);
         }
         
-        public void DeleteArCrRecordsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.WCFAR.ARCRRecord[] arcrRecords, object userState) {
+        public void DeleteArCrRecordsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WCFAR.ARCRRecord[] arcrRecords, object userState) {
             if ((this.onBeginDeleteArCrRecordsDelegate == null)) {
                 this.onBeginDeleteArCrRecordsDelegate = new System.ServiceModel.ClientBase<ZenlaVel.PS.Wcf.Client.IARCRService>.BeginOperationDelegate(this.OnBeginDeleteArCrRecords);
             }
@@ -242,7 +242,7 @@ namespace ZenlaVel.PS.Wcf.Client {
                         arcrRecords}, this.onEndDeleteArCrRecordsDelegate, this.onDeleteArCrRecordsCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.Wcf.WCFAR.ARChargeItem[] GetUnPaidCharges(ref ZenlaVel.PS.WcfCommon.RequestContext context, string accountID, string invoiceID) {
+        public WCFAR.ARChargeItem[] GetUnPaidCharges(ref ZenlaVel.PS.WcfCommon.RequestContext context, string accountID, string invoiceID) {
             return base.Channel.GetUnPaidCharges(ref context, accountID, invoiceID);
         }
         
@@ -252,7 +252,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.Wcf.WCFAR.ARChargeItem[] EndGetUnPaidCharges(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WCFAR.ARChargeItem[] EndGetUnPaidCharges(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndGetUnPaidCharges(ref context, result);
         }
         
@@ -265,7 +265,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         
         private object[] OnEndGetUnPaidCharges(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.Wcf.WCFAR.ARChargeItem[] retVal = this.EndGetUnPaidCharges(ref context, result);
+            WCFAR.ARChargeItem[] retVal = this.EndGetUnPaidCharges(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -298,7 +298,7 @@ namespace ZenlaVel.PS.Wcf.Client {
                         invoiceID}, this.onEndGetUnPaidChargesDelegate, this.onGetUnPaidChargesCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.Wcf.WCFAR.ARCRRecord[] GetFinanceARCRDetails(ref ZenlaVel.PS.WcfCommon.RequestContext context, string accountID, string invoiceID) {
+        public WCFAR.ARCRRecord[] GetFinanceARCRDetails(ref ZenlaVel.PS.WcfCommon.RequestContext context, string accountID, string invoiceID) {
             return base.Channel.GetFinanceARCRDetails(ref context, accountID, invoiceID);
         }
         
@@ -308,7 +308,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.Wcf.WCFAR.ARCRRecord[] EndGetFinanceARCRDetails(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WCFAR.ARCRRecord[] EndGetFinanceARCRDetails(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndGetFinanceARCRDetails(ref context, result);
         }
         
@@ -321,7 +321,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         
         private object[] OnEndGetFinanceARCRDetails(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.Wcf.WCFAR.ARCRRecord[] retVal = this.EndGetFinanceARCRDetails(ref context, result);
+            WCFAR.ARCRRecord[] retVal = this.EndGetFinanceARCRDetails(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -354,29 +354,29 @@ namespace ZenlaVel.PS.Wcf.Client {
                         invoiceID}, this.onEndGetFinanceARCRDetailsDelegate, this.onGetFinanceARCRDetailsCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.Wcf.WCFAR.ARCRRecord[] GetReceipts(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.WCFAR.ReceiptListRequest lookupRequest) {
+        public WCFAR.ARCRRecord[] GetReceipts(ref ZenlaVel.PS.WcfCommon.RequestContext context, WCFAR.ReceiptListRequest lookupRequest) {
             return base.Channel.GetReceipts(ref context, lookupRequest);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetReceipts(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.WCFAR.ReceiptListRequest lookupRequest, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetReceipts(ref ZenlaVel.PS.WcfCommon.RequestContext context, WCFAR.ReceiptListRequest lookupRequest, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetReceipts(ref context, lookupRequest, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.Wcf.WCFAR.ARCRRecord[] EndGetReceipts(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WCFAR.ARCRRecord[] EndGetReceipts(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndGetReceipts(ref context, result);
         }
         
         private System.IAsyncResult OnBeginGetReceipts(object[] inValues, System.AsyncCallback callback, object asyncState) {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.Wcf.WCFAR.ReceiptListRequest lookupRequest = ((ZenlaVel.PS.Wcf.WCFAR.ReceiptListRequest)(inValues[1]));
+            WCFAR.ReceiptListRequest lookupRequest = ((WCFAR.ReceiptListRequest)(inValues[1]));
             return this.BeginGetReceipts(ref context, lookupRequest, callback, asyncState);
         }
         
         private object[] OnEndGetReceipts(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.Wcf.WCFAR.ARCRRecord[] retVal = this.EndGetReceipts(ref context, result);
+            WCFAR.ARCRRecord[] retVal = this.EndGetReceipts(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -389,11 +389,11 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public void GetReceiptsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.WCFAR.ReceiptListRequest lookupRequest) {
+        public void GetReceiptsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WCFAR.ReceiptListRequest lookupRequest) {
             this.GetReceiptsAsync(context, lookupRequest, null);
         }
         
-        public void GetReceiptsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.WCFAR.ReceiptListRequest lookupRequest, object userState) {
+        public void GetReceiptsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WCFAR.ReceiptListRequest lookupRequest, object userState) {
             if ((this.onBeginGetReceiptsDelegate == null)) {
                 this.onBeginGetReceiptsDelegate = new System.ServiceModel.ClientBase<ZenlaVel.PS.Wcf.Client.IARCRService>.BeginOperationDelegate(this.OnBeginGetReceipts);
             }
@@ -408,29 +408,29 @@ namespace ZenlaVel.PS.Wcf.Client {
                         lookupRequest}, this.onEndGetReceiptsDelegate, this.onGetReceiptsCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.Wcf.WCFAR.ARCRPerson[] GetFinanceARCRPersonList(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.WCFAR.ARCRPersonListRequest lookupRequest) {
+        public WCFAR.ARCRPerson[] GetFinanceARCRPersonList(ref ZenlaVel.PS.WcfCommon.RequestContext context, WCFAR.ARCRPersonListRequest lookupRequest) {
             return base.Channel.GetFinanceARCRPersonList(ref context, lookupRequest);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetFinanceARCRPersonList(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.WCFAR.ARCRPersonListRequest lookupRequest, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetFinanceARCRPersonList(ref ZenlaVel.PS.WcfCommon.RequestContext context, WCFAR.ARCRPersonListRequest lookupRequest, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetFinanceARCRPersonList(ref context, lookupRequest, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.Wcf.WCFAR.ARCRPerson[] EndGetFinanceARCRPersonList(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WCFAR.ARCRPerson[] EndGetFinanceARCRPersonList(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndGetFinanceARCRPersonList(ref context, result);
         }
         
         private System.IAsyncResult OnBeginGetFinanceARCRPersonList(object[] inValues, System.AsyncCallback callback, object asyncState) {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.Wcf.WCFAR.ARCRPersonListRequest lookupRequest = ((ZenlaVel.PS.Wcf.WCFAR.ARCRPersonListRequest)(inValues[1]));
+            WCFAR.ARCRPersonListRequest lookupRequest = ((WCFAR.ARCRPersonListRequest)(inValues[1]));
             return this.BeginGetFinanceARCRPersonList(ref context, lookupRequest, callback, asyncState);
         }
         
         private object[] OnEndGetFinanceARCRPersonList(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.Wcf.WCFAR.ARCRPerson[] retVal = this.EndGetFinanceARCRPersonList(ref context, result);
+            WCFAR.ARCRPerson[] retVal = this.EndGetFinanceARCRPersonList(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -443,11 +443,11 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public void GetFinanceARCRPersonListAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.WCFAR.ARCRPersonListRequest lookupRequest) {
+        public void GetFinanceARCRPersonListAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WCFAR.ARCRPersonListRequest lookupRequest) {
             this.GetFinanceARCRPersonListAsync(context, lookupRequest, null);
         }
         
-        public void GetFinanceARCRPersonListAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.WCFAR.ARCRPersonListRequest lookupRequest, object userState) {
+        public void GetFinanceARCRPersonListAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WCFAR.ARCRPersonListRequest lookupRequest, object userState) {
             if ((this.onBeginGetFinanceARCRPersonListDelegate == null)) {
                 this.onBeginGetFinanceARCRPersonListDelegate = new System.ServiceModel.ClientBase<ZenlaVel.PS.Wcf.Client.IARCRService>.BeginOperationDelegate(this.OnBeginGetFinanceARCRPersonList);
             }

@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Threading;
-using WcfBK = ZenlaVel.PS.Entities.DO.BK;
 using WcfCommon = ZenlaVel.PS.WcfCommon;
 
 namespace ZenlaVel.PS.Wcf.Client

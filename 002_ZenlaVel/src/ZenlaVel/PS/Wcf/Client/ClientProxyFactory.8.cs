@@ -1,9 +1,5 @@
 using System;
-using EvdaNo;
 using System.ServiceModel;
-using AllAxis.Services;
-using ZenlaVel.PS.Setting;
-using Setting;
 using System.Net;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;

@@ -17,10 +17,10 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public ZenlaVel.PS.SPSOne.Entities.WcfEN.ENResponse Result {
+        public WcfEN.ENResponse Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((ZenlaVel.PS.SPSOne.Entities.WcfEN.ENResponse)(this.results[1]));
+                return ((WcfEN.ENResponse)(this.results[1]));
             }
         }
     }
@@ -64,30 +64,30 @@ namespace ZenlaVel.PS.Wcf.Client {
         
         public event System.EventHandler<InsertAndValidateENRecordCompletedEventArgs> InsertAndValidateENRecordCompleted;
         
-        public ZenlaVel.PS.SPSOne.Entities.WcfEN.ENResponse[] InsertENRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.SPSOne.Entities.WcfEN.ENRecord[] records) {
+        public WcfEN.ENResponse[] InsertENRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfEN.ENRecord[] records) {
             return base.Channel.InsertENRecords(ref context, records);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginInsertENRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.SPSOne.Entities.WcfEN.ENRecord[] records, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginInsertENRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfEN.ENRecord[] records, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginInsertENRecords(ref context, records, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.SPSOne.Entities.WcfEN.ENResponse[] EndInsertENRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfEN.ENResponse[] EndInsertENRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndInsertENRecords(ref context, result);
         }
         
         private System.IAsyncResult OnBeginInsertENRecords(object[] inValues, System.AsyncCallback callback, object asyncState) {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.SPSOne.Entities.WcfEN.ENRecord[] records = ((ZenlaVel.PS.SPSOne.Entities.WcfEN.ENRecord[])(inValues[1]));
+            WcfEN.ENRecord[] records = ((WcfEN.ENRecord[])(inValues[1]));
 
             return this.BeginInsertENRecords(ref context, records, callback, asyncState);
         }
 
         private object[] OnEndInsertENRecords(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.SPSOne.Entities.WcfEN.ENResponse[] retVal = this.EndInsertENRecords(ref context, result);
+            WcfEN.ENResponse[] retVal = this.EndInsertENRecords(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -100,11 +100,11 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public void InsertENRecordsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.SPSOne.Entities.WcfEN.ENRecord[] records) {
+        public void InsertENRecordsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfEN.ENRecord[] records) {
             this.InsertENRecordsAsync(context, records, null);
         }
         
-        public void InsertENRecordsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.SPSOne.Entities.WcfEN.ENRecord[] records, object userState) {
+        public void InsertENRecordsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfEN.ENRecord[] records, object userState) {
             if ((this.onBeginInsertENRecordsDelegate == null)) {
                 this.onBeginInsertENRecordsDelegate = new BeginOperationDelegate(this.OnBeginInsertENRecords);
             }
@@ -123,29 +123,29 @@ namespace ZenlaVel.PS.Wcf.Client {
                         userState);
         }
         
-        public ZenlaVel.PS.SPSOne.Entities.WcfEN.ENResponse InsertAndValidateENRecord(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.SPSOne.Entities.WcfEN.ENRecord record) {
+        public WcfEN.ENResponse InsertAndValidateENRecord(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfEN.ENRecord record) {
             return base.Channel.InsertAndValidateENRecord(ref context, record);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginInsertAndValidateENRecord(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.SPSOne.Entities.WcfEN.ENRecord record, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginInsertAndValidateENRecord(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfEN.ENRecord record, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginInsertAndValidateENRecord(ref context, record, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.SPSOne.Entities.WcfEN.ENResponse EndInsertAndValidateENRecord(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfEN.ENResponse EndInsertAndValidateENRecord(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndInsertAndValidateENRecord(ref context, result);
         }
         
         private System.IAsyncResult OnBeginInsertAndValidateENRecord(object[] inValues, System.AsyncCallback callback, object asyncState) {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.SPSOne.Entities.WcfEN.ENRecord record = ((ZenlaVel.PS.SPSOne.Entities.WcfEN.ENRecord)(inValues[1]));
+            WcfEN.ENRecord record = ((WcfEN.ENRecord)(inValues[1]));
             return this.BeginInsertAndValidateENRecord(ref context, record, callback, asyncState);
         }
         
         private object[] OnEndInsertAndValidateENRecord(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.SPSOne.Entities.WcfEN.ENResponse retVal = this.EndInsertAndValidateENRecord(ref context, result);
+            WcfEN.ENResponse retVal = this.EndInsertAndValidateENRecord(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -158,11 +158,11 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public void InsertAndValidateENRecordAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.SPSOne.Entities.WcfEN.ENRecord record) {
+        public void InsertAndValidateENRecordAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfEN.ENRecord record) {
             this.InsertAndValidateENRecordAsync(context, record, null);
         }
         
-        public void InsertAndValidateENRecordAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.SPSOne.Entities.WcfEN.ENRecord record, object userState) {
+        public void InsertAndValidateENRecordAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfEN.ENRecord record, object userState) {
             if ((this.onBeginInsertAndValidateENRecordDelegate == null)) {
                 this.onBeginInsertAndValidateENRecordDelegate = new BeginOperationDelegate(this.OnBeginInsertAndValidateENRecord);
             }

@@ -3,7 +3,7 @@ namespace ZenlaVel.PS.Wcf.Client
     using System.Diagnostics;
     using System.ServiceModel;
     using System.Xml.Serialization;
-    using WcfHR=global::ZenlaVel.PS.Wcf.Client.HumanResources;
+    using WcfHR=global::WcfHR;
     using ZenlaVel.PS.WcfCommon;
     
     

@@ -17,10 +17,10 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
 
-        public ZenlaVel.PS.SPSOne.Entities.WcfFA.LookupAssetCodeResponse Result {
+        public WcfFA.LookupAssetCodeResponse Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((ZenlaVel.PS.SPSOne.Entities.WcfFA.LookupAssetCodeResponse)(this.results[1]));
+                return ((WcfFA.LookupAssetCodeResponse)(this.results[1]));
             }
         }
     }
@@ -43,10 +43,10 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public ZenlaVel.PS.SPSOne.Entities.WcfFA.FADetails[] Result {
+        public WcfFA.FADetails[] Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((ZenlaVel.PS.SPSOne.Entities.WcfFA.FADetails[])(this.results[1]));
+                return ((WcfFA.FADetails[])(this.results[1]));
             }
         }
 
@@ -92,30 +92,30 @@ namespace ZenlaVel.PS.Wcf.Client {
 
         public event System.EventHandler<LookupAssetDetailsCompletedEventArgs> LookupAssetDetailsCompleted;
 
-        public ZenlaVel.PS.SPSOne.Entities.WcfFA.LookupAssetCodeResponse LookupAssetCodes(ref ZenlaVel.PS.WcfCommon.RequestContext context, string ledger, ZenlaVel.PS.SPSOne.Entities.WcfFA.AssetCodeLookupParameterField assetType) {
+        public WcfFA.LookupAssetCodeResponse LookupAssetCodes(ref ZenlaVel.PS.WcfCommon.RequestContext context, string ledger, WcfFA.AssetCodeLookupParameterField assetType) {
             return base.Channel.LookupAssetCodes(ref context, ledger, assetType);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginLookupAssetCodes(ref ZenlaVel.PS.WcfCommon.RequestContext context, string ledger, ZenlaVel.PS.SPSOne.Entities.WcfFA.AssetCodeLookupParameterField assetType, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginLookupAssetCodes(ref ZenlaVel.PS.WcfCommon.RequestContext context, string ledger, WcfFA.AssetCodeLookupParameterField assetType, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginLookupAssetCodes(ref context, ledger, assetType, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.SPSOne.Entities.WcfFA.LookupAssetCodeResponse EndLookupAssetCodes(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfFA.LookupAssetCodeResponse EndLookupAssetCodes(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndLookupAssetCodes(ref context, result);
         }
         
         private System.IAsyncResult OnBeginLookupAssetCodes(object[] inValues, System.AsyncCallback callback, object asyncState) {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
             string ledger = ((string)(inValues[1]));
-            ZenlaVel.PS.SPSOne.Entities.WcfFA.AssetCodeLookupParameterField assetType = ((ZenlaVel.PS.SPSOne.Entities.WcfFA.AssetCodeLookupParameterField)(inValues[2]));
+            WcfFA.AssetCodeLookupParameterField assetType = ((WcfFA.AssetCodeLookupParameterField)(inValues[2]));
             return this.BeginLookupAssetCodes(ref context, ledger, assetType, callback, asyncState);
         }
         
         private object[] OnEndLookupAssetCodes(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.SPSOne.Entities.WcfFA.LookupAssetCodeResponse retVal = this.EndLookupAssetCodes(ref context, result);
+            WcfFA.LookupAssetCodeResponse retVal = this.EndLookupAssetCodes(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -128,11 +128,11 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public void LookupAssetCodesAsync(ZenlaVel.PS.WcfCommon.RequestContext context, string ledger, ZenlaVel.PS.SPSOne.Entities.WcfFA.AssetCodeLookupParameterField assetType) {
+        public void LookupAssetCodesAsync(ZenlaVel.PS.WcfCommon.RequestContext context, string ledger, WcfFA.AssetCodeLookupParameterField assetType) {
             this.LookupAssetCodesAsync(context, ledger, assetType, null);
         }
         
-        public void LookupAssetCodesAsync(ZenlaVel.PS.WcfCommon.RequestContext context, string ledger, ZenlaVel.PS.SPSOne.Entities.WcfFA.AssetCodeLookupParameterField assetType, object userState) {
+        public void LookupAssetCodesAsync(ZenlaVel.PS.WcfCommon.RequestContext context, string ledger, WcfFA.AssetCodeLookupParameterField assetType, object userState) {
             if ((this.onBeginLookupAssetCodesDelegate == null)) {
                 this.onBeginLookupAssetCodesDelegate = new BeginOperationDelegate(this.OnBeginLookupAssetCodes);
             }
@@ -148,29 +148,29 @@ namespace ZenlaVel.PS.Wcf.Client {
                         assetType}, this.onEndLookupAssetCodesDelegate, this.onLookupAssetCodesCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.SPSOne.Entities.WcfFA.FADetails[] LookupAssetDetails(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.SPSOne.Entities.WcfFA.LookupAssetDetailsRequest request) {
+        public WcfFA.FADetails[] LookupAssetDetails(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfFA.LookupAssetDetailsRequest request) {
             return base.Channel.LookupAssetDetails(ref context, request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginLookupAssetDetails(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.SPSOne.Entities.WcfFA.LookupAssetDetailsRequest request, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginLookupAssetDetails(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfFA.LookupAssetDetailsRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginLookupAssetDetails(ref context, request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.SPSOne.Entities.WcfFA.FADetails[] EndLookupAssetDetails(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfFA.FADetails[] EndLookupAssetDetails(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndLookupAssetDetails(ref context, result);
         }
         
         private System.IAsyncResult OnBeginLookupAssetDetails(object[] inValues, System.AsyncCallback callback, object asyncState) {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.SPSOne.Entities.WcfFA.LookupAssetDetailsRequest request = ((ZenlaVel.PS.SPSOne.Entities.WcfFA.LookupAssetDetailsRequest)(inValues[1]));
+            WcfFA.LookupAssetDetailsRequest request = ((WcfFA.LookupAssetDetailsRequest)(inValues[1]));
             return this.BeginLookupAssetDetails(ref context, request, callback, asyncState);
         }
         
         private object[] OnEndLookupAssetDetails(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.SPSOne.Entities.WcfFA.FADetails[] retVal = this.EndLookupAssetDetails(ref context, result);
+            WcfFA.FADetails[] retVal = this.EndLookupAssetDetails(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -183,11 +183,11 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public void LookupAssetDetailsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.SPSOne.Entities.WcfFA.LookupAssetDetailsRequest request) {
+        public void LookupAssetDetailsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfFA.LookupAssetDetailsRequest request) {
             this.LookupAssetDetailsAsync(context, request, null);
         }
         
-        public void LookupAssetDetailsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.SPSOne.Entities.WcfFA.LookupAssetDetailsRequest request, object userState) {
+        public void LookupAssetDetailsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfFA.LookupAssetDetailsRequest request, object userState) {
             if ((this.onBeginLookupAssetDetailsDelegate == null)) {
                 this.onBeginLookupAssetDetailsDelegate = new BeginOperationDelegate(this.OnBeginLookupAssetDetails);
             }

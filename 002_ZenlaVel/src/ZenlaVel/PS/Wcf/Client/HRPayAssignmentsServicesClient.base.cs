@@ -75,7 +75,7 @@ namespace ZenlaVel.PS.Wcf.Client
         public event System.EventHandler<LookupPayAssignmentsCompletedEventArgs> LookupPayAssignmentsCompleted;
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetCurrentlyAssignedAmtPerPcn(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.CurrentlyAssignedSumPerPcnRequest request, System.AsyncCallback callback, object asyncState)
+        public System.IAsyncResult BeginGetCurrentlyAssignedAmtPerPcn(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.CurrentlyAssignedSumPerPcnRequest request, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginGetCurrentlyAssignedAmtPerPcn(ref context, request, callback, asyncState);
         }
@@ -89,7 +89,7 @@ namespace ZenlaVel.PS.Wcf.Client
         private System.IAsyncResult OnBeginGetCurrentlyAssignedAmtPerPcn(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.WcfHR.CurrentlyAssignedSumPerPcnRequest request = ((ZenlaVel.PS.WcfHR.CurrentlyAssignedSumPerPcnRequest)(inValues[1]));
+            WcfHR.CurrentlyAssignedSumPerPcnRequest request = ((WcfHR.CurrentlyAssignedSumPerPcnRequest)(inValues[1]));
             return this.BeginGetCurrentlyAssignedAmtPerPcn(ref context, request, callback, asyncState);
         }
         
@@ -113,14 +113,14 @@ namespace ZenlaVel.PS.Wcf.Client
         
         public void GetCurrentlyAssignedAmtPerPcnAsync(
                 ZenlaVel.PS.WcfCommon.RequestContext context,
-                ZenlaVel.PS.WcfHR.CurrentlyAssignedSumPerPcnRequest request)
+                WcfHR.CurrentlyAssignedSumPerPcnRequest request)
         {
             this.GetCurrentlyAssignedAmtPerPcnAsync(context, request, null);
         }
         
         public void GetCurrentlyAssignedAmtPerPcnAsync(
                 ZenlaVel.PS.WcfCommon.RequestContext context,
-                ZenlaVel.PS.WcfHR.CurrentlyAssignedSumPerPcnRequest request,
+                WcfHR.CurrentlyAssignedSumPerPcnRequest request,
                 object userState)
         {
             if ((this.onBeginGetCurrentlyAssignedAmtPerPcnDelegate == null))
@@ -140,13 +140,13 @@ namespace ZenlaVel.PS.Wcf.Client
                         request}, this.onEndGetCurrentlyAssignedAmtPerPcnDelegate, this.onGetCurrentlyAssignedAmtPerPcnCompletedDelegate, userState);
         }
         
-        public decimal GetCurrentlyAssignedAmtPerPcn(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.CurrentlyAssignedSumPerPcnRequest request)
+        public decimal GetCurrentlyAssignedAmtPerPcn(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.CurrentlyAssignedSumPerPcnRequest request)
         {
             return base.Channel.GetCurrentlyAssignedAmtPerPcn(ref context, request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetCurrentlyAssignedFtePerPcn(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.CurrentlyAssignedSumPerPcnRequest request, System.AsyncCallback callback, object asyncState)
+        public System.IAsyncResult BeginGetCurrentlyAssignedFtePerPcn(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.CurrentlyAssignedSumPerPcnRequest request, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginGetCurrentlyAssignedFtePerPcn(ref context, request, callback, asyncState);
         }
@@ -160,7 +160,7 @@ namespace ZenlaVel.PS.Wcf.Client
         private System.IAsyncResult OnBeginGetCurrentlyAssignedFtePerPcn(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.WcfHR.CurrentlyAssignedSumPerPcnRequest request = ((ZenlaVel.PS.WcfHR.CurrentlyAssignedSumPerPcnRequest)(inValues[1]));
+            WcfHR.CurrentlyAssignedSumPerPcnRequest request = ((WcfHR.CurrentlyAssignedSumPerPcnRequest)(inValues[1]));
             return this.BeginGetCurrentlyAssignedFtePerPcn(ref context, request, callback, asyncState);
         }
         
@@ -184,14 +184,14 @@ namespace ZenlaVel.PS.Wcf.Client
         
         public void GetCurrentlyAssignedFtePerPcnAsync(
                 ZenlaVel.PS.WcfCommon.RequestContext context,
-                ZenlaVel.PS.WcfHR.CurrentlyAssignedSumPerPcnRequest request)
+                WcfHR.CurrentlyAssignedSumPerPcnRequest request)
         {
             this.GetCurrentlyAssignedFtePerPcnAsync(context, request, null);
         }
         
         public void GetCurrentlyAssignedFtePerPcnAsync(
                 ZenlaVel.PS.WcfCommon.RequestContext context,
-                ZenlaVel.PS.WcfHR.CurrentlyAssignedSumPerPcnRequest request,
+                WcfHR.CurrentlyAssignedSumPerPcnRequest request,
                 object userState)
         {
             if ((this.onBeginGetCurrentlyAssignedFtePerPcnDelegate == null))
@@ -211,19 +211,19 @@ namespace ZenlaVel.PS.Wcf.Client
                         request}, this.onEndGetCurrentlyAssignedFtePerPcnDelegate, this.onGetCurrentlyAssignedFtePerPcnCompletedDelegate, userState);
         }
         
-        public decimal GetCurrentlyAssignedFtePerPcn(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.CurrentlyAssignedSumPerPcnRequest request)
+        public decimal GetCurrentlyAssignedFtePerPcn(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.CurrentlyAssignedSumPerPcnRequest request)
         {
             return base.Channel.GetCurrentlyAssignedFtePerPcn(ref context, request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetAllStatusAdjustmentRecType(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.StatusAdjustmentRecTypeRequest request, System.AsyncCallback callback, object asyncState)
+        public System.IAsyncResult BeginGetAllStatusAdjustmentRecType(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.StatusAdjustmentRecTypeRequest request, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginGetAllStatusAdjustmentRecType(ref context, request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.WcfHR.StatusAdjustmentRecTypeResponse[] EndGetAllStatusAdjustmentRecType(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result)
+        public WcfHR.StatusAdjustmentRecTypeResponse[] EndGetAllStatusAdjustmentRecType(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result)
         {
             return base.Channel.EndGetAllStatusAdjustmentRecType(ref context, result);
         }
@@ -231,14 +231,14 @@ namespace ZenlaVel.PS.Wcf.Client
         private System.IAsyncResult OnBeginGetAllStatusAdjustmentRecType(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.WcfHR.StatusAdjustmentRecTypeRequest request = ((ZenlaVel.PS.WcfHR.StatusAdjustmentRecTypeRequest)(inValues[1]));
+            WcfHR.StatusAdjustmentRecTypeRequest request = ((WcfHR.StatusAdjustmentRecTypeRequest)(inValues[1]));
             return this.BeginGetAllStatusAdjustmentRecType(ref context, request, callback, asyncState);
         }
         
         private object[] OnEndGetAllStatusAdjustmentRecType(System.IAsyncResult result)
         {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.WcfHR.StatusAdjustmentRecTypeResponse[] retVal = this.EndGetAllStatusAdjustmentRecType(ref context, result);
+            WcfHR.StatusAdjustmentRecTypeResponse[] retVal = this.EndGetAllStatusAdjustmentRecType(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -255,14 +255,14 @@ namespace ZenlaVel.PS.Wcf.Client
         
         public void GetAllStatusAdjustmentRecTypeAsync(
                 ZenlaVel.PS.WcfCommon.RequestContext context,
-                ZenlaVel.PS.WcfHR.StatusAdjustmentRecTypeRequest request)
+                WcfHR.StatusAdjustmentRecTypeRequest request)
         {
             this.GetAllStatusAdjustmentRecTypeAsync(context, request, null);
         }
         
         public void GetAllStatusAdjustmentRecTypeAsync(
                 ZenlaVel.PS.WcfCommon.RequestContext context,
-                ZenlaVel.PS.WcfHR.StatusAdjustmentRecTypeRequest request,
+                WcfHR.StatusAdjustmentRecTypeRequest request,
                 object userState)
         {
             if ((this.onBeginGetAllStatusAdjustmentRecTypeDelegate == null))
@@ -282,19 +282,19 @@ namespace ZenlaVel.PS.Wcf.Client
                         request}, this.onEndGetAllStatusAdjustmentRecTypeDelegate, this.onGetAllStatusAdjustmentRecTypeCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.WcfHR.StatusAdjustmentRecTypeResponse[] GetAllStatusAdjustmentRecType(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.StatusAdjustmentRecTypeRequest request)
+        public WcfHR.StatusAdjustmentRecTypeResponse[] GetAllStatusAdjustmentRecType(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.StatusAdjustmentRecTypeRequest request)
         {
             return base.Channel.GetAllStatusAdjustmentRecType(ref context, request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetStatusAdjustmentRecType(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.StatusAdjustmentRecTypeRequest request, System.AsyncCallback callback, object asyncState)
+        public System.IAsyncResult BeginGetStatusAdjustmentRecType(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.StatusAdjustmentRecTypeRequest request, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginGetStatusAdjustmentRecType(ref context, request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.WcfHR.StatusAdjustmentRecTypeResponse[] EndGetStatusAdjustmentRecType(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result)
+        public WcfHR.StatusAdjustmentRecTypeResponse[] EndGetStatusAdjustmentRecType(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result)
         {
             return base.Channel.EndGetStatusAdjustmentRecType(ref context, result);
         }
@@ -302,14 +302,14 @@ namespace ZenlaVel.PS.Wcf.Client
         private System.IAsyncResult OnBeginGetStatusAdjustmentRecType(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.WcfHR.StatusAdjustmentRecTypeRequest request = ((ZenlaVel.PS.WcfHR.StatusAdjustmentRecTypeRequest)(inValues[1]));
+            WcfHR.StatusAdjustmentRecTypeRequest request = ((WcfHR.StatusAdjustmentRecTypeRequest)(inValues[1]));
             return this.BeginGetStatusAdjustmentRecType(ref context, request, callback, asyncState);
         }
         
         private object[] OnEndGetStatusAdjustmentRecType(System.IAsyncResult result)
         {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.WcfHR.StatusAdjustmentRecTypeResponse[] retVal = this.EndGetStatusAdjustmentRecType(ref context, result);
+            WcfHR.StatusAdjustmentRecTypeResponse[] retVal = this.EndGetStatusAdjustmentRecType(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -326,14 +326,14 @@ namespace ZenlaVel.PS.Wcf.Client
         
         public void GetStatusAdjustmentRecTypeAsync(
                 ZenlaVel.PS.WcfCommon.RequestContext context,
-                ZenlaVel.PS.WcfHR.StatusAdjustmentRecTypeRequest request)
+                WcfHR.StatusAdjustmentRecTypeRequest request)
         {
             this.GetStatusAdjustmentRecTypeAsync(context, request, null);
         }
         
         public void GetStatusAdjustmentRecTypeAsync(
                 ZenlaVel.PS.WcfCommon.RequestContext context,
-                ZenlaVel.PS.WcfHR.StatusAdjustmentRecTypeRequest request,
+                WcfHR.StatusAdjustmentRecTypeRequest request,
                 object userState)
         {
             if ((this.onBeginGetStatusAdjustmentRecTypeDelegate == null))
@@ -353,19 +353,19 @@ namespace ZenlaVel.PS.Wcf.Client
                         request}, this.onEndGetStatusAdjustmentRecTypeDelegate, this.onGetStatusAdjustmentRecTypeCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.WcfHR.StatusAdjustmentRecTypeResponse[] GetStatusAdjustmentRecType(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.StatusAdjustmentRecTypeRequest request)
+        public WcfHR.StatusAdjustmentRecTypeResponse[] GetStatusAdjustmentRecType(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.StatusAdjustmentRecTypeRequest request)
         {
             return base.Channel.GetStatusAdjustmentRecType(ref context, request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginLookupPayAssignments(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.LookupPayAssignmentsRequest request, System.AsyncCallback callback, object asyncState)
+        public System.IAsyncResult BeginLookupPayAssignments(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.LookupPayAssignmentsRequest request, System.AsyncCallback callback, object asyncState)
         {
             return base.Channel.BeginLookupPayAssignments(ref context, request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.WcfHR.LookupPayAssignmentsResponse EndLookupPayAssignments(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result)
+        public WcfHR.LookupPayAssignmentsResponse EndLookupPayAssignments(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result)
         {
             return base.Channel.EndLookupPayAssignments(ref context, result);
         }
@@ -373,14 +373,14 @@ namespace ZenlaVel.PS.Wcf.Client
         private System.IAsyncResult OnBeginLookupPayAssignments(object[] inValues, System.AsyncCallback callback, object asyncState)
         {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.WcfHR.LookupPayAssignmentsRequest request = ((ZenlaVel.PS.WcfHR.LookupPayAssignmentsRequest)(inValues[1]));
+            WcfHR.LookupPayAssignmentsRequest request = ((WcfHR.LookupPayAssignmentsRequest)(inValues[1]));
             return this.BeginLookupPayAssignments(ref context, request, callback, asyncState);
         }
         
         private object[] OnEndLookupPayAssignments(System.IAsyncResult result)
         {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.WcfHR.LookupPayAssignmentsResponse retVal = this.EndLookupPayAssignments(ref context, result);
+            WcfHR.LookupPayAssignmentsResponse retVal = this.EndLookupPayAssignments(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -395,12 +395,12 @@ namespace ZenlaVel.PS.Wcf.Client
             }
         }
         
-        public void LookupPayAssignmentsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.LookupPayAssignmentsRequest request)
+        public void LookupPayAssignmentsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.LookupPayAssignmentsRequest request)
         {
             this.LookupPayAssignmentsAsync(context, request, null);
         }
         
-        public void LookupPayAssignmentsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.LookupPayAssignmentsRequest request, object userState)
+        public void LookupPayAssignmentsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.LookupPayAssignmentsRequest request, object userState)
         {
             if ((this.onBeginLookupPayAssignmentsDelegate == null))
             {
@@ -419,7 +419,7 @@ namespace ZenlaVel.PS.Wcf.Client
                         request}, this.onEndLookupPayAssignmentsDelegate, this.onLookupPayAssignmentsCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.WcfHR.LookupPayAssignmentsResponse LookupPayAssignments(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.LookupPayAssignmentsRequest request)
+        public WcfHR.LookupPayAssignmentsResponse LookupPayAssignments(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.LookupPayAssignmentsRequest request)
         {
             return base.Channel.LookupPayAssignments(ref context, request);
         }

@@ -315,29 +315,29 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public ZenlaVel.PS.WcfHR.PositionResponse[] GetPosition(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionRequest request) {
+        public WcfHR.PositionResponse[] GetPosition(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.PositionRequest request) {
             return base.Channel.GetPosition(ref context, request);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetPosition(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionRequest request, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetPosition(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.PositionRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetPosition(ref context, request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.WcfHR.PositionResponse[] EndGetPosition(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfHR.PositionResponse[] EndGetPosition(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndGetPosition(ref context, result);
         }
 
         private System.IAsyncResult OnBeginGetPosition(object[] inValues, System.AsyncCallback callback, object asyncState) {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.WcfHR.PositionRequest request = ((ZenlaVel.PS.WcfHR.PositionRequest)(inValues[1]));
+            WcfHR.PositionRequest request = ((WcfHR.PositionRequest)(inValues[1]));
             return this.BeginGetPosition(ref context, request, callback, asyncState);
         }
         
         private object[] OnEndGetPosition(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.WcfHR.PositionResponse[] retVal = this.EndGetPosition(ref context, result);
+            WcfHR.PositionResponse[] retVal = this.EndGetPosition(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -350,11 +350,11 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public void GetPositionAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionRequest request) {
+        public void GetPositionAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.PositionRequest request) {
             this.GetPositionAsync(context, request, null);
         }
         
-        public void GetPositionAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionRequest request, object userState) {
+        public void GetPositionAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.PositionRequest request, object userState) {
             if ((this.onBeginGetPositionDelegate == null)) {
                 this.onBeginGetPositionDelegate = new BeginOperationDelegate(this.OnBeginGetPosition);
             }
@@ -369,29 +369,29 @@ namespace ZenlaVel.PS.Wcf.Client {
                         request}, this.onEndGetPositionDelegate, this.onGetPositionCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.WcfHR.EmployeePositionSalariesResponse[] GetEmployeePositionSalaries(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.EmployeePositionSalariesRequest request) {
+        public WcfHR.EmployeePositionSalariesResponse[] GetEmployeePositionSalaries(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.EmployeePositionSalariesRequest request) {
             return base.Channel.GetEmployeePositionSalaries(ref context, request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetEmployeePositionSalaries(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.EmployeePositionSalariesRequest request, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetEmployeePositionSalaries(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.EmployeePositionSalariesRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetEmployeePositionSalaries(ref context, request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.WcfHR.EmployeePositionSalariesResponse[] EndGetEmployeePositionSalaries(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfHR.EmployeePositionSalariesResponse[] EndGetEmployeePositionSalaries(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndGetEmployeePositionSalaries(ref context, result);
         }
 
         private System.IAsyncResult OnBeginGetEmployeePositionSalaries(object[] inValues, System.AsyncCallback callback, object asyncState) {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.WcfHR.EmployeePositionSalariesRequest request = ((ZenlaVel.PS.WcfHR.EmployeePositionSalariesRequest)(inValues[1]));
+            WcfHR.EmployeePositionSalariesRequest request = ((WcfHR.EmployeePositionSalariesRequest)(inValues[1]));
             return this.BeginGetEmployeePositionSalaries(ref context, request, callback, asyncState);
         }
         
         private object[] OnEndGetEmployeePositionSalaries(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.WcfHR.EmployeePositionSalariesResponse[] retVal = this.EndGetEmployeePositionSalaries(ref context, result);
+            WcfHR.EmployeePositionSalariesResponse[] retVal = this.EndGetEmployeePositionSalaries(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -404,11 +404,11 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public void GetEmployeePositionSalariesAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.EmployeePositionSalariesRequest request) {
+        public void GetEmployeePositionSalariesAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.EmployeePositionSalariesRequest request) {
             this.GetEmployeePositionSalariesAsync(context, request, null);
         }
         
-        public void GetEmployeePositionSalariesAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.EmployeePositionSalariesRequest request, object userState) {
+        public void GetEmployeePositionSalariesAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.EmployeePositionSalariesRequest request, object userState) {
             if ((this.onBeginGetEmployeePositionSalariesDelegate == null)) {
                 this.onBeginGetEmployeePositionSalariesDelegate = new BeginOperationDelegate(this.OnBeginGetEmployeePositionSalaries);
             }
@@ -423,29 +423,29 @@ namespace ZenlaVel.PS.Wcf.Client {
                         request}, this.onEndGetEmployeePositionSalariesDelegate, this.onGetEmployeePositionSalariesCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.WcfHR.PositionEarningDistributionResponse[] GetPositionEarningDistribution(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionEarningDistributionRequest request) {
+        public WcfHR.PositionEarningDistributionResponse[] GetPositionEarningDistribution(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.PositionEarningDistributionRequest request) {
             return base.Channel.GetPositionEarningDistribution(ref context, request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetPositionEarningDistribution(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionEarningDistributionRequest request, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetPositionEarningDistribution(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.PositionEarningDistributionRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetPositionEarningDistribution(ref context, request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.WcfHR.PositionEarningDistributionResponse[] EndGetPositionEarningDistribution(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfHR.PositionEarningDistributionResponse[] EndGetPositionEarningDistribution(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndGetPositionEarningDistribution(ref context, result);
         }
 
         private System.IAsyncResult OnBeginGetPositionEarningDistribution(object[] inValues, System.AsyncCallback callback, object asyncState) {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.WcfHR.PositionEarningDistributionRequest request = ((ZenlaVel.PS.WcfHR.PositionEarningDistributionRequest)(inValues[1]));
+            WcfHR.PositionEarningDistributionRequest request = ((WcfHR.PositionEarningDistributionRequest)(inValues[1]));
             return this.BeginGetPositionEarningDistribution(ref context, request, callback, asyncState);
         }
         
         private object[] OnEndGetPositionEarningDistribution(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.WcfHR.PositionEarningDistributionResponse[] retVal = this.EndGetPositionEarningDistribution(ref context, result);
+            WcfHR.PositionEarningDistributionResponse[] retVal = this.EndGetPositionEarningDistribution(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -458,11 +458,11 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public void GetPositionEarningDistributionAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionEarningDistributionRequest request) {
+        public void GetPositionEarningDistributionAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.PositionEarningDistributionRequest request) {
             this.GetPositionEarningDistributionAsync(context, request, null);
         }
         
-        public void GetPositionEarningDistributionAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionEarningDistributionRequest request, object userState) {
+        public void GetPositionEarningDistributionAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.PositionEarningDistributionRequest request, object userState) {
             if ((this.onBeginGetPositionEarningDistributionDelegate == null)) {
                 this.onBeginGetPositionEarningDistributionDelegate = new BeginOperationDelegate(this.OnBeginGetPositionEarningDistribution);
             }
@@ -477,29 +477,29 @@ namespace ZenlaVel.PS.Wcf.Client {
                         request}, this.onEndGetPositionEarningDistributionDelegate, this.onGetPositionEarningDistributionCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.WcfHR.ExtEmpPayPositionsResponse[] GetExtEmpPayPositions(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.ExtEmpPayPositionsRequest request) {
+        public WcfHR.ExtEmpPayPositionsResponse[] GetExtEmpPayPositions(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.ExtEmpPayPositionsRequest request) {
             return base.Channel.GetExtEmpPayPositions(ref context, request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetExtEmpPayPositions(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.ExtEmpPayPositionsRequest request, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetExtEmpPayPositions(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.ExtEmpPayPositionsRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetExtEmpPayPositions(ref context, request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.WcfHR.ExtEmpPayPositionsResponse[] EndGetExtEmpPayPositions(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfHR.ExtEmpPayPositionsResponse[] EndGetExtEmpPayPositions(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndGetExtEmpPayPositions(ref context, result);
         }
 
         private System.IAsyncResult OnBeginGetExtEmpPayPositions(object[] inValues, System.AsyncCallback callback, object asyncState) {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.WcfHR.ExtEmpPayPositionsRequest request = ((ZenlaVel.PS.WcfHR.ExtEmpPayPositionsRequest)(inValues[1]));
+            WcfHR.ExtEmpPayPositionsRequest request = ((WcfHR.ExtEmpPayPositionsRequest)(inValues[1]));
             return this.BeginGetExtEmpPayPositions(ref context, request, callback, asyncState);
         }
         
         private object[] OnEndGetExtEmpPayPositions(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.WcfHR.ExtEmpPayPositionsResponse[] retVal = this.EndGetExtEmpPayPositions(ref context, result);
+            WcfHR.ExtEmpPayPositionsResponse[] retVal = this.EndGetExtEmpPayPositions(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -512,11 +512,11 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public void GetExtEmpPayPositionsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.ExtEmpPayPositionsRequest request) {
+        public void GetExtEmpPayPositionsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.ExtEmpPayPositionsRequest request) {
             this.GetExtEmpPayPositionsAsync(context, request, null);
         }
         
-        public void GetExtEmpPayPositionsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.ExtEmpPayPositionsRequest request, object userState) {
+        public void GetExtEmpPayPositionsAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.ExtEmpPayPositionsRequest request, object userState) {
             if ((this.onBeginGetExtEmpPayPositionsDelegate == null)) {
                 this.onBeginGetExtEmpPayPositionsDelegate = new BeginOperationDelegate(this.OnBeginGetExtEmpPayPositions);
             }
@@ -531,29 +531,29 @@ namespace ZenlaVel.PS.Wcf.Client {
                         request}, this.onEndGetExtEmpPayPositionsDelegate, this.onGetExtEmpPayPositionsCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.WcfHR.BlindPositionSearchResponse[] GetBlindPositionSearchByCriteria(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.BlindPositionSearchByCriteriaRequest request) {
+        public WcfHR.BlindPositionSearchResponse[] GetBlindPositionSearchByCriteria(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.BlindPositionSearchByCriteriaRequest request) {
             return base.Channel.GetBlindPositionSearchByCriteria(ref context, request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetBlindPositionSearchByCriteria(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.BlindPositionSearchByCriteriaRequest request, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetBlindPositionSearchByCriteria(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.BlindPositionSearchByCriteriaRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetBlindPositionSearchByCriteria(ref context, request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.WcfHR.BlindPositionSearchResponse[] EndGetBlindPositionSearchByCriteria(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfHR.BlindPositionSearchResponse[] EndGetBlindPositionSearchByCriteria(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndGetBlindPositionSearchByCriteria(ref context, result);
         }
 
         private System.IAsyncResult OnBeginGetBlindPositionSearchByCriteria(object[] inValues, System.AsyncCallback callback, object asyncState) {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.WcfHR.BlindPositionSearchByCriteriaRequest request = ((ZenlaVel.PS.WcfHR.BlindPositionSearchByCriteriaRequest)(inValues[1]));
+            WcfHR.BlindPositionSearchByCriteriaRequest request = ((WcfHR.BlindPositionSearchByCriteriaRequest)(inValues[1]));
             return this.BeginGetBlindPositionSearchByCriteria(ref context, request, callback, asyncState);
         }
         
         private object[] OnEndGetBlindPositionSearchByCriteria(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.WcfHR.BlindPositionSearchResponse[] retVal = this.EndGetBlindPositionSearchByCriteria(ref context, result);
+            WcfHR.BlindPositionSearchResponse[] retVal = this.EndGetBlindPositionSearchByCriteria(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -566,11 +566,11 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public void GetBlindPositionSearchByCriteriaAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.BlindPositionSearchByCriteriaRequest request) {
+        public void GetBlindPositionSearchByCriteriaAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.BlindPositionSearchByCriteriaRequest request) {
             this.GetBlindPositionSearchByCriteriaAsync(context, request, null);
         }
         
-        public void GetBlindPositionSearchByCriteriaAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.BlindPositionSearchByCriteriaRequest request, object userState) {
+        public void GetBlindPositionSearchByCriteriaAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.BlindPositionSearchByCriteriaRequest request, object userState) {
             if ((this.onBeginGetBlindPositionSearchByCriteriaDelegate == null)) {
                 this.onBeginGetBlindPositionSearchByCriteriaDelegate = new BeginOperationDelegate(this.OnBeginGetBlindPositionSearchByCriteria);
             }
@@ -585,29 +585,29 @@ namespace ZenlaVel.PS.Wcf.Client {
                         request}, this.onEndGetBlindPositionSearchByCriteriaDelegate, this.onGetBlindPositionSearchByCriteriaCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.WcfHR.BlindPositionSearchResponse[] GetBlindPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.BlindPositionSearchRequest request) {
+        public WcfHR.BlindPositionSearchResponse[] GetBlindPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.BlindPositionSearchRequest request) {
             return base.Channel.GetBlindPositionSearch(ref context, request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetBlindPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.BlindPositionSearchRequest request, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetBlindPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.BlindPositionSearchRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetBlindPositionSearch(ref context, request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.WcfHR.BlindPositionSearchResponse[] EndGetBlindPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfHR.BlindPositionSearchResponse[] EndGetBlindPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndGetBlindPositionSearch(ref context, result);
         }
 
         private System.IAsyncResult OnBeginGetBlindPositionSearch(object[] inValues, System.AsyncCallback callback, object asyncState) {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.WcfHR.BlindPositionSearchRequest request = ((ZenlaVel.PS.WcfHR.BlindPositionSearchRequest)(inValues[1]));
+            WcfHR.BlindPositionSearchRequest request = ((WcfHR.BlindPositionSearchRequest)(inValues[1]));
             return this.BeginGetBlindPositionSearch(ref context, request, callback, asyncState);
         }
         
         private object[] OnEndGetBlindPositionSearch(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.WcfHR.BlindPositionSearchResponse[] retVal = this.EndGetBlindPositionSearch(ref context, result);
+            WcfHR.BlindPositionSearchResponse[] retVal = this.EndGetBlindPositionSearch(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -620,11 +620,11 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
 
-        public void GetBlindPositionSearchAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.BlindPositionSearchRequest request) {
+        public void GetBlindPositionSearchAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.BlindPositionSearchRequest request) {
             this.GetBlindPositionSearchAsync(context, request, null);
         }
         
-        public void GetBlindPositionSearchAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.BlindPositionSearchRequest request, object userState) {
+        public void GetBlindPositionSearchAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.BlindPositionSearchRequest request, object userState) {
             if ((this.onBeginGetBlindPositionSearchDelegate == null)) {
                 this.onBeginGetBlindPositionSearchDelegate = new BeginOperationDelegate(this.OnBeginGetBlindPositionSearch);
             }
@@ -639,29 +639,29 @@ namespace ZenlaVel.PS.Wcf.Client {
                         request}, this.onEndGetBlindPositionSearchDelegate, this.onGetBlindPositionSearchCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.WcfHR.PositionSearchResponse[] GetAllPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionSearchRequest request) {
+        public WcfHR.PositionSearchResponse[] GetAllPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.PositionSearchRequest request) {
             return base.Channel.GetAllPositionSearch(ref context, request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetAllPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionSearchRequest request, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetAllPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.PositionSearchRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetAllPositionSearch(ref context, request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.WcfHR.PositionSearchResponse[] EndGetAllPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfHR.PositionSearchResponse[] EndGetAllPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndGetAllPositionSearch(ref context, result);
         }
 
         private System.IAsyncResult OnBeginGetAllPositionSearch(object[] inValues, System.AsyncCallback callback, object asyncState) {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.WcfHR.PositionSearchRequest request = ((ZenlaVel.PS.WcfHR.PositionSearchRequest)(inValues[1]));
+            WcfHR.PositionSearchRequest request = ((WcfHR.PositionSearchRequest)(inValues[1]));
             return this.BeginGetAllPositionSearch(ref context, request, callback, asyncState);
         }
         
         private object[] OnEndGetAllPositionSearch(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.WcfHR.PositionSearchResponse[] retVal = this.EndGetAllPositionSearch(ref context, result);
+            WcfHR.PositionSearchResponse[] retVal = this.EndGetAllPositionSearch(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -674,11 +674,11 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public void GetAllPositionSearchAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionSearchRequest request) {
+        public void GetAllPositionSearchAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.PositionSearchRequest request) {
             this.GetAllPositionSearchAsync(context, request, null);
         }
         
-        public void GetAllPositionSearchAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionSearchRequest request, object userState) {
+        public void GetAllPositionSearchAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.PositionSearchRequest request, object userState) {
             if ((this.onBeginGetAllPositionSearchDelegate == null)) {
                 this.onBeginGetAllPositionSearchDelegate = new BeginOperationDelegate(this.OnBeginGetAllPositionSearch);
             }
@@ -693,29 +693,29 @@ namespace ZenlaVel.PS.Wcf.Client {
                         request}, this.onEndGetAllPositionSearchDelegate, this.onGetAllPositionSearchCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.WcfHR.PositionSearchResponse[] GetPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionSearchRequest request) {
+        public WcfHR.PositionSearchResponse[] GetPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.PositionSearchRequest request) {
             return base.Channel.GetPositionSearch(ref context, request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionSearchRequest request, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.PositionSearchRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetPositionSearch(ref context, request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.WcfHR.PositionSearchResponse[] EndGetPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfHR.PositionSearchResponse[] EndGetPositionSearch(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndGetPositionSearch(ref context, result);
         }
 
         private System.IAsyncResult OnBeginGetPositionSearch(object[] inValues, System.AsyncCallback callback, object asyncState) {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.WcfHR.PositionSearchRequest request = ((ZenlaVel.PS.WcfHR.PositionSearchRequest)(inValues[1]));
+            WcfHR.PositionSearchRequest request = ((WcfHR.PositionSearchRequest)(inValues[1]));
             return this.BeginGetPositionSearch(ref context, request, callback, asyncState);
         }
         
         private object[] OnEndGetPositionSearch(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.WcfHR.PositionSearchResponse[] retVal = this.EndGetPositionSearch(ref context, result);
+            WcfHR.PositionSearchResponse[] retVal = this.EndGetPositionSearch(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -728,11 +728,11 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public void GetPositionSearchAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionSearchRequest request) {
+        public void GetPositionSearchAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.PositionSearchRequest request) {
             this.GetPositionSearchAsync(context, request, null);
         }
         
-        public void GetPositionSearchAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionSearchRequest request, object userState) {
+        public void GetPositionSearchAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.PositionSearchRequest request, object userState) {
             if ((this.onBeginGetPositionSearchDelegate == null)) {
                 this.onBeginGetPositionSearchDelegate = new BeginOperationDelegate(this.OnBeginGetPositionSearch);
             }
@@ -747,29 +747,29 @@ namespace ZenlaVel.PS.Wcf.Client {
                         request}, this.onEndGetPositionSearchDelegate, this.onGetPositionSearchCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.WcfHR.PositionChangeResponse[] GetPositionChange(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionChangeRequest request) {
+        public WcfHR.PositionChangeResponse[] GetPositionChange(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.PositionChangeRequest request) {
             return base.Channel.GetPositionChange(ref context, request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetPositionChange(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionChangeRequest request, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetPositionChange(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.PositionChangeRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetPositionChange(ref context, request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.WcfHR.PositionChangeResponse[] EndGetPositionChange(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfHR.PositionChangeResponse[] EndGetPositionChange(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndGetPositionChange(ref context, result);
         }
 
         private System.IAsyncResult OnBeginGetPositionChange(object[] inValues, System.AsyncCallback callback, object asyncState) {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.WcfHR.PositionChangeRequest request = ((ZenlaVel.PS.WcfHR.PositionChangeRequest)(inValues[1]));
+            WcfHR.PositionChangeRequest request = ((WcfHR.PositionChangeRequest)(inValues[1]));
             return this.BeginGetPositionChange(ref context, request, callback, asyncState);
         }
         
         private object[] OnEndGetPositionChange(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.WcfHR.PositionChangeResponse[] retVal = this.EndGetPositionChange(ref context, result);
+            WcfHR.PositionChangeResponse[] retVal = this.EndGetPositionChange(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -782,11 +782,11 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public void GetPositionChangeAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionChangeRequest request) {
+        public void GetPositionChangeAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.PositionChangeRequest request) {
             this.GetPositionChangeAsync(context, request, null);
         }
         
-        public void GetPositionChangeAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.PositionChangeRequest request, object userState) {
+        public void GetPositionChangeAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.PositionChangeRequest request, object userState) {
             if ((this.onBeginGetPositionChangeDelegate == null)) {
                 this.onBeginGetPositionChangeDelegate = new BeginOperationDelegate(this.OnBeginGetPositionChange);
             }
@@ -801,29 +801,29 @@ namespace ZenlaVel.PS.Wcf.Client {
                         request}, this.onEndGetPositionChangeDelegate, this.onGetPositionChangeCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.WcfHR.EmployeePositionTitleResponse[] GetEmployeePositionTitle(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.EmployeePositionTitleRequest request) {
+        public WcfHR.EmployeePositionTitleResponse[] GetEmployeePositionTitle(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.EmployeePositionTitleRequest request) {
             return base.Channel.GetEmployeePositionTitle(ref context, request);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginGetEmployeePositionTitle(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.EmployeePositionTitleRequest request, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginGetEmployeePositionTitle(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.EmployeePositionTitleRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetEmployeePositionTitle(ref context, request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.WcfHR.EmployeePositionTitleResponse[] EndGetEmployeePositionTitle(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfHR.EmployeePositionTitleResponse[] EndGetEmployeePositionTitle(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndGetEmployeePositionTitle(ref context, result);
         }
 
         private System.IAsyncResult OnBeginGetEmployeePositionTitle(object[] inValues, System.AsyncCallback callback, object asyncState) {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.WcfHR.EmployeePositionTitleRequest request = ((ZenlaVel.PS.WcfHR.EmployeePositionTitleRequest)(inValues[1]));
+            WcfHR.EmployeePositionTitleRequest request = ((WcfHR.EmployeePositionTitleRequest)(inValues[1]));
             return this.BeginGetEmployeePositionTitle(ref context, request, callback, asyncState);
         }
         
         private object[] OnEndGetEmployeePositionTitle(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.WcfHR.EmployeePositionTitleResponse[] retVal = this.EndGetEmployeePositionTitle(ref context, result);
+            WcfHR.EmployeePositionTitleResponse[] retVal = this.EndGetEmployeePositionTitle(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -836,11 +836,11 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public void GetEmployeePositionTitleAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.EmployeePositionTitleRequest request) {
+        public void GetEmployeePositionTitleAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.EmployeePositionTitleRequest request) {
             this.GetEmployeePositionTitleAsync(context, request, null);
         }
         
-        public void GetEmployeePositionTitleAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.WcfHR.EmployeePositionTitleRequest request, object userState) {
+        public void GetEmployeePositionTitleAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfHR.EmployeePositionTitleRequest request, object userState) {
             if ((this.onBeginGetEmployeePositionTitleDelegate == null)) {
                 this.onBeginGetEmployeePositionTitleDelegate = new BeginOperationDelegate(this.OnBeginGetEmployeePositionTitle);
             }

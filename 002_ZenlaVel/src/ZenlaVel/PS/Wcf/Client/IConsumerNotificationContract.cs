@@ -3,7 +3,7 @@ namespace ZenlaVel.PS.Wcf.Client
     using System.CodeDom.Compiler;
     using System.ServiceModel;
     using System;
-    using ZenlaVelCommon = ZenlaVel.PS.Wcf.Types.ZenlaVelCommon_v1_0;
+    using ZenlaVelCommon = ZenlaVel.PS.WcfCommon;
 
     [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [ServiceContractAttribute(ConfigurationName="ZenlaVel.PS.Wcf.Client.IConsumerNotificationContract")]

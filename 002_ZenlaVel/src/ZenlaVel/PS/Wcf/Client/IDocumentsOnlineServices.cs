@@ -1,7 +1,7 @@
 namespace ZenlaVel.PS.Wcf.Client {
     using System;
-    using WcfDO = ZenlaVel.PS.Wcf.Types.DocumentsOnline_v1_0;
-    using WcfCommon = ZenlaVel.PS.Wcf.Types.ZenlaVelCommon_v1_0;
+    using WcfDO = WcfDO;
+    using WcfCommon = ZenlaVel.PS.WcfCommon;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.zenlavelps.com/FinanceIDocumentsOnlineServices", ConfigurationName="ZenlaVel.PS.Wcf.Client.IDocumentsOnlineServices")]
@@ -13,7 +13,7 @@ namespace ZenlaVel.PS.Wcf.Client {
             "" +
             "Respo" +
             "nse")]
-        ZenlaVel.PS.Wcf.Types.DocumentsOnline_v1_0.DocumentThumbnail[] GetThumbnails(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.Types.DocumentsOnline_v1_0.DocumentInfoSummary[] docInfo);
+        WcfDO.DocumentThumbnail[] GetThumbnails(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfDO.DocumentInfoSummary[] docInfo);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.zenlavelps.com/FinanceIDocumentsOnlineServices/IDocumentsOnlineServices/" +
             "GetThumbnails", ReplyAction="http://www.zenlavelps.com/FinanceIDocumentsOnlineServices/IDocumentsOnline" +
@@ -21,25 +21,25 @@ namespace ZenlaVel.PS.Wcf.Client {
             "" +
             "Respo" +
             "nse")]
-        System.IAsyncResult BeginGetThumbnails(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.Types.DocumentsOnline_v1_0.DocumentInfoSummary[] docInfo, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetThumbnails(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfDO.DocumentInfoSummary[] docInfo, System.AsyncCallback callback, object asyncState);
         
-        ZenlaVel.PS.Wcf.Types.DocumentsOnline_v1_0.DocumentThumbnail[] EndGetThumbnails(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result);
+        WcfDO.DocumentThumbnail[] EndGetThumbnails(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.zenlavelps.com/FinanceIDocumentsOnlineServices/IDocumentsOnlineServices/" +
             "GetAttachedDocuments", ReplyAction="http://www.zenlavelps.com/FinanceIDocumentsOnlineServices/IDocumentsOnline" +
             "Services/GetAttachedDocuments" +
             "Respo" +
             "nse")]
-        ZenlaVel.PS.Wcf.Types.DocumentsOnline_v1_0.DocumentInfoSummary[] GetAttachedDocuments(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.Types.DocumentsOnline_v1_0.AttachDefTable table);
+        WcfDO.DocumentInfoSummary[] GetAttachedDocuments(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfDO.AttachDefTable table);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.zenlavelps.com/FinanceIDocumentsOnlineServices/IDocumentsOnlineServices/" +
             "GetAttachedDocuments", ReplyAction="http://www.zenlavelps.com/FinanceIDocumentsOnlineServices/IDocumentsOnline" +
             "Services/GetAttachedDocuments" +
             "Respo" +
             "nse")]
-        System.IAsyncResult BeginGetAttachedDocuments(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.Types.DocumentsOnline_v1_0.AttachDefTable table, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginGetAttachedDocuments(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfDO.AttachDefTable table, System.AsyncCallback callback, object asyncState);
         
-        ZenlaVel.PS.Wcf.Types.DocumentsOnline_v1_0.DocumentInfoSummary[] EndGetAttachedDocuments(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result);
+        WcfDO.DocumentInfoSummary[] EndGetAttachedDocuments(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.zenlavelps.com/FinanceIDocumentsOnlineServices/IDocumentsOnlineServices/" +
             "GetDocumentUrl", ReplyAction="http://www.zenlavelps.com/FinanceIDocumentsOnlineServices/IDocumentsOnline" +
@@ -62,7 +62,7 @@ namespace ZenlaVel.PS.Wcf.Client {
             "Services/GetAttachDefinitions" +
             "Respo" +
             "nse")]
-        ZenlaVel.PS.Wcf.Types.DocumentsOnline_v1_0.AttachDefRecord[] GetAttachDefinitions(ref ZenlaVel.PS.WcfCommon.RequestContext context, string progId);
+        WcfDO.AttachDefRecord[] GetAttachDefinitions(ref ZenlaVel.PS.WcfCommon.RequestContext context, string progId);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.zenlavelps.com/FinanceIDocumentsOnlineServices/IDocumentsOnlineServices/" +
             "GetAttachDefinitions", ReplyAction="http://www.zenlavelps.com/FinanceIDocumentsOnlineServices/IDocumentsOnline" +
@@ -71,7 +71,7 @@ namespace ZenlaVel.PS.Wcf.Client {
             "nse")]
         System.IAsyncResult BeginGetAttachDefinitions(ref ZenlaVel.PS.WcfCommon.RequestContext context, string progId, System.AsyncCallback callback, object asyncState);
         
-        ZenlaVel.PS.Wcf.Types.DocumentsOnline_v1_0.AttachDefRecord[] EndGetAttachDefinitions(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result);
+        WcfDO.AttachDefRecord[] EndGetAttachDefinitions(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.zenlavelps.com/FinanceIDocumentsOnlineServices/IDocumentsOnlineServices/" +
             "UploadFile", ReplyAction="http://www.zenlavelps.com/FinanceIDocumentsOnlineServices/IDocumentsOnline" +
@@ -94,14 +94,14 @@ namespace ZenlaVel.PS.Wcf.Client {
             "Services/AttachDocument" +
             "Respo" +
             "nse")]
-        void AttachDocument(ref ZenlaVel.PS.WcfCommon.RequestContext context, int docId, ZenlaVel.PS.Wcf.Types.DocumentsOnline_v1_0.AttachDefRecord record, string historyKey, string instanceKey);
+        void AttachDocument(ref ZenlaVel.PS.WcfCommon.RequestContext context, int docId, WcfDO.AttachDefRecord record, string historyKey, string instanceKey);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.zenlavelps.com/FinanceIDocumentsOnlineServices/IDocumentsOnlineServices/" +
             "AttachDocument", ReplyAction="http://www.zenlavelps.com/FinanceIDocumentsOnlineServices/IDocumentsOnline" +
             "Services/AttachDocument" +
             "Respo" +
             "nse")]
-        System.IAsyncResult BeginAttachDocument(ref ZenlaVel.PS.WcfCommon.RequestContext context, int docId, ZenlaVel.PS.Wcf.Types.DocumentsOnline_v1_0.AttachDefRecord record, string historyKey, string instanceKey, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginAttachDocument(ref ZenlaVel.PS.WcfCommon.RequestContext context, int docId, WcfDO.AttachDefRecord record, string historyKey, string instanceKey, System.AsyncCallback callback, object asyncState);
         
         void EndAttachDocument(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result);
         
@@ -109,13 +109,13 @@ namespace ZenlaVel.PS.Wcf.Client {
             "UploadAndAttach", ReplyAction="http://www.zenlavelps.com/FinanceIDocumentsOnlineServices/IDocumentsOnline" +
             "Services/UploadAndAttach" +
             "Response")]
-        int UploadAndAttach(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.Types.DocumentsOnline_v1_0.AttachDefRecord record, string description, string fileExt, byte[] data);
+        int UploadAndAttach(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfDO.AttachDefRecord record, string description, string fileExt, byte[] data);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.zenlavelps.com/FinanceIDocumentsOnlineServices/IDocumentsOnlineServices/" +
             "UploadAndAttach", ReplyAction="http://www.zenlavelps.com/FinanceIDocumentsOnlineServices/IDocumentsOnline" +
             "Services/UploadAndAttach" +
             "Response")]
-        System.IAsyncResult BeginUploadAndAttach(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.Types.DocumentsOnline_v1_0.AttachDefRecord record, string description, string fileExt, byte[] data, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginUploadAndAttach(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfDO.AttachDefRecord record, string description, string fileExt, byte[] data, System.AsyncCallback callback, object asyncState);
         
         int EndUploadAndAttach(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result);
         
@@ -137,7 +137,7 @@ namespace ZenlaVel.PS.Wcf.Client {
             "GetCompressedDocument", ReplyAction="http://www.zenlavelps.com/FinanceIDocumentsOnlineServices/IDocumentsOnline" +
             "Services/GetCompressedDocument" +
             "Response")]
-        ZenlaVel.PS.Wcf.Types.DocumentsOnline_v1_0.CompressedDocument GetCompressedDocument(ref ZenlaVel.PS.WcfCommon.RequestContext context, int docId, bool rawFormat);
+        WcfDO.CompressedDocument GetCompressedDocument(ref ZenlaVel.PS.WcfCommon.RequestContext context, int docId, bool rawFormat);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.zenlavelps.com/FinanceIDocumentsOnlineServices/IDocumentsOnlineServices/" +
             "GetCompressedDocument", ReplyAction="http://www.zenlavelps.com/FinanceIDocumentsOnlineServices/IDocumentsOnline" +
@@ -145,6 +145,6 @@ namespace ZenlaVel.PS.Wcf.Client {
             "Response")]
         System.IAsyncResult BeginGetCompressedDocument(ref ZenlaVel.PS.WcfCommon.RequestContext context, int docId, bool rawFormat, System.AsyncCallback callback, object asyncState);
         
-        ZenlaVel.PS.Wcf.Types.DocumentsOnline_v1_0.CompressedDocument EndGetCompressedDocument(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result);
+        WcfDO.CompressedDocument EndGetCompressedDocument(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result);
     }
 }

@@ -1,7 +1,7 @@
 namespace ZenlaVel.PS.Wcf.Client {
     using System;
-    using WcfEN = ZenlaVel.PS.Wcf.Types.EmissionsNuclues_v1_0;
-    using WcfCommon = ZenlaVel.PS.Wcf.Types.ZenlaVelCommon_v1_0;
+    using WcfEN = WcfEN;
+    using WcfCommon = ZenlaVel.PS.WcfCommon;
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -10,26 +10,26 @@ namespace ZenlaVel.PS.Wcf.Client {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.zenlavelps.com/FinanceIENServices/IENServices/InsertENRecords", ReplyAction="http://www.zenlavelps.com/FinanceIENServices/IENServices/InsertENRecordsRespon" +
             "se")]
-        ZenlaVel.PS.Wcf.Types.EmissionsNuclues_v1_0.ENResponse[] InsertENRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.Types.EmissionsNuclues_v1_0.ENRecord[] records);
+        WcfEN.ENResponse[] InsertENRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfEN.ENRecord[] records);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.zenlavelps.com/FinanceIENServices/IENServices/InsertENRecords", ReplyAction="http://www.zenlavelps.com/FinanceIENServices/IENServices/InsertENRecordsRespon" +
             "se")]
-        System.IAsyncResult BeginInsertENRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.Types.EmissionsNuclues_v1_0.ENRecord[] records, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginInsertENRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfEN.ENRecord[] records, System.AsyncCallback callback, object asyncState);
         
-        ZenlaVel.PS.Wcf.Types.EmissionsNuclues_v1_0.ENResponse[] EndInsertENRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result);
+        WcfEN.ENResponse[] EndInsertENRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.zenlavelps.com/FinanceIENServices/IENServices/InsertAndValidateENRecord" +
             "", ReplyAction="http://www.zenlavelps.com/FinanceIENServices/IENServices/InsertAndValidateENRe" +
             "cordR" +
             "esponse")]
-        ZenlaVel.PS.Wcf.Types.EmissionsNuclues_v1_0.ENResponse InsertAndValidateENRecord(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.Types.EmissionsNuclues_v1_0.ENRecord record);
+        WcfEN.ENResponse InsertAndValidateENRecord(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfEN.ENRecord record);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.zenlavelps.com/FinanceIENServices/IENServices/InsertAndValidateENRecord" +
             "", ReplyAction="http://www.zenlavelps.com/FinanceIENServices/IENServices/InsertAndValidateENRe" +
             "cordR" +
             "esponse")]
-        System.IAsyncResult BeginInsertAndValidateENRecord(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.Types.EmissionsNuclues_v1_0.ENRecord record, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginInsertAndValidateENRecord(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfEN.ENRecord record, System.AsyncCallback callback, object asyncState);
         
-        ZenlaVel.PS.Wcf.Types.EmissionsNuclues_v1_0.ENResponse EndInsertAndValidateENRecord(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result);
+        WcfEN.ENResponse EndInsertAndValidateENRecord(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result);
     }
 }

@@ -17,10 +17,10 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public ZenlaVel.PS.SPSOne.Entities.WcfGL.ObjectLookupRecord[] Result {
+        public WcfGL.ObjectLookupRecord[] Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((ZenlaVel.PS.SPSOne.Entities.WcfGL.ObjectLookupRecord[])(this.results[1]));
+                return ((WcfGL.ObjectLookupRecord[])(this.results[1]));
             }
         }
     }

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.ServiceModel;
 using WcfCommon = ZenlaVel.PS.WcfCommon;
-using WcfDO = ZenlaVel.PS.Entities.DO;
 
 namespace ZenlaVel.PS.Wcf.Client
 {

@@ -115,7 +115,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         
         public event System.EventHandler<ZenlaVel.PS.Wcf.Client.SetUserOutofOfficeCompletedEventArgs> SetUserOutofOfficeCompleted;
         
-        public ZenlaVel.PS.Wcf.Entities.WorkFlowTaskListModel[] GetTaskListData(ref ZenlaVel.PS.WcfCommon.RequestContext context, string key) {
+        public WcfWF.WorkFlowTaskListModel[] GetTaskListData(ref ZenlaVel.PS.WcfCommon.RequestContext context, string key) {
             return base.Channel.GetTaskListData(ref context, key);
         }
         
@@ -125,7 +125,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.Wcf.Entities.WorkFlowTaskListModel[] EndGetTaskListData(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfWF.WorkFlowTaskListModel[] EndGetTaskListData(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndGetTaskListData(ref context, result);
         }
         
@@ -137,7 +137,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         
         private object[] OnEndGetTaskListData(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.Wcf.Entities.WorkFlowTaskListModel[] retVal = this.EndGetTaskListData(ref context, result);
+            WcfWF.WorkFlowTaskListModel[] retVal = this.EndGetTaskListData(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -169,7 +169,7 @@ namespace ZenlaVel.PS.Wcf.Client {
                         key}, this.onEndGetTaskListDataDelegate, this.onGetTaskListDataCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.Wcf.Entities.Documents.DocumentInfoSummary[] GetPendingAttachments(ref ZenlaVel.PS.WcfCommon.RequestContext context, string mask) {
+        public WcfDO.DocumentInfoSummary[] GetPendingAttachments(ref ZenlaVel.PS.WcfCommon.RequestContext context, string mask) {
             return base.Channel.GetPendingAttachments(ref context, mask);
         }
         
@@ -179,7 +179,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.Wcf.Entities.Documents.DocumentInfoSummary[] EndGetPendingAttachments(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfDO.DocumentInfoSummary[] EndGetPendingAttachments(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndGetPendingAttachments(ref context, result);
         }
         
@@ -191,7 +191,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         
         private object[] OnEndGetPendingAttachments(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.Wcf.Entities.Documents.DocumentInfoSummary[] retVal = this.EndGetPendingAttachments(ref context, result);
+            WcfDO.DocumentInfoSummary[] retVal = this.EndGetPendingAttachments(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -223,7 +223,7 @@ namespace ZenlaVel.PS.Wcf.Client {
                         mask}, this.onEndGetPendingAttachmentsDelegate, this.onGetPendingAttachmentsCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.Wcf.Entities.WorkFlowHistory[] GetHistoryRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, string key, string model, string version) {
+        public WcfWF.WorkFlowHistory[] GetHistoryRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, string key, string model, string version) {
             return base.Channel.GetHistoryRecords(ref context, key, model, version);
         }
         
@@ -233,7 +233,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.Wcf.Entities.WorkFlowHistory[] EndGetHistoryRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfWF.WorkFlowHistory[] EndGetHistoryRecords(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndGetHistoryRecords(ref context, result);
         }
         
@@ -247,7 +247,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         
         private object[] OnEndGetHistoryRecords(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.Wcf.Entities.WorkFlowHistory[] retVal = this.EndGetHistoryRecords(ref context, result);
+            WcfWF.WorkFlowHistory[] retVal = this.EndGetHistoryRecords(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -281,7 +281,7 @@ namespace ZenlaVel.PS.Wcf.Client {
                         version}, this.onEndGetHistoryRecordsDelegate, this.onGetHistoryRecordsCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.Wcf.Entities.WorkFlowModel[] GetWorkFlowModels(ref ZenlaVel.PS.WcfCommon.RequestContext context) {
+        public WcfWF.WorkFlowModel[] GetWorkFlowModels(ref ZenlaVel.PS.WcfCommon.RequestContext context) {
             return base.Channel.GetWorkFlowModels(ref context);
         }
         
@@ -291,7 +291,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.Wcf.Entities.WorkFlowModel[] EndGetWorkFlowModels(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfWF.WorkFlowModel[] EndGetWorkFlowModels(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndGetWorkFlowModels(ref context, result);
         }
         
@@ -302,7 +302,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         
         private object[] OnEndGetWorkFlowModels(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.Wcf.Entities.WorkFlowModel[] retVal = this.EndGetWorkFlowModels(ref context, result);
+            WcfWF.WorkFlowModel[] retVal = this.EndGetWorkFlowModels(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -333,7 +333,7 @@ namespace ZenlaVel.PS.Wcf.Client {
                         context}, this.onEndGetWorkFlowModelsDelegate, this.onGetWorkFlowModelsCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.Wcf.Entities.WorkFlowModel[] GetModelsForRoleTasks(ref ZenlaVel.PS.WcfCommon.RequestContext context) {
+        public WcfWF.WorkFlowModel[] GetModelsForRoleTasks(ref ZenlaVel.PS.WcfCommon.RequestContext context) {
             return base.Channel.GetModelsForRoleTasks(ref context);
         }
         
@@ -343,7 +343,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.Wcf.Entities.WorkFlowModel[] EndGetModelsForRoleTasks(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfWF.WorkFlowModel[] EndGetModelsForRoleTasks(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndGetModelsForRoleTasks(ref context, result);
         }
         
@@ -354,7 +354,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         
         private object[] OnEndGetModelsForRoleTasks(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.Wcf.Entities.WorkFlowModel[] retVal = this.EndGetModelsForRoleTasks(ref context, result);
+            WcfWF.WorkFlowModel[] retVal = this.EndGetModelsForRoleTasks(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -385,7 +385,7 @@ namespace ZenlaVel.PS.Wcf.Client {
                         context}, this.onEndGetModelsForRoleTasksDelegate, this.onGetModelsForRoleTasksCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.Wcf.Entities.WorkFlowTaskInstance[] GetWorkFlowTasks(ref ZenlaVel.PS.WcfCommon.RequestContext context, string modelId, string version, bool includeRoles, bool showAdminView) {
+        public WcfWF.WorkFlowTaskInstance[] GetWorkFlowTasks(ref ZenlaVel.PS.WcfCommon.RequestContext context, string modelId, string version, bool includeRoles, bool showAdminView) {
             return base.Channel.GetWorkFlowTasks(ref context, modelId, version, includeRoles, showAdminView);
         }
         
@@ -395,7 +395,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.Wcf.Entities.WorkFlowTaskInstance[] EndGetWorkFlowTasks(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfWF.WorkFlowTaskInstance[] EndGetWorkFlowTasks(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndGetWorkFlowTasks(ref context, result);
         }
         
@@ -410,7 +410,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         
         private object[] OnEndGetWorkFlowTasks(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.Wcf.Entities.WorkFlowTaskInstance[] retVal = this.EndGetWorkFlowTasks(ref context, result);
+            WcfWF.WorkFlowTaskInstance[] retVal = this.EndGetWorkFlowTasks(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -445,7 +445,7 @@ namespace ZenlaVel.PS.Wcf.Client {
                         showAdminView}, this.onEndGetWorkFlowTasksDelegate, this.onGetWorkFlowTasksCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.Wcf.Entities.WorkFlowInstanceDetail GetInstanceDetail(ref ZenlaVel.PS.WcfCommon.RequestContext context, string modelId, string version, string instanceUniqueKey) {
+        public WcfWF.WorkFlowInstanceDetail GetInstanceDetail(ref ZenlaVel.PS.WcfCommon.RequestContext context, string modelId, string version, string instanceUniqueKey) {
             return base.Channel.GetInstanceDetail(ref context, modelId, version, instanceUniqueKey);
         }
         
@@ -455,7 +455,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.Wcf.Entities.WorkFlowInstanceDetail EndGetInstanceDetail(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfWF.WorkFlowInstanceDetail EndGetInstanceDetail(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndGetInstanceDetail(ref context, result);
         }
         
@@ -469,7 +469,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         
         private object[] OnEndGetInstanceDetail(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.Wcf.Entities.WorkFlowInstanceDetail retVal = this.EndGetInstanceDetail(ref context, result);
+            WcfWF.WorkFlowInstanceDetail retVal = this.EndGetInstanceDetail(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -503,29 +503,29 @@ namespace ZenlaVel.PS.Wcf.Client {
                         instanceUniqueKey}, this.onEndGetInstanceDetailDelegate, this.onGetInstanceDetailCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.Wcf.Entities.TaskActionResponse[] ProcessTaskAction(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.Entities.WorkFlowTaskAction workFlowAction) {
+        public WcfWF.TaskActionResponse[] ProcessTaskAction(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfWF.WorkFlowTaskAction workFlowAction) {
             return base.Channel.ProcessTaskAction(ref context, workFlowAction);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginProcessTaskAction(ref ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.Entities.WorkFlowTaskAction workFlowAction, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginProcessTaskAction(ref ZenlaVel.PS.WcfCommon.RequestContext context, WcfWF.WorkFlowTaskAction workFlowAction, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginProcessTaskAction(ref context, workFlowAction, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.Wcf.Entities.TaskActionResponse[] EndProcessTaskAction(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfWF.TaskActionResponse[] EndProcessTaskAction(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndProcessTaskAction(ref context, result);
         }
         
         private System.IAsyncResult OnBeginProcessTaskAction(object[] inValues, System.AsyncCallback callback, object asyncState) {
             ZenlaVel.PS.WcfCommon.RequestContext context = ((ZenlaVel.PS.WcfCommon.RequestContext)(inValues[0]));
-            ZenlaVel.PS.Wcf.Entities.WorkFlowTaskAction workFlowAction = ((ZenlaVel.PS.Wcf.Entities.WorkFlowTaskAction)(inValues[1]));
+            WcfWF.WorkFlowTaskAction workFlowAction = ((WcfWF.WorkFlowTaskAction)(inValues[1]));
             return this.BeginProcessTaskAction(ref context, workFlowAction, callback, asyncState);
         }
         
         private object[] OnEndProcessTaskAction(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.Wcf.Entities.TaskActionResponse[] retVal = this.EndProcessTaskAction(ref context, result);
+            WcfWF.TaskActionResponse[] retVal = this.EndProcessTaskAction(ref context, result);
             return new object[] {
                     context,
                     retVal};
@@ -538,11 +538,11 @@ namespace ZenlaVel.PS.Wcf.Client {
             }
         }
         
-        public void ProcessTaskActionAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.Entities.WorkFlowTaskAction workFlowAction) {
+        public void ProcessTaskActionAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfWF.WorkFlowTaskAction workFlowAction) {
             this.ProcessTaskActionAsync(context, workFlowAction, null);
         }
         
-        public void ProcessTaskActionAsync(ZenlaVel.PS.WcfCommon.RequestContext context, ZenlaVel.PS.Wcf.Entities.WorkFlowTaskAction workFlowAction, object userState) {
+        public void ProcessTaskActionAsync(ZenlaVel.PS.WcfCommon.RequestContext context, WcfWF.WorkFlowTaskAction workFlowAction, object userState) {
             if ((this.onBeginProcessTaskActionDelegate == null)) {
                 this.onBeginProcessTaskActionDelegate = new System.ServiceModel.ClientBase<IWorkFlowServices>.BeginOperationDelegate(this.OnBeginProcessTaskAction);
             }
@@ -557,7 +557,7 @@ namespace ZenlaVel.PS.Wcf.Client {
                         workFlowAction}, this.onEndProcessTaskActionDelegate, this.onProcessTaskActionCompletedDelegate, userState);
         }
         
-        public ZenlaVel.PS.Wcf.Entities.WorkFlowUser[] GetWorkFlowUsers(ref ZenlaVel.PS.WcfCommon.RequestContext context) {
+        public WcfWF.WorkFlowUser[] GetWorkFlowUsers(ref ZenlaVel.PS.WcfCommon.RequestContext context) {
             return base.Channel.GetWorkFlowUsers(ref context);
         }
         
@@ -567,7 +567,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public ZenlaVel.PS.Wcf.Entities.WorkFlowUser[] EndGetWorkFlowUsers(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
+        public WcfWF.WorkFlowUser[] EndGetWorkFlowUsers(ref ZenlaVel.PS.WcfCommon.RequestContext context, System.IAsyncResult result) {
             return base.Channel.EndGetWorkFlowUsers(ref context, result);
         }
         
@@ -578,7 +578,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         
         private object[] OnEndGetWorkFlowUsers(System.IAsyncResult result) {
             ZenlaVel.PS.WcfCommon.RequestContext context = this.GetDefaultValueForInitialization<ZenlaVel.PS.WcfCommon.RequestContext>();
-            ZenlaVel.PS.Wcf.Entities.WorkFlowUser[] retVal = this.EndGetWorkFlowUsers(ref context, result);
+            WcfWF.WorkFlowUser[] retVal = this.EndGetWorkFlowUsers(ref context, result);
             return new object[] {
                     context,
                     retVal};
