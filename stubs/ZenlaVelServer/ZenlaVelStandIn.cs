@@ -12,6 +12,7 @@ namespace ZenlaVelServer
     using System.IO;
     using System.Linq;
     using System.Net;
+    using System.Net.Sockets;
     using System.Reflection;
     using System.Runtime.Serialization;
     using System.ServiceModel;
@@ -68,8 +69,18 @@ namespace ZenlaVelServer
                 .GroupBy(t => t.Name).ToDictionary(g => g.Key, g => g.ToArray());
         }
 
-        public void Start(int port)
+        /// <summary>
+        /// Starts listening on 127.0.0.1 at the port, or at a free one when it is 0, and returns the port.
+        /// </summary>
+        public int Start(int port)
         {
+            if (port == 0)
+            {
+                var free = new TcpListener(IPAddress.Loopback, 0);
+                free.Start();
+                port = ((IPEndPoint)free.LocalEndpoint).Port;
+                free.Stop();
+            }
             _listener = new HttpListener();
             _listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", port));
             _listener.Start();
@@ -90,6 +101,7 @@ namespace ZenlaVelServer
                     _ = Task.Run(() => Handle(http));
                 }
             });
+            return port;
         }
 
         public void Stop()
@@ -190,8 +202,7 @@ namespace ZenlaVelServer
 
         private static Message Fault(string reason)
         {
-            MessageFault fault = MessageFault.CreateFault(FaultCode.CreateSenderFaultCode(null), new FaultReason(reason));
-            return Message.CreateMessage(Encoder.MessageVersion, fault, "http://www.w3.org/2005/08/addressing/soap/fault");
+            return Message.CreateMessage(Encoder.MessageVersion, new FaultCode("Sender"), reason, "http://www.w3.org/2005/08/addressing/soap/fault");
         }
 
         private static object Default(Type type)
@@ -244,9 +255,9 @@ namespace ZenlaVelServer
                 List<KeyValuePair<string, object>> level = parameters.ToList();
                 for (int depth = 0; depth < Depth && level.Count > 0; depth++)
                 {
-                    // Elements of arrays count under the array's name, so they are looked at too.
-                    level = level.SelectMany(v => v.Value is Array && !(v.Value is byte[])
-                        ? ((Array)v.Value).Cast<object>().Select(e => new KeyValuePair<string, object>(v.Key, e)).Prepend(v)
+                    // Elements of arrays and lists count under the list's name, so they are looked at too.
+                    level = level.SelectMany(v => v.Value is IEnumerable && !IsSimple(v.Value.GetType())
+                        ? ((IEnumerable)v.Value).Cast<object>().Select(e => new KeyValuePair<string, object>(v.Key, e)).Prepend(v)
                         : new[] { v }).ToList();
                     _values.AddRange(level);
                     level = level.Where(v => v.Value != null && !IsSimple(v.Value.GetType()))

@@ -51,6 +51,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public ARCRServiceClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public ARCRServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -62,6 +63,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public ARCRServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public ARCRServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

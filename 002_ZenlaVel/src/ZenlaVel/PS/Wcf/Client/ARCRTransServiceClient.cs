@@ -77,6 +77,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public ARCRTransServiceClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public ARCRTransServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -88,6 +89,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public ARCRTransServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public ARCRTransServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
@@ -99,7 +101,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         
         public event System.EventHandler<InsertAndValidateARCRRecordCompletedEventArgs1> InsertAndValidateARCRRecordCompleted;
         
-        public event System.EventHandler<DeleteARCRRecordsCompletedEventArgs1> DeleteARCRRecordsCompleted;
+        public event System.EventHandler<DeleteArCrRecordsCompletedEventArgs> DeleteARCRRecordsCompleted;
         
         public event System.EventHandler<GetUnPaidChargesCompletedEventArgs1> GetUnPaidChargesCompleted;
         
@@ -307,7 +309,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         private void OnDeleteARCRRecordsCompleted(object state) {
             if ((this.DeleteARCRRecordsCompleted != null)) {
                 System.ServiceModel.ClientBase<IARCRTransService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IARCRTransService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteARCRRecordsCompleted(this, new DeleteARCRRecordsCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DeleteARCRRecordsCompleted(this, new DeleteArCrRecordsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

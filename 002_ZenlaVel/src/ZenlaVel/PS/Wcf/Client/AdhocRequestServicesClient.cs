@@ -75,6 +75,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public AdhocRequestServicesClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public AdhocRequestServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -86,6 +87,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public AdhocRequestServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public AdhocRequestServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -35,6 +35,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public AuthorizeClient() {
         }
 
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public AuthorizeClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -46,6 +47,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public AuthorizeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
 
         public AuthorizeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

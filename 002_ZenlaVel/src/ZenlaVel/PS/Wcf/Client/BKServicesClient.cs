@@ -24,6 +24,7 @@ namespace ZenlaVel.PS.Wcf.Client
         public BKServicesClient()
         { }
 
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public BKServicesClient(string endpointConfigurationName) : base(endpointConfigurationName)
         { }
 
@@ -32,6 +33,7 @@ namespace ZenlaVel.PS.Wcf.Client
 
         public BKServicesClient(string endpointConfigurationName, EndpointAddress remoteAddress) : base(endpointConfigurationName, remoteAddress)
         { }
+#endif
 
         public BKServicesClient(Binding binding, EndpointAddress remoteAddress) : base(binding, remoteAddress)
         { }

@@ -16,6 +16,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public BlobDataProviderClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public BlobDataProviderClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -27,6 +28,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public BlobDataProviderClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public BlobDataProviderClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -15,6 +15,7 @@ namespace ZenlaVel.PS.Wcf.Client
       public WorkFlowMobileServiceClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public WorkFlowMobileServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -26,6 +27,7 @@ namespace ZenlaVel.PS.Wcf.Client
         public WorkFlowMobileServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public WorkFlowMobileServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -17,6 +17,7 @@ namespace ZenlaVel.PS.Wcf.Client
         {
         }
 
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public SIWarehouseServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName)
         {
@@ -31,6 +32,7 @@ namespace ZenlaVel.PS.Wcf.Client
                 base(endpointConfigurationName, remoteAddress)
         {
         }
+#endif
 
         public SIWarehouseServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress)

@@ -33,6 +33,7 @@ namespace ZenlaVel.PS.Wcf.Client
         {
         }
 
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public CommonCodeServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName)
         {
@@ -47,6 +48,7 @@ namespace ZenlaVel.PS.Wcf.Client
                 base(endpointConfigurationName, remoteAddress)
         {
         }
+#endif
 
         public CommonCodeServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress)

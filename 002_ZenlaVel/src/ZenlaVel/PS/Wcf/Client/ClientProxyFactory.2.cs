@@ -58,7 +58,7 @@ public static FAAssetCodesServiceClient CreateFAAssetCodesServiceClient(string h
     // type, so adding a second behavior of the same type throws.
     if (CustomBehavior != null)
     {
-        fAAssetCodesServiceClient.Endpoint.Behaviors.Add(CustomBehavior);
+        fAAssetCodesServiceClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
     }
     // Raises the object-graph item limit on every operation of the contract. Operations that have
     // no DataContractSerializerOperationBehavior (Find returns null) are left unchanged.
@@ -130,7 +130,7 @@ public static AccountLookupServiceClient CreateAccountLookupServiceClient(string
     accountLookupServiceClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
     if (CustomBehavior != null)
     {
-        accountLookupServiceClient.Endpoint.Behaviors.Add(CustomBehavior);
+        accountLookupServiceClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
     }
     foreach (OperationDescription operation in accountLookupServiceClient.ChannelFactory.Endpoint.Contract.Operations)
     {
@@ -194,7 +194,7 @@ public static KeyServicesClient CreateKeyServicesClient(string host, int? port, 
     keyServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
     if (CustomBehavior != null)
     {
-        keyServicesClient.Endpoint.Behaviors.Add(CustomBehavior);
+        keyServicesClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
     }
     foreach (OperationDescription operation in keyServicesClient.ChannelFactory.Endpoint.Contract.Operations)
     {
@@ -259,7 +259,7 @@ public static GLAccountSpecificServicesClient CreateGLAccountSpecificServicesCli
     gLAccountSpecificServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
     if (CustomBehavior != null)
     {
-        gLAccountSpecificServicesClient.Endpoint.Behaviors.Add(CustomBehavior);
+        gLAccountSpecificServicesClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
     }
     foreach (OperationDescription operation in gLAccountSpecificServicesClient.ChannelFactory.Endpoint.Contract.Operations)
     {
@@ -323,7 +323,7 @@ public static GLBudgetingServicesClient CreateGLBudgetingServicesClient(string h
     gLBudgetingServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
     if (CustomBehavior != null)
     {
-        gLBudgetingServicesClient.Endpoint.Behaviors.Add(CustomBehavior);
+        gLBudgetingServicesClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
     }
     foreach (OperationDescription operation in gLBudgetingServicesClient.ChannelFactory.Endpoint.Contract.Operations)
     {
@@ -387,7 +387,7 @@ public static GLValidationServiceClient CreateGLValidationServiceClient(string h
     gLValidationServiceClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
     if (CustomBehavior != null)
     {
-        gLValidationServiceClient.Endpoint.Behaviors.Add(CustomBehavior);
+        gLValidationServiceClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
     }
     foreach (OperationDescription operation in gLValidationServiceClient.ChannelFactory.Endpoint.Contract.Operations)
     {
@@ -451,7 +451,7 @@ public static JEServiceClient CreateJEServiceClient(string host, int? port, bool
     jEServiceClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
     if (CustomBehavior != null)
     {
-        jEServiceClient.Endpoint.Behaviors.Add(CustomBehavior);
+        jEServiceClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
     }
     foreach (OperationDescription operation in jEServiceClient.ChannelFactory.Endpoint.Contract.Operations)
     {

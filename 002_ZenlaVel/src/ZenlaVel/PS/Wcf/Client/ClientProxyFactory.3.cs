@@ -107,7 +107,7 @@ namespace ZenlaVel.PS.Wcf.Client
 				// One shared behavior instance is attached to every client this factory builds;
 				// when it is null the endpoint keeps only its default behaviors.
 				if ( null != ClientProxyFactory.CustomBehavior )	{
-					client.Endpoint.Behaviors.Add( ClientProxyFactory.CustomBehavior );
+					client.Endpoint.EndpointBehaviors.Add( ClientProxyFactory.CustomBehavior );
 				}
 				// Raising MaxItemsInObjectGraph on each operation lets large result graphs
 				// deserialize without hitting the serializer's item limit. The endpoint
@@ -209,7 +209,7 @@ namespace ZenlaVel.PS.Wcf.Client
 				// SendTimeout.
 				client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes( 10.0 );	// larger values avoid timeouts on large transactions.
 				if ( null != ClientProxyFactory.CustomBehavior )	{
-					client.Endpoint.Behaviors.Add( ClientProxyFactory.CustomBehavior );
+					client.Endpoint.EndpointBehaviors.Add( ClientProxyFactory.CustomBehavior );
 				}
 				// This must run before the client is opened, because the description is frozen
 				// once it opens.
@@ -305,7 +305,7 @@ namespace ZenlaVel.PS.Wcf.Client
 				AdhocTrnsServicesClient client = new AdhocTrnsServicesClient( binding, target );
 				client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes( 10.0 );	// larger values avoid timeouts on large transactions.
 				if ( null != ClientProxyFactory.CustomBehavior )	{
-					client.Endpoint.Behaviors.Add( ClientProxyFactory.CustomBehavior );
+					client.Endpoint.EndpointBehaviors.Add( ClientProxyFactory.CustomBehavior );
 				}
 				// Lifts the object-graph item limit for every operation on this contract before
 				// first use.
@@ -401,7 +401,7 @@ namespace ZenlaVel.PS.Wcf.Client
 				HRCodesServicesClient client = new HRCodesServicesClient( binding, target );
 				client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes( 10.0 );	// larger values avoid timeouts on large transactions.
 				if ( null != ClientProxyFactory.CustomBehavior )	{
-					client.Endpoint.Behaviors.Add( ClientProxyFactory.CustomBehavior );
+					client.Endpoint.EndpointBehaviors.Add( ClientProxyFactory.CustomBehavior );
 				}
 				// Must run before the client is opened; afterwards the description can no longer
 				// be changed.
@@ -497,7 +497,7 @@ namespace ZenlaVel.PS.Wcf.Client
 				HREmployeeMasterServicesClient client = new HREmployeeMasterServicesClient( binding, target );
 				client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes( 10.0 );	// larger values avoid timeouts on large transactions.
 				if ( null != ClientProxyFactory.CustomBehavior )	{
-					client.Endpoint.Behaviors.Add( ClientProxyFactory.CustomBehavior );
+					client.Endpoint.EndpointBehaviors.Add( ClientProxyFactory.CustomBehavior );
 				}
 				// Large employee lists can exceed the default item count; this lifts the limit on
 				// each operation.
@@ -591,7 +591,7 @@ namespace ZenlaVel.PS.Wcf.Client
 				HREmployeeSalaryServicesClient client = new HREmployeeSalaryServicesClient( binding, target );
 				client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes( 10.0 );	// larger values avoid timeouts on large transactions.
 				if ( null != ClientProxyFactory.CustomBehavior )	{
-					client.Endpoint.Behaviors.Add( ClientProxyFactory.CustomBehavior );
+					client.Endpoint.EndpointBehaviors.Add( ClientProxyFactory.CustomBehavior );
 				}
 				// Must run before the client is opened.
 				foreach ( OperationDescription od in client.ChannelFactory.Endpoint.Contract.Operations ) {
@@ -684,7 +684,7 @@ namespace ZenlaVel.PS.Wcf.Client
 				HRPayAssignmentsServicesClient client = new HRPayAssignmentsServicesClient( binding, target );
 				client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes( 10.0 );	// larger values avoid timeouts on large transactions.
 				if ( null != ClientProxyFactory.CustomBehavior )	{
-					client.Endpoint.Behaviors.Add( ClientProxyFactory.CustomBehavior );
+					client.Endpoint.EndpointBehaviors.Add( ClientProxyFactory.CustomBehavior );
 				}
 				// Must run before the client is opened.
 				foreach ( OperationDescription od in client.ChannelFactory.Endpoint.Contract.Operations ) {

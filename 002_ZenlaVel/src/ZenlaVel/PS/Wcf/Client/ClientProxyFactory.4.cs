@@ -101,7 +101,7 @@ namespace ZenlaVel.PS.Wcf.Client
             cli.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
             // The shared CustomBehavior instance, when set, is added to every client this factory
             // creates.
-            if (CustomBehavior != null) cli.Endpoint.Behaviors.Add(CustomBehavior);
+            if (CustomBehavior != null) cli.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // The DataContractSerializer rejects graphs with more items than
             // MaxItemsInObjectGraph. Raising the limit on every operation lets large collections
             // deserialize. Operations without this behavior are skipped.
@@ -198,7 +198,7 @@ namespace ZenlaVel.PS.Wcf.Client
             HRPositionSpecificServicesClient cli;
             cli = new HRPositionSpecificServicesClient(binding, endPoint);
             cli.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
-            if (CustomBehavior != null) cli.Endpoint.Behaviors.Add(CustomBehavior);
+            if (CustomBehavior != null) cli.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // This lifts the object-graph item limit for every operation that uses the
             // DataContractSerializer.
             foreach (OperationDescription operation in cli.ChannelFactory.Endpoint.Contract.Operations)
@@ -289,7 +289,7 @@ namespace ZenlaVel.PS.Wcf.Client
             HRRegulationOfPcnServicesClient cli;
             cli = new HRRegulationOfPcnServicesClient(binding, endPoint);
             cli.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
-            if (CustomBehavior != null) cli.Endpoint.Behaviors.Add(CustomBehavior);
+            if (CustomBehavior != null) cli.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             foreach (OperationDescription operation in cli.ChannelFactory.Endpoint.Contract.Operations)
             {
                 var dataContractBehavior =
@@ -381,7 +381,7 @@ namespace ZenlaVel.PS.Wcf.Client
             CommonCodeServicesClient cli;
             cli = new CommonCodeServicesClient(binding, endPoint);
             cli.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
-            if (CustomBehavior != null) cli.Endpoint.Behaviors.Add(CustomBehavior);
+            if (CustomBehavior != null) cli.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             foreach (OperationDescription operation in cli.ChannelFactory.Endpoint.Contract.Operations)
             {
                 var dataContractBehavior =
@@ -468,7 +468,7 @@ namespace ZenlaVel.PS.Wcf.Client
             ConsumerNotificationContractClient cli;
             cli = new ConsumerNotificationContractClient(binding, endPoint);
             cli.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
-            if (CustomBehavior != null) cli.Endpoint.Behaviors.Add(CustomBehavior);
+            if (CustomBehavior != null) cli.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             foreach (OperationDescription operation in cli.ChannelFactory.Endpoint.Contract.Operations)
             {
                 var dataContractBehavior =
@@ -557,7 +557,7 @@ namespace ZenlaVel.PS.Wcf.Client
             DataSecurityProviderContractClient cli;
             cli = new DataSecurityProviderContractClient(binding, endPoint);
             cli.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
-            if (CustomBehavior != null) cli.Endpoint.Behaviors.Add(CustomBehavior);
+            if (CustomBehavior != null) cli.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             foreach (OperationDescription operation in cli.ChannelFactory.Endpoint.Contract.Operations)
             {
                 var dataContractBehavior =
@@ -644,7 +644,7 @@ namespace ZenlaVel.PS.Wcf.Client
             FunctionalProviderContractClient cli;
             cli = new FunctionalProviderContractClient(binding, endPoint);
             cli.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
-            if (CustomBehavior != null) cli.Endpoint.Behaviors.Add(CustomBehavior);
+            if (CustomBehavior != null) cli.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // Large object graphs are allowed on every operation that uses the
             // DataContractSerializer.
             foreach (OperationDescription operation in cli.ChannelFactory.Endpoint.Contract.Operations)

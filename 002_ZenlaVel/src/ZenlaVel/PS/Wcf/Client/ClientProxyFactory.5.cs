@@ -71,7 +71,7 @@ namespace ZenlaVel.PS.Wcf.Client
 
             // The optional behaviour is attached only when one is configured; a null value leaves
             // the endpoint unchanged.
-            if (CustomBehavior != null) client.Endpoint.Behaviors.Add(CustomBehavior);
+            if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
             // Every operation of the contract gets the raise, so deep or wide object graphs are
             // not stopped by the serializer's default item limit. Operations without a
@@ -149,7 +149,7 @@ namespace ZenlaVel.PS.Wcf.Client
             var client = new SecurityRegistrationContractClient(myBinding, epAddress);
             client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
 
-            if (CustomBehavior != null) client.Endpoint.Behaviors.Add(CustomBehavior);
+            if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
             foreach (var item in client.ChannelFactory.Endpoint.Contract.Operations)
             {
@@ -223,7 +223,7 @@ namespace ZenlaVel.PS.Wcf.Client
             var client = new ServiceEndpointProviderContractClient(myBinding, epAddress);
             client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
 
-            if (CustomBehavior != null) client.Endpoint.Behaviors.Add(CustomBehavior);
+            if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
             foreach (var item in client.ChannelFactory.Endpoint.Contract.Operations)
             {
@@ -298,7 +298,7 @@ namespace ZenlaVel.PS.Wcf.Client
             var client = new BlobDataProviderClient(myBinding, epAddress);
             client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
 
-            if (CustomBehavior != null) client.Endpoint.Behaviors.Add(CustomBehavior);
+            if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
             foreach (var item in client.ChannelFactory.Endpoint.Contract.Operations)
             {
@@ -372,7 +372,7 @@ namespace ZenlaVel.PS.Wcf.Client
             var client = new DocumentsClient(myBinding, epAddress);
             client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
 
-            if (CustomBehavior != null) client.Endpoint.Behaviors.Add(CustomBehavior);
+            if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
             foreach (var item in client.ChannelFactory.Endpoint.Contract.Operations)
             {
@@ -446,7 +446,7 @@ namespace ZenlaVel.PS.Wcf.Client
             var client = new ListDataProviderClient(myBinding, epAddress);
             client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
 
-            if (CustomBehavior != null) client.Endpoint.Behaviors.Add(CustomBehavior);
+            if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
             foreach (var item in client.ChannelFactory.Endpoint.Contract.Operations)
             {
@@ -520,7 +520,7 @@ namespace ZenlaVel.PS.Wcf.Client
             var client = new ManagementInterfaceClient(myBinding, epAddress);
             client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
 
-            if (CustomBehavior != null) client.Endpoint.Behaviors.Add(CustomBehavior);
+            if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
             foreach (var item in client.ChannelFactory.Endpoint.Contract.Operations)
             {

@@ -119,7 +119,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // to every proxy this factory creates.
             if (CustomBehavior != null)
             {
-                proxy.Endpoint.Behaviors.Add(CustomBehavior);
+                proxy.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             }
 
             // Raises the object-graph item limit to Int32.MaxValue on every operation that uses
@@ -251,7 +251,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // The same shared CustomBehavior instance is added when one is set.
             if (CustomBehavior != null)
             {
-                proxy.Endpoint.Behaviors.Add(CustomBehavior);
+                proxy.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             }
 
             // Lifts MaxItemsInObjectGraph only where a DataContractSerializer behavior exists.
@@ -377,7 +377,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // The same shared CustomBehavior instance is added when one is set.
             if (CustomBehavior != null)
             {
-                proxy.Endpoint.Behaviors.Add(CustomBehavior);
+                proxy.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             }
 
             // Lifts MaxItemsInObjectGraph only where a DataContractSerializer behavior exists.
@@ -503,7 +503,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // The same shared CustomBehavior instance is added when one is set.
             if (CustomBehavior != null)
             {
-                proxy.Endpoint.Behaviors.Add(CustomBehavior);
+                proxy.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             }
 
             // Lifts MaxItemsInObjectGraph only where a DataContractSerializer behavior exists.
@@ -630,7 +630,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // The same shared CustomBehavior instance is added when one is set.
             if (CustomBehavior != null)
             {
-                proxy.Endpoint.Behaviors.Add(CustomBehavior);
+                proxy.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             }
 
             // Lifts MaxItemsInObjectGraph only where a DataContractSerializer behavior exists.
@@ -757,7 +757,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // The same shared CustomBehavior instance is added when one is set.
             if (CustomBehavior != null)
             {
-                proxy.Endpoint.Behaviors.Add(CustomBehavior);
+                proxy.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             }
 
             // Lifts MaxItemsInObjectGraph only where a DataContractSerializer behavior exists.
@@ -884,7 +884,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // The same shared CustomBehavior instance is added when one is set.
             if (CustomBehavior != null)
             {
-                proxy.Endpoint.Behaviors.Add(CustomBehavior);
+                proxy.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             }
 
             // Lifts MaxItemsInObjectGraph only where a DataContractSerializer behavior exists.

@@ -72,7 +72,7 @@ namespace ZenlaVel.PS.Wcf.Client
 			// client this factory creates. When null, no extra behavior is added.
 			if (ClientProxyFactory.CustomBehavior != null)
 			{
-				pOServicesClient.Endpoint.Behaviors.Add(ClientProxyFactory.CustomBehavior);
+				pOServicesClient.Endpoint.EndpointBehaviors.Add(ClientProxyFactory.CustomBehavior);
 			}
 			// Every operation in the contract gets the largest object-graph limit. This way deep
 			// or large data-contract graphs deserialize without hitting the default item count.
@@ -151,7 +151,7 @@ namespace ZenlaVel.PS.Wcf.Client
 			pYTimeCardServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
 			if (ClientProxyFactory.CustomBehavior != null)
 			{
-				pYTimeCardServicesClient.Endpoint.Behaviors.Add(ClientProxyFactory.CustomBehavior);
+				pYTimeCardServicesClient.Endpoint.EndpointBehaviors.Add(ClientProxyFactory.CustomBehavior);
 			}
 			foreach (System.ServiceModel.Description.OperationDescription operationDescription in pYTimeCardServicesClient.ChannelFactory.Endpoint.Contract.Operations)
 			{
@@ -219,7 +219,7 @@ namespace ZenlaVel.PS.Wcf.Client
 			pYCalendarServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
 			if (ClientProxyFactory.CustomBehavior != null)
 			{
-				pYCalendarServicesClient.Endpoint.Behaviors.Add(ClientProxyFactory.CustomBehavior);
+				pYCalendarServicesClient.Endpoint.EndpointBehaviors.Add(ClientProxyFactory.CustomBehavior);
 			}
 			foreach (System.ServiceModel.Description.OperationDescription operationDescription in pYCalendarServicesClient.ChannelFactory.Endpoint.Contract.Operations)
 			{
@@ -287,7 +287,7 @@ namespace ZenlaVel.PS.Wcf.Client
 			pYCdhServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
 			if (ClientProxyFactory.CustomBehavior != null)
 			{
-				pYCdhServicesClient.Endpoint.Behaviors.Add(ClientProxyFactory.CustomBehavior);
+				pYCdhServicesClient.Endpoint.EndpointBehaviors.Add(ClientProxyFactory.CustomBehavior);
 			}
 			foreach (System.ServiceModel.Description.OperationDescription operationDescription in pYCdhServicesClient.ChannelFactory.Endpoint.Contract.Operations)
 			{
@@ -355,7 +355,7 @@ namespace ZenlaVel.PS.Wcf.Client
 			pYPayPeriodServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
 			if (ClientProxyFactory.CustomBehavior != null)
 			{
-				pYPayPeriodServicesClient.Endpoint.Behaviors.Add(ClientProxyFactory.CustomBehavior);
+				pYPayPeriodServicesClient.Endpoint.EndpointBehaviors.Add(ClientProxyFactory.CustomBehavior);
 			}
 			foreach (System.ServiceModel.Description.OperationDescription operationDescription in pYPayPeriodServicesClient.ChannelFactory.Endpoint.Contract.Operations)
 			{
@@ -423,7 +423,7 @@ namespace ZenlaVel.PS.Wcf.Client
 			sITransactionServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
 			if (ClientProxyFactory.CustomBehavior != null)
 			{
-				sITransactionServicesClient.Endpoint.Behaviors.Add(ClientProxyFactory.CustomBehavior);
+				sITransactionServicesClient.Endpoint.EndpointBehaviors.Add(ClientProxyFactory.CustomBehavior);
 			}
 			foreach (System.ServiceModel.Description.OperationDescription operationDescription in sITransactionServicesClient.ChannelFactory.Endpoint.Contract.Operations)
 			{
@@ -491,7 +491,7 @@ namespace ZenlaVel.PS.Wcf.Client
 			sIInventoryServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
 			if (ClientProxyFactory.CustomBehavior != null)
 			{
-				sIInventoryServicesClient.Endpoint.Behaviors.Add(ClientProxyFactory.CustomBehavior);
+				sIInventoryServicesClient.Endpoint.EndpointBehaviors.Add(ClientProxyFactory.CustomBehavior);
 			}
 			foreach (System.ServiceModel.Description.OperationDescription operationDescription in sIInventoryServicesClient.ChannelFactory.Endpoint.Contract.Operations)
 			{

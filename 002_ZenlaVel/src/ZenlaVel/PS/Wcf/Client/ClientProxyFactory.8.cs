@@ -141,7 +141,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // CustomBehavior is added after construction and before first use. Adding endpoint
             // behaviours after the client has opened has no effect.
             if (CustomBehavior != null)
-                spsClient.Endpoint.Behaviors.Add(CustomBehavior);
+                spsClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // This runs before the client is opened, so the raised MaxItemsInObjectGraph applies
             // to every operation of the contract. Without it, large result graphs fail to
             // deserialize at the serializer's default item limit.
@@ -267,7 +267,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // Each call is limited to 10 minutes, shorter than the binding's 60-minute send limit.
             spsClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
             if (CustomBehavior != null)
-                spsClient.Endpoint.Behaviors.Add(CustomBehavior);
+                spsClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // Raises the object-graph item limit on every operation before the client opens, so
             // large replies can deserialize.
             foreach (OperationDescription op in spsClient.ChannelFactory.Endpoint.Contract.Operations)
@@ -386,7 +386,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // send limit for each call.
             spsClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
             if (CustomBehavior != null)
-                spsClient.Endpoint.Behaviors.Add(CustomBehavior);
+                spsClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // Lifts the object-graph item limit on each operation before the client is opened.
             foreach (OperationDescription op in spsClient.ChannelFactory.Endpoint.Contract.Operations)
             {
@@ -502,7 +502,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // Per-call limit of 10 minutes.
             spsClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
             if (CustomBehavior != null)
-                spsClient.Endpoint.Behaviors.Add(CustomBehavior);
+                spsClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // Raises the object-graph item limit on every operation before the client opens.
             foreach (OperationDescription op in spsClient.ChannelFactory.Endpoint.Contract.Operations)
             {
@@ -618,7 +618,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // Per-call limit of 10 minutes.
             spsClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
             if (CustomBehavior != null)
-                spsClient.Endpoint.Behaviors.Add(CustomBehavior);
+                spsClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // Raises the object-graph item limit on every operation before the client opens.
             foreach (OperationDescription op in spsClient.ChannelFactory.Endpoint.Contract.Operations)
             {
@@ -734,7 +734,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // Per-call limit of 10 minutes.
             spsClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
             if (CustomBehavior != null)
-                spsClient.Endpoint.Behaviors.Add(CustomBehavior);
+                spsClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // Raises the object-graph item limit on every operation before the client opens.
             foreach (OperationDescription op in spsClient.ChannelFactory.Endpoint.Contract.Operations)
             {
@@ -850,7 +850,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // Per-call limit of 10 minutes.
             spsClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
             if (CustomBehavior != null)
-                spsClient.Endpoint.Behaviors.Add(CustomBehavior);
+                spsClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // Raises the object-graph item limit on every operation before the client opens.
             foreach (OperationDescription op in spsClient.ChannelFactory.Endpoint.Contract.Operations)
             {

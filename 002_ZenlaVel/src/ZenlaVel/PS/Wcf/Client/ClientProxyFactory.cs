@@ -165,7 +165,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // client made afterwards.
             if (CustomBehavior != null)
             {
-                client.Endpoint.Behaviors.Add(CustomBehavior);
+                client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             }
             // The data contract serializer keeps its own object count limit apart from the byte
             // quotas on the binding. Raising it on every operation lets large result graphs
@@ -282,7 +282,7 @@ namespace ZenlaVel.PS.Wcf.Client
             client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10d);
             if (CustomBehavior != null)
             {
-                client.Endpoint.Behaviors.Add(CustomBehavior);
+                client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             }
             // This raises the serializer object count limit on every operation that has one.
             foreach (OperationDescription op in client.ChannelFactory.Endpoint.Contract.Operations)
@@ -394,7 +394,7 @@ namespace ZenlaVel.PS.Wcf.Client
             client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10d);
             if (CustomBehavior != null)
             {
-                client.Endpoint.Behaviors.Add(CustomBehavior);
+                client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             }
             // This raises the serializer object count limit on every operation that has one.
             foreach (OperationDescription op in client.ChannelFactory.Endpoint.Contract.Operations)
@@ -506,7 +506,7 @@ namespace ZenlaVel.PS.Wcf.Client
             client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10d);
             if (CustomBehavior != null)
             {
-                client.Endpoint.Behaviors.Add(CustomBehavior);
+                client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             }
             // This raises the serializer object count limit on every operation that has one.
             foreach (OperationDescription op in client.ChannelFactory.Endpoint.Contract.Operations)
@@ -618,7 +618,7 @@ namespace ZenlaVel.PS.Wcf.Client
             client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10d);
             if (CustomBehavior != null)
             {
-                client.Endpoint.Behaviors.Add(CustomBehavior);
+                client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             }
             // This raises the serializer object count limit on every operation that has one.
             foreach (OperationDescription op in client.ChannelFactory.Endpoint.Contract.Operations)
@@ -730,7 +730,7 @@ namespace ZenlaVel.PS.Wcf.Client
             client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10d);
             if (CustomBehavior != null)
             {
-                client.Endpoint.Behaviors.Add(CustomBehavior);
+                client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             }
             // This raises the serializer object count limit on every operation that has one.
             foreach (OperationDescription op in client.ChannelFactory.Endpoint.Contract.Operations)
@@ -842,7 +842,7 @@ namespace ZenlaVel.PS.Wcf.Client
             client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10d);
             if (CustomBehavior != null)
             {
-                client.Endpoint.Behaviors.Add(CustomBehavior);
+                client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             }
             // This raises the serializer object count limit on every operation that has one.
             foreach (OperationDescription op in client.ChannelFactory.Endpoint.Contract.Operations)

@@ -33,6 +33,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public ConsumerNotificationContractClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public ConsumerNotificationContractClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -44,6 +45,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public ConsumerNotificationContractClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public ConsumerNotificationContractClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -17,6 +17,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public DataSecurityProviderContractClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public DataSecurityProviderContractClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -28,6 +29,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public DataSecurityProviderContractClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public DataSecurityProviderContractClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

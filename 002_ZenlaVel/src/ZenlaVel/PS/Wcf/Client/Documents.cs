@@ -16,6 +16,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public DocumentsClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public DocumentsClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -27,6 +28,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public DocumentsClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public DocumentsClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

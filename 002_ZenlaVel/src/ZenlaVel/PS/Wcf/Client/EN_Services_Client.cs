@@ -44,6 +44,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public ENServicesClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public ENServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -55,6 +56,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public ENServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public ENServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

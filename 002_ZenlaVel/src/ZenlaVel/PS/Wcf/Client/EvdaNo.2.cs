@@ -19,6 +19,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public HRPositionDefinitionsServicesClient() {
         }
 
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public HRPositionDefinitionsServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -30,6 +31,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public HRPositionDefinitionsServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
 
         public HRPositionDefinitionsServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

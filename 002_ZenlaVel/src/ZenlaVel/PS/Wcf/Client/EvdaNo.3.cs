@@ -20,6 +20,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public HRRegulationOfPcnServicesClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public HRRegulationOfPcnServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -31,6 +32,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public HRRegulationOfPcnServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public HRRegulationOfPcnServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -25,6 +25,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public ListDataProviderClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public ListDataProviderClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -36,6 +37,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public ListDataProviderClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public ListDataProviderClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

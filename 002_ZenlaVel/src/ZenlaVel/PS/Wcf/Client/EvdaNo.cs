@@ -32,6 +32,7 @@ namespace ZenlaVel.PS.Wcf.Client
         public HREmployeeSalaryServicesClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public HREmployeeSalaryServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -43,6 +44,7 @@ namespace ZenlaVel.PS.Wcf.Client
         public HREmployeeSalaryServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public HREmployeeSalaryServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

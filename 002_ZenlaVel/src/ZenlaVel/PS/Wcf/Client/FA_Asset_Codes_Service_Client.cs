@@ -72,6 +72,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public FAAssetCodesServiceClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public FAAssetCodesServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -83,6 +84,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public FAAssetCodesServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public FAAssetCodesServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

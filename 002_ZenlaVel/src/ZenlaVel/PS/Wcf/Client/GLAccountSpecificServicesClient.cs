@@ -59,6 +59,7 @@ namespace ZenlaVel.PS.Wcf.Client
         {
         }
 
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public GLAccountSpecificServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName)
         {
@@ -73,6 +74,7 @@ namespace ZenlaVel.PS.Wcf.Client
                 base(endpointConfigurationName, remoteAddress)
         {
         }
+#endif
 
         public GLAccountSpecificServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress)

@@ -41,6 +41,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public GLBudgetingServicesClient() {
         }
 
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public GLBudgetingServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -52,6 +53,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public GLBudgetingServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
 
         public GLBudgetingServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -40,6 +40,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public GLTransactionServicesClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public GLTransactionServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -51,6 +52,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public GLTransactionServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public GLTransactionServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -29,6 +29,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public HRCodesServicesClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public HRCodesServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -40,6 +41,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public HRCodesServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public HRCodesServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -42,6 +42,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public HREmployeeMasterServicesClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public HREmployeeMasterServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -53,6 +54,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public HREmployeeMasterServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public HREmployeeMasterServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -14,6 +14,7 @@ namespace ZenlaVel.PS.Wcf.Client
         {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public HRPayAssignmentsServicesClient(string endpointConfigurationName)
                 : base(endpointConfigurationName)
         {
@@ -28,6 +29,7 @@ namespace ZenlaVel.PS.Wcf.Client
                 : base(endpointConfigurationName, remoteAddress)
         {
         }
+#endif
 
         public HRPayAssignmentsServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress)
                 : base(binding, remoteAddress)

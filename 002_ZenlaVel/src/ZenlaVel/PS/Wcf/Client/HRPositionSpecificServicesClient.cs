@@ -89,6 +89,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public HRPositionSpecificServicesClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public HRPositionSpecificServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -100,6 +101,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public HRPositionSpecificServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public HRPositionSpecificServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

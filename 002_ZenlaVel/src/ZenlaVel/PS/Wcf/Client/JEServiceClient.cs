@@ -24,6 +24,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public JEServiceClient() {
         }
 
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public JEServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -35,6 +36,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public JEServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
 
         public JEServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

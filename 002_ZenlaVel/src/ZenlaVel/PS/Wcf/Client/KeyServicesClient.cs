@@ -22,6 +22,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public KeyServicesClient() {
         }
 
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public KeyServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -33,6 +34,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public KeyServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public KeyServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -21,6 +21,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public LicenseServicesClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public LicenseServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -32,6 +33,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public LicenseServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public LicenseServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -164,6 +164,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public ManagementInterfaceClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public ManagementInterfaceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -175,6 +176,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public ManagementInterfaceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
 
         public ManagementInterfaceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

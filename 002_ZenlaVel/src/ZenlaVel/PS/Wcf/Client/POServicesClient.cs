@@ -48,6 +48,7 @@ namespace ZenlaVel.PS.Wcf.Client
         public POServicesClient()
         { }
 
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public POServicesClient(string endpointConfigurationName) : base(endpointConfigurationName)
         { }
 
@@ -56,6 +57,7 @@ namespace ZenlaVel.PS.Wcf.Client
 
         public POServicesClient(string endpointConfigurationName, EndpointAddress remoteAddress) : base(endpointConfigurationName, remoteAddress)
         { }
+#endif
 
         public POServicesClient(Binding binding, EndpointAddress remoteAddress) : base(binding, remoteAddress)
         { }

@@ -51,6 +51,7 @@ namespace ZenlaVel.PS.Wcf.Client
         {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public PYCalendarServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName)
         {
@@ -65,6 +66,7 @@ namespace ZenlaVel.PS.Wcf.Client
                 base(endpointConfigurationName, remoteAddress)
         {
         }
+#endif
         
         public PYCalendarServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress)

@@ -85,6 +85,7 @@ namespace ZenlaVel.PS.Wcf.Client
         {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public PYCdhServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName)
         {
@@ -99,6 +100,7 @@ namespace ZenlaVel.PS.Wcf.Client
                 base(endpointConfigurationName, remoteAddress)
         {
         }
+#endif
         
         public PYCdhServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress)

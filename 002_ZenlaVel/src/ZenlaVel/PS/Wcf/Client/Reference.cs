@@ -46,6 +46,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public LaborCostPerWOClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public LaborCostPerWOClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -57,6 +58,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public LaborCostPerWOClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public LaborCostPerWOClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

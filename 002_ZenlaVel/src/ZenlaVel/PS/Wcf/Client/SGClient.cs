@@ -13,6 +13,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public PYPayPeriodServicesClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public PYPayPeriodServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -24,6 +25,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public PYPayPeriodServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public PYPayPeriodServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
@@ -99,6 +101,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public SITransactionServicesClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public SITransactionServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -110,6 +113,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public SITransactionServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public SITransactionServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -37,6 +37,7 @@ namespace ZenlaVel.PS.Wcf.Client
         {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public SIInventoryServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName)
         {
@@ -51,6 +52,7 @@ namespace ZenlaVel.PS.Wcf.Client
                 base(endpointConfigurationName, remoteAddress)
         {
         }
+#endif
         
         public SIInventoryServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress)

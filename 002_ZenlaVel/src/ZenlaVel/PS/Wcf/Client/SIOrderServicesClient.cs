@@ -31,6 +31,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         private System.Threading.SendOrPostCallback onGetWarrantiedPartsForAssetCompletedDelegate;
         public SIOrderServicesClient() {
         }
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public SIOrderServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -40,6 +41,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public SIOrderServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         public SIOrderServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

@@ -93,6 +93,7 @@ namespace ZenlaVel.PS.Wcf.Client
         {
         }
 
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public SIProductServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName)
         {
@@ -107,6 +108,7 @@ namespace ZenlaVel.PS.Wcf.Client
                 base(endpointConfigurationName, remoteAddress)
         {
         }
+#endif
 
         public SIProductServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress)

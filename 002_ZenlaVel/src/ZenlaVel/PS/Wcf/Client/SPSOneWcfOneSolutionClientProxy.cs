@@ -14,6 +14,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public FunctionalProviderContractClient() {
         }
 
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public FunctionalProviderContractClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -25,6 +26,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public FunctionalProviderContractClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
 
         public FunctionalProviderContractClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
@@ -115,6 +117,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public ManifestProviderContractClient() {
         }
 
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public ManifestProviderContractClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -126,6 +129,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public ManifestProviderContractClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
 
         public ManifestProviderContractClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -70,6 +70,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public SecurityRegistrationContractClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public SecurityRegistrationContractClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -81,6 +82,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public SecurityRegistrationContractClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public SecurityRegistrationContractClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

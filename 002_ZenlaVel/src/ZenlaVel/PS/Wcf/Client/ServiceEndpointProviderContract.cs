@@ -16,6 +16,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public ServiceEndpointProviderContractClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public ServiceEndpointProviderContractClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -27,6 +28,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public ServiceEndpointProviderContractClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public ServiceEndpointProviderContractClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -33,6 +33,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public APServicesClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public APServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -44,6 +45,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public APServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public APServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

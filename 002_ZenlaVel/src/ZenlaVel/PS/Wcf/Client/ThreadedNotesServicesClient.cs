@@ -8,6 +8,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public ThreadedNotesServicesClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public ThreadedNotesServicesClient(string endpointConfigurationName) : 
         base(endpointConfigurationName) {
         }
@@ -19,6 +20,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public ThreadedNotesServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
         base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public ThreadedNotesServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
         base(binding, remoteAddress) {

@@ -57,6 +57,7 @@ namespace ZenlaVel.PS.Wcf.Client
         {
         }
 
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public UserServicesClient(string endpointConfigurationName) :
                 base(endpointConfigurationName)
         {
@@ -71,6 +72,7 @@ namespace ZenlaVel.PS.Wcf.Client
                 base(endpointConfigurationName, remoteAddress)
         {
         }
+#endif
 
         public UserServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) :
                 base(binding, remoteAddress)

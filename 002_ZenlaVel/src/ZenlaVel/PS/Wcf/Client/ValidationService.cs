@@ -90,6 +90,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public GLValidationServiceClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public GLValidationServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -101,6 +102,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public GLValidationServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public GLValidationServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

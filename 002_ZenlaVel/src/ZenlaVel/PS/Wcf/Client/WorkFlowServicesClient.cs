@@ -77,6 +77,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public WorkFlowServicesClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public WorkFlowServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -88,6 +89,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public WorkFlowServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public WorkFlowServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -66,6 +66,7 @@ namespace ZenlaVel.PS.Wcf.Client
         {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public DocumentsOnlineServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName)
         {
@@ -80,6 +81,7 @@ namespace ZenlaVel.PS.Wcf.Client
                 base(endpointConfigurationName, remoteAddress)
         {
         }
+#endif
         
         public DocumentsOnlineServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress)

@@ -87,6 +87,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public PEVendorServicesClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public PEVendorServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -98,6 +99,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public PEVendorServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public PEVendorServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

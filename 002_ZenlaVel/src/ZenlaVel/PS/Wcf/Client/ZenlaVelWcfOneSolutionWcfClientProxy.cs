@@ -80,6 +80,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public PECommodityServicesClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public PECommodityServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -91,6 +92,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public PECommodityServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
 
         public PECommodityServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
@@ -232,6 +234,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public PEProductServicesClient() {
         }
         
+#if NETFRAMEWORK // configuration-file constructors: .NET's WCF client reads no app.config
         public PEProductServicesClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -243,6 +246,7 @@ namespace ZenlaVel.PS.Wcf.Client {
         public PEProductServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public PEProductServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

@@ -1,0 +1,36 @@
+using System.ComponentModel;
+
+namespace ZenlaVel.PS.Wcf.Client {
+    using System;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using System.ServiceModel.Channels;
+
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class GetInvoiceSummaryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        public GetInvoiceSummaryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+            base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public ZenlaVel.PS.WcfCommon.RequestContext context {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ZenlaVel.PS.WcfCommon.RequestContext)(this.results[0]));
+            }
+        }
+
+        public WCFARCR.GetInvoiceSummaryResponse Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((WCFARCR.GetInvoiceSummaryResponse)(this.results[1]));
+            }
+        }
+    }
+}
