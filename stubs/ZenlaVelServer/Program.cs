@@ -9,7 +9,7 @@ namespace ZenlaVelServer
     {
         public static void Main(string[] args)
         {
-            int port = int.Parse(args[0]);
+            int port = args.Length > 0 ? int.Parse(args[0]) : 5480;
             var server = new ZenlaVelStandIn();
             server.Start(port);
             Console.WriteLine("ZenlaVel stand-in listening at http://127.0.0.1:{0}/Finance/Services/WcfProxy/ZenlaVelWcfWebProxy.svc/<IContract> (Ctrl+C stops it)", port);

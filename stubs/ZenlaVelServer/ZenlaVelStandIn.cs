@@ -113,26 +113,35 @@ namespace ZenlaVelServer
         {
             Message request = null;
             Message reply;
+            byte[] body;
             try
             {
                 request = Encoder.ReadMessage(http.Request.InputStream, int.MaxValue, http.Request.ContentType);
                 reply = Answer(http.Request.Url.Segments.Last(), request);
+                body = Write(reply, request);
             }
             catch (Exception e)
             {
+                // A reply that can't be read or written is answered by a fault too, so the client hears of it.
                 reply = Fault(e.Message);
+                body = Write(reply, request);
             }
+            http.Response.StatusCode = reply.IsFault ? 500 : 200;
+            http.Response.ContentType = Encoder.ContentType;
+            http.Response.ContentLength64 = body.Length;
+            http.Response.OutputStream.Write(body, 0, body.Length);
+            http.Response.Close();
+        }
+
+        private static byte[] Write(Message reply, Message request)
+        {
             if (request != null)
             {
                 reply.Headers.RelatesTo = request.Headers.MessageId;
             }
             var body = new MemoryStream();
             Encoder.WriteMessage(reply, body);
-            http.Response.StatusCode = reply.IsFault ? 500 : 200;
-            http.Response.ContentType = Encoder.ContentType;
-            http.Response.ContentLength64 = body.Length;
-            http.Response.OutputStream.Write(body.GetBuffer(), 0, (int)body.Length);
-            http.Response.Close();
+            return body.ToArray();
         }
 
         private Message Answer(string contractName, Message request)
@@ -180,7 +189,7 @@ namespace ZenlaVelServer
 
             // A licence server's stand-in always refuses: false, or nothing, for every answer.
             bool refuse = contract.ContractType.Name == "ILicenseServices";
-            var answer = new Answerer(call.Parameters);
+            var answer = new Answerer(call.Parameters, operation.Name);
             MessageDescription output = operation.Messages[1];
             var values = new List<KeyValuePair<MessagePartDescription, object>>();
             MessagePartDescription result = output.Body.ReturnValue;
@@ -250,7 +259,7 @@ namespace ZenlaVelServer
         {
             private readonly List<KeyValuePair<string, object>> _values = new List<KeyValuePair<string, object>>();
 
-            public Answerer(Dictionary<string, object> parameters)
+            public Answerer(Dictionary<string, object> parameters, string operation)
             {
                 List<KeyValuePair<string, object>> level = parameters.ToList();
                 for (int depth = 0; depth < Depth && level.Count > 0; depth++)
@@ -263,6 +272,8 @@ namespace ZenlaVelServer
                     level = level.Where(v => v.Value != null && !IsSimple(v.Value.GetType()))
                         .SelectMany(v => Members(v.Value.GetType()).Select(m => new KeyValuePair<string, object>(m.Key, m.Value.Get(v.Value)))).ToList();
                 }
+                // Last of all, and under no name, the operation's own name: the only text a call without parameters has.
+                _values.Add(new KeyValuePair<string, object>(null, operation));
             }
 
             public object Make(Type type, string name, int depth)
@@ -276,17 +287,33 @@ namespace ZenlaVelServer
                         return fit;
                     }
                 }
-                if (IsSimple(simple))
+                if (IsSimple(simple) || simple == typeof(XmlElement))
                 {
                     object first = _values.Select(v => v.Value).FirstOrDefault(v => v != null && v.GetType() == simple);
-                    if (first == null && simple == typeof(string))
+                    if (first != null)
                     {
-                        first = _values.Select(v => v.Value).FirstOrDefault(v => v != null && IsSimple(v.GetType()));
-                        return first == null ? null : Convert.ToString(first, CultureInfo.InvariantCulture);
+                        return first;
                     }
-                    return first ?? Default(simple);
+                    // Text, bytes and XML with no request value of their own carry the first request value as text.
+                    string text = _values.Select(v => v.Value).Where(v => v != null && IsSimple(v.GetType()) && !(v is byte[]))
+                        .Select(v => Convert.ToString(v, CultureInfo.InvariantCulture)).FirstOrDefault();
+                    if (simple == typeof(string))
+                    {
+                        return text;
+                    }
+                    if (simple == typeof(byte[]))
+                    {
+                        return Encoding.UTF8.GetBytes(text);
+                    }
+                    if (simple == typeof(XmlElement))
+                    {
+                        XmlElement xml = new XmlDocument().CreateElement(XmlConvert.EncodeLocalName(name));
+                        xml.InnerText = text;
+                        return xml;
+                    }
+                    return Default(simple);
                 }
-                if (depth >= Depth || simple == typeof(object) || simple.IsInterface || simple.IsAbstract)
+                if (depth >= Depth)
                 {
                     return null;
                 }
@@ -295,6 +322,10 @@ namespace ZenlaVelServer
                     Array array = Array.CreateInstance(simple.GetElementType(), 1);
                     array.SetValue(Make(simple.GetElementType(), name, depth + 1), 0);
                     return array;
+                }
+                if (simple.IsAbstract || simple.GetConstructor(Type.EmptyTypes) == null)
+                {
+                    return null;
                 }
                 object made = Activator.CreateInstance(simple);
                 Type element = simple.GetInterfaces().Where(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(ICollection<>))
@@ -313,7 +344,8 @@ namespace ZenlaVelServer
             private static bool Fits(object value, Type type, out object fit)
             {
                 fit = value;
-                if (value == null || type.IsInstanceOfType(value))
+                // Only the declared type itself: a derived one would not be known to the serializer.
+                if (value == null || value.GetType() == type)
                 {
                     return value != null;
                 }
@@ -384,7 +416,7 @@ namespace ZenlaVelServer
 
         /// <summary>
         /// A short text of a value for printing: simple values as they are, arrays in brackets and
-        /// data contracts as their set members in braces.
+        /// data contracts as their members that are set (not null or zero) in braces.
         /// </summary>
         internal static string Show(object value, int depth)
         {
@@ -401,7 +433,7 @@ namespace ZenlaVelServer
                 return "[" + string.Join(", ", ((IEnumerable)value).Cast<object>().Select(e => Show(e, depth + 1))) + "]";
             }
             return "{" + string.Join(", ", Members(value.GetType()).Select(m => new KeyValuePair<string, object>(m.Key, m.Value.Get(value)))
-                .Where(m => m.Value != null).Select(m => m.Key + "=" + Show(m.Value, depth + 1))) + "}";
+                .Where(m => m.Value != null && !m.Value.Equals(Default(m.Value.GetType()))).Select(m => m.Key + "=" + Show(m.Value, depth + 1))) + "}";
         }
     }
 }
