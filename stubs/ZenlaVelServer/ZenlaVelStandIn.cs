@@ -39,7 +39,7 @@ namespace ZenlaVelServer
     }
 
     /// <summary>
-    /// Serves every [ServiceContract] interface of an assembly (002's by default) at
+    /// Serves every [ServiceContract] interface of 002 at
     /// http://127.0.0.1:port/.../&lt;IContract&gt; over SOAP 1.2 with WS-Addressing 1.0, as the
     /// clients' WSHttpBinding without security sends it.
     /// </summary>
@@ -57,14 +57,10 @@ namespace ZenlaVelServer
         /// </summary>
         public readonly ConcurrentQueue<ReceivedCall> Calls = new ConcurrentQueue<ReceivedCall>();
 
-        public ZenlaVelStandIn() : this(typeof(ZenlaVel.PS.Wcf.Client.ClientProxyFactory).Assembly)
-        {
-        }
-
-        public ZenlaVelStandIn(Assembly contracts)
+        public ZenlaVelStandIn()
         {
             // Two interfaces may share a name (in other namespaces): the action picks between them.
-            _contracts = contracts.GetTypes()
+            _contracts = typeof(ZenlaVel.PS.Wcf.Client.ClientProxyFactory).Assembly.GetTypes()
                 .Where(t => t.IsInterface && t.IsDefined(typeof(ServiceContractAttribute), false))
                 .GroupBy(t => t.Name).ToDictionary(g => g.Key, g => g.ToArray());
         }
@@ -272,8 +268,11 @@ namespace ZenlaVelServer
                     level = level.Where(v => v.Value != null && !IsSimple(v.Value.GetType()))
                         .SelectMany(v => Members(v.Value.GetType()).Select(m => new KeyValuePair<string, object>(m.Key, m.Value.Get(v.Value)))).ToList();
                 }
-                // Last of all, and under no name, the operation's own name: the only text a call without parameters has.
-                _values.Add(new KeyValuePair<string, object>(null, operation));
+                // A call without parameters has only the operation's own name to answer from.
+                if (parameters.Count == 0)
+                {
+                    _values.Add(new KeyValuePair<string, object>(null, operation));
+                }
             }
 
             public object Make(Type type, string name, int depth)

@@ -198,9 +198,7 @@ namespace BackEnd.Tests.ZenlaVel
             Assert.Equal("CITY", titles[0].EntityId);
             AssertCameBack(context, "HR");
 
-            // No factory method: built with the factory's binding at the service's address.
-            var binding = ClientProxyFactory.CreateHRPositionSpecificServicesClient("127.0.0.1", _port, false, Timeout).Endpoint.Binding;
-            var adhoc = new AdhocRequestServicesClient(binding, new EndpointAddress($"http://127.0.0.1:{_port}/Finance/Services/WcfProxy/ZenlaVelWcfWebProxy.svc/IAdhocRequestServices"));
+            var adhoc = ClientProxyFactory.CreateAdhocRequestServicesClient("127.0.0.1", _port, false, Timeout);
             WcfHR.InsertAdhocRequestResponse inserted = adhoc.InsertAndValidateAdhocRequest(ref context, new WcfHR.AdhocRequestSubset { RequestId = "PAF-88", EmployeeId = "E-1001", ActionType = "RAISE" });
             Assert.Equal("PAF-88", inserted.RequestId);
             Assert.Equal("RAISE", ((WcfHR.AdhocRequestSubset)Received("IAdhocRequestServices", "InsertAndValidateAdhocRequest").Parameters["request"]).ActionType);
@@ -289,7 +287,7 @@ namespace BackEnd.Tests.ZenlaVel
             RawRequestData traced = client.GetTracedRequest(2);
             Assert.Equal(true, _standIn.Server.Calls.Last(c => c.Operation == "SetTraceEnabled").Parameters["bEnabled"]);
             Assert.Equal(2, _standIn.Server.Calls.Last(c => c.Operation == "GetTracedRequest").Parameters["index"]);
-            Assert.NotNull(traced);
+            Assert.Equal("2", traced.RequestId);
         }
     }
 }
