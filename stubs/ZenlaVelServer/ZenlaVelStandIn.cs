@@ -185,7 +185,8 @@ namespace ZenlaVelServer
 
             // A licence server's stand-in always refuses: false, or nothing, for every answer.
             bool refuse = contract.ContractType.Name == "ILicenseServices";
-            var answer = new Answerer(call.Parameters, operation.Name);
+            // A sign-in service's stand-in lets every user in: its yes/no answers are yes.
+            var answer = new Answerer(call.Parameters, operation.Name, contract.ContractType.Name == "IAuthorize");
             MessageDescription output = operation.Messages[1];
             var values = new List<KeyValuePair<MessagePartDescription, object>>();
             MessagePartDescription result = output.Body.ReturnValue;
@@ -255,7 +256,7 @@ namespace ZenlaVelServer
         {
             private readonly List<KeyValuePair<string, object>> _values = new List<KeyValuePair<string, object>>();
 
-            public Answerer(Dictionary<string, object> parameters, string operation)
+            public Answerer(Dictionary<string, object> parameters, string operation, bool signIn)
             {
                 List<KeyValuePair<string, object>> level = parameters.ToList();
                 for (int depth = 0; depth < Depth && level.Count > 0; depth++)
@@ -272,6 +273,10 @@ namespace ZenlaVelServer
                 if (parameters.Count == 0)
                 {
                     _values.Add(new KeyValuePair<string, object>(null, operation));
+                }
+                if (signIn)
+                {
+                    _values.Add(new KeyValuePair<string, object>(null, true));
                 }
             }
 
