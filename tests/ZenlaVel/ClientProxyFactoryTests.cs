@@ -89,6 +89,7 @@ namespace BackEnd.Tests.ZenlaVel
         public void SharedOverloadsUseTheSharedTargetAndAttachTheCustomBehavior()
         {
             var behavior = new MarkerBehavior();
+            string target = ClientProxyFactory.TargetServer;
             ClientProxyFactory.TargetServer = "shared.host";
             ClientProxyFactory.Port = 9001;
             ClientProxyFactory.IsHttps = false;
@@ -108,6 +109,7 @@ namespace BackEnd.Tests.ZenlaVel
             finally
             {
                 ClientProxyFactory.CustomBehavior = null;
+                ClientProxyFactory.TargetServer = target;
                 ClientProxyFactory.Port = null;
             }
         }
