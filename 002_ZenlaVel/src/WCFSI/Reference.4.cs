@@ -188,7 +188,7 @@ namespace WCFSI {
     public class ProductLookupParameter : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        private ProductLookupParameterField FieldField;
+        private WCFPE.ProductLookupParameterField FieldField;
         
         private ZenlaVel.PS.Wcf.HostCommon.LookupOperator OperatorField;
         
@@ -209,7 +209,7 @@ namespace WCFSI {
         }
 
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public ProductLookupParameterField Field {
+        public WCFPE.ProductLookupParameterField Field {
             get {
                 return this.FieldField;
             }
