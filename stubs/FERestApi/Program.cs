@@ -1,8 +1,9 @@
 // STAND-IN: not the Finance Enterprise REST API. The real FE REST API server can't be had here, so this
 // small ASP.NET Core server takes its place for FEAPIClient: HTTPS on 127.0.0.1 with a self-signed
-// certificate for localhost made at start and trusted for the current user while it runs. It answers
-// GET, POST, PUT and DELETE on any path with JSON computed from the request (method, path, query,
-// X-User, Accept and the body it received), and 401 when X-User or X-Pass is missing.
+// certificate for localhost, with a subject of its own each run, made at start and trusted for the
+// current user while it runs. It answers GET, POST, PUT and DELETE on any path with JSON computed from
+// the request (method, path, query, X-User, Accept and the body it received), and 401 when X-User or
+// X-Pass is missing.
 using System;
 using System.IO;
 using System.Net;
@@ -56,7 +57,7 @@ namespace FERestApiStandIn
         private static X509Certificate2 MakeTrustedCertificate()
         {
             using var key = RSA.Create(2048);
-            var request = new CertificateRequest("CN=localhost", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+            var request = new CertificateRequest("CN=localhost, OU=" + Guid.NewGuid(), key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
             var names = new SubjectAlternativeNameBuilder();
             names.AddDnsName("localhost");
             names.AddIpAddress(IPAddress.Loopback);
