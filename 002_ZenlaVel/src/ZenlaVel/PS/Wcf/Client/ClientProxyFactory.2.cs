@@ -10,9 +10,9 @@ namespace ZenlaVel.PS.Wcf.Client
 
 public static FAAssetCodesServiceClient CreateFAAssetCodesServiceClient(string host, int? port, bool useSSL, TimeSpan timeout)
 {
-    TimeSpan timeouts_transaction = TimeSpan.FromMinutes(60.0);
+    TimeSpan timeouts_transaction = timeout;
     // 0.25 minutes is 15 seconds. It is used only for opening and closing the channel, so an
-    // unreachable host fails quickly instead of waiting on the 60-minute send/receive limit.
+    // unreachable host fails quickly instead of waiting on the send/receive limit.
     TimeSpan timeouts_transaction3 = TimeSpan.FromMinutes(0.25);
     string prefix = "http://";
     SecurityMode securityMode = SecurityMode.None;
@@ -50,9 +50,9 @@ public static FAAssetCodesServiceClient CreateFAAssetCodesServiceClient(string h
     // the constructor because the setting is read when a client is created.
     ClientBase<IFAAssetCodesService>.CacheSetting = CacheSetting.AlwaysOn;
     FAAssetCodesServiceClient fAAssetCodesServiceClient = new FAAssetCodesServiceClient(binding, remoteAddress);
-    // The per-call limit is 10 minutes. This is shorter than the 60-minute binding send/receive
-    // values, so a single operation is cut off at 10 minutes.
-    fAAssetCodesServiceClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
+    // The per-call limit is the caller's timeout, the same value as the binding send/receive
+    // timeouts.
+    fAAssetCodesServiceClient.InnerChannel.OperationTimeout = timeout;
     // CustomBehavior is optional and shared by every factory method. When it is set, the same
     // instance is attached to each client's endpoint. The endpoint behavior collection is keyed by
     // type, so adding a second behavior of the same type throws.
@@ -90,12 +90,12 @@ public static FAAssetCodesServiceClient CreateFAAssetCodesServiceClient(TimeSpan
 
 /// <summary>
 /// Account lookup client. It is built the same way as the fixed-asset-codes client: same
-/// scheme/security pairing, size quotas, 60-minute/15-second timeouts, 10-minute operation limit
-/// and object-graph limit.
+/// scheme/security pairing, size quotas, caller-supplied send/receive and operation timeouts,
+/// 15-second open/close timeouts and object-graph limit.
 /// </summary>
 public static AccountLookupServiceClient CreateAccountLookupServiceClient(string host, int? port, bool useSSL, TimeSpan timeout)
 {
-    TimeSpan timeouts_transaction = TimeSpan.FromMinutes(60.0);
+    TimeSpan timeouts_transaction = timeout;
     TimeSpan timeouts_transaction3 = TimeSpan.FromMinutes(0.25);
     string prefix = "http://";
     SecurityMode securityMode = SecurityMode.None;
@@ -127,7 +127,7 @@ public static AccountLookupServiceClient CreateAccountLookupServiceClient(string
     // Static for every IAccountLookupService client in the AppDomain, and set before construction.
     ClientBase<IAccountLookupService>.CacheSetting = CacheSetting.AlwaysOn;
     AccountLookupServiceClient accountLookupServiceClient = new AccountLookupServiceClient(binding, remoteAddress);
-    accountLookupServiceClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
+    accountLookupServiceClient.InnerChannel.OperationTimeout = timeout;
     if (CustomBehavior != null)
     {
         accountLookupServiceClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -160,7 +160,7 @@ public static AccountLookupServiceClient CreateAccountLookupServiceClient(TimeSp
 /// </summary>
 public static KeyServicesClient CreateKeyServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
 {
-    TimeSpan timeouts_transaction = TimeSpan.FromMinutes(60.0);
+    TimeSpan timeouts_transaction = timeout;
     TimeSpan timeouts_transaction3 = TimeSpan.FromMinutes(0.25);
     string prefix = "http://";
     SecurityMode securityMode = SecurityMode.None;
@@ -191,7 +191,7 @@ public static KeyServicesClient CreateKeyServicesClient(string host, int? port, 
     // Static for every IKeyServices client in the AppDomain, and set before construction.
     ClientBase<IKeyServices>.CacheSetting = CacheSetting.AlwaysOn;
     KeyServicesClient keyServicesClient = new KeyServicesClient(binding, remoteAddress);
-    keyServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
+    keyServicesClient.InnerChannel.OperationTimeout = timeout;
     if (CustomBehavior != null)
     {
         keyServicesClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -224,7 +224,7 @@ public static KeyServicesClient CreateKeyServicesClient(TimeSpan timeout)
 /// </summary>
 public static GLAccountSpecificServicesClient CreateGLAccountSpecificServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
 {
-    TimeSpan timeouts_transaction = TimeSpan.FromMinutes(60.0);
+    TimeSpan timeouts_transaction = timeout;
     TimeSpan timeouts_transaction3 = TimeSpan.FromMinutes(0.25);
     string prefix = "http://";
     SecurityMode securityMode = SecurityMode.None;
@@ -256,7 +256,7 @@ public static GLAccountSpecificServicesClient CreateGLAccountSpecificServicesCli
     // construction.
     ClientBase<IGLAccountSpecificServices>.CacheSetting = CacheSetting.AlwaysOn;
     GLAccountSpecificServicesClient gLAccountSpecificServicesClient = new GLAccountSpecificServicesClient(binding, remoteAddress);
-    gLAccountSpecificServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
+    gLAccountSpecificServicesClient.InnerChannel.OperationTimeout = timeout;
     if (CustomBehavior != null)
     {
         gLAccountSpecificServicesClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -289,7 +289,7 @@ public static GLAccountSpecificServicesClient CreateGLAccountSpecificServicesCli
 /// </summary>
 public static GLBudgetingServicesClient CreateGLBudgetingServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
 {
-    TimeSpan timeouts_transaction = TimeSpan.FromMinutes(60.0);
+    TimeSpan timeouts_transaction = timeout;
     TimeSpan timeouts_transaction3 = TimeSpan.FromMinutes(0.25);
     string prefix = "http://";
     SecurityMode securityMode = SecurityMode.None;
@@ -320,7 +320,7 @@ public static GLBudgetingServicesClient CreateGLBudgetingServicesClient(string h
     // Static for every IGLBudgetingServices client in the AppDomain, and set before construction.
     ClientBase<IGLBudgetingServices>.CacheSetting = CacheSetting.AlwaysOn;
     GLBudgetingServicesClient gLBudgetingServicesClient = new GLBudgetingServicesClient(binding, remoteAddress);
-    gLBudgetingServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
+    gLBudgetingServicesClient.InnerChannel.OperationTimeout = timeout;
     if (CustomBehavior != null)
     {
         gLBudgetingServicesClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -353,7 +353,7 @@ public static GLBudgetingServicesClient CreateGLBudgetingServicesClient(TimeSpan
 /// </summary>
 public static GLValidationServiceClient CreateGLValidationServiceClient(string host, int? port, bool useSSL, TimeSpan timeout)
 {
-    TimeSpan timeouts_transaction = TimeSpan.FromMinutes(60.0);
+    TimeSpan timeouts_transaction = timeout;
     TimeSpan timeouts_transaction3 = TimeSpan.FromMinutes(0.25);
     string prefix = "http://";
     SecurityMode securityMode = SecurityMode.None;
@@ -384,7 +384,7 @@ public static GLValidationServiceClient CreateGLValidationServiceClient(string h
     // Static for every IGLValidationService client in the AppDomain, and set before construction.
     ClientBase<IGLValidationService>.CacheSetting = CacheSetting.AlwaysOn;
     GLValidationServiceClient gLValidationServiceClient = new GLValidationServiceClient(binding, remoteAddress);
-    gLValidationServiceClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
+    gLValidationServiceClient.InnerChannel.OperationTimeout = timeout;
     if (CustomBehavior != null)
     {
         gLValidationServiceClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -417,7 +417,7 @@ public static GLValidationServiceClient CreateGLValidationServiceClient(TimeSpan
 /// </summary>
 public static JEServiceClient CreateJEServiceClient(string host, int? port, bool useSSL, TimeSpan timeout)
 {
-    TimeSpan timeouts_transaction = TimeSpan.FromMinutes(60.0);
+    TimeSpan timeouts_transaction = timeout;
     TimeSpan timeouts_transaction3 = TimeSpan.FromMinutes(0.25);
     string prefix = "http://";
     SecurityMode securityMode = SecurityMode.None;
@@ -448,7 +448,7 @@ public static JEServiceClient CreateJEServiceClient(string host, int? port, bool
     // Static for every IJEService client in the AppDomain, and set before construction.
     ClientBase<IJEService>.CacheSetting = CacheSetting.AlwaysOn;
     JEServiceClient jEServiceClient = new JEServiceClient(binding, remoteAddress);
-    jEServiceClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
+    jEServiceClient.InnerChannel.OperationTimeout = timeout;
     if (CustomBehavior != null)
     {
         jEServiceClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
