@@ -113,8 +113,8 @@ namespace ZenlaVel.PS.Wcf.Client
             // process, not just this proxy.
             AuthorizeClient.CacheSetting = CacheSetting.AlwaysOn;
             AuthorizeClient proxy = new AuthorizeClient(binding, remoteAddress);
-            // Each call on this proxy may take up to 10 minutes before it times out.
-            proxy.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            // Each call on this proxy may take up to the given timeout before it times out.
+            proxy.InnerChannel.OperationTimeout = timeout;
             // CustomBehavior is optional and shared. When set, the same behavior instance is added
             // to every proxy this factory creates.
             if (CustomBehavior != null)
@@ -247,7 +247,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // Static setting that applies to every SecurityServicesClient in the process.
             SecurityServicesClient.CacheSetting = CacheSetting.AlwaysOn;
             SecurityServicesClient proxy = new SecurityServicesClient(binding, remoteAddress);
-            proxy.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            proxy.InnerChannel.OperationTimeout = timeout;
             // The same shared CustomBehavior instance is added when one is set.
             if (CustomBehavior != null)
             {
@@ -499,7 +499,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // Static setting that applies to every UserServicesClient in the process.
             UserServicesClient.CacheSetting = CacheSetting.AlwaysOn;
             UserServicesClient proxy = new UserServicesClient(binding, remoteAddress);
-            proxy.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            proxy.InnerChannel.OperationTimeout = timeout;
             // The same shared CustomBehavior instance is added when one is set.
             if (CustomBehavior != null)
             {
