@@ -66,15 +66,31 @@ namespace ZenlaVel.PS.WcfCommon
                     if (baseCtx.Timeout == 0)
                         baseCtx.Timeout = (int) ClientProxyFactory.Timeout.TotalMilliseconds;
 
-                    _lookup.Add(key, baseCtx);
+                    lock (_lookup)
+                    {
+                        _lookup[key] = baseCtx;
+                    }
                 };
 
-            if (_lookup.TryGetValue(key, out baseCtx) == false)
+            bool found;
+            lock (_lookup)
+            {
+                found = _lookup.TryGetValue(key, out baseCtx);
+            }
+
+            if (found == false)
             {
                 try
                 {
                     proxy = ClientProxyFactory.CreateAuthorizeClient();
-                    proxy.Using(authorize);
+                    try
+                    {
+                        authorize(proxy);
+                    }
+                    finally
+                    {
+                        proxy.CloseProxy();
+                    }
                 }
                 catch (Exception ex)
                 {
