@@ -48,6 +48,10 @@ namespace BackEnd.Tests.ZenlaVel
                 {
                     object client = create.Invoke(null, new object[] { host, port, useSSL, TimeSpan.FromSeconds(30) });
                     var endpoint = (ServiceEndpoint)client.GetType().GetProperty("Endpoint").GetValue(client);
+                    var channel = (IClientChannel)client.GetType().GetProperty("InnerChannel").GetValue(client);
+                    // The licence client keeps its own fixed call limit.
+                    if (create.Name != "CreateLicenseServicesClient" && channel.OperationTimeout != TimeSpan.FromSeconds(30))
+                        faults.Add($"{create.Name}: operation timeout {channel.OperationTimeout}, expected the 30 seconds given");
                     string expected = expectedPrefix + ServicePath + ContractOf(client).Name;
                     if (endpoint.Address.Uri.ToString() != expected)
                         faults.Add($"{create.Name}: address {endpoint.Address.Uri}, expected {expected}");

@@ -101,9 +101,9 @@ namespace ZenlaVel.PS.Wcf.Client
 				GLTransactionServicesClient.CacheSetting = CacheSetting.AlwaysOn;
 				GLTransactionServicesClient client = new GLTransactionServicesClient( binding, target );
 				// OperationTimeout bounds each call made through this proxy. It takes the place of
-				// the binding's 60-minute SendTimeout for those calls, so a single request still
-				// fails after 10 minutes.
-				client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes( 10.0 );	// larger values avoid timeouts on large transactions.
+				// the binding's 60-minute SendTimeout for those calls, so a single request fails
+				// after the caller's timeout.
+				client.InnerChannel.OperationTimeout = timeout;	// larger values avoid timeouts on large transactions.
 				// One shared behavior instance is attached to every client this factory builds;
 				// when it is null the endpoint keeps only its default behaviors.
 				if ( null != ClientProxyFactory.CustomBehavior )	{
@@ -205,9 +205,9 @@ namespace ZenlaVel.PS.Wcf.Client
 				// Static setting that applies to every AdhocRequestServicesClient in the process.
 				AdhocRequestServicesClient.CacheSetting = CacheSetting.AlwaysOn;
 				AdhocRequestServicesClient client = new AdhocRequestServicesClient( binding, target );
-				// Per-call limit of 10 minutes; it is shorter than the 60-minute binding
+				// Per-call limit of the caller's timeout, in place of the 60-minute binding
 				// SendTimeout.
-				client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes( 10.0 );	// larger values avoid timeouts on large transactions.
+				client.InnerChannel.OperationTimeout = timeout;	// larger values avoid timeouts on large transactions.
 				if ( null != ClientProxyFactory.CustomBehavior )	{
 					client.Endpoint.EndpointBehaviors.Add( ClientProxyFactory.CustomBehavior );
 				}
@@ -303,7 +303,7 @@ namespace ZenlaVel.PS.Wcf.Client
 				// this caching mode.
 				AdhocTrnsServicesClient.CacheSetting = CacheSetting.AlwaysOn;
 				AdhocTrnsServicesClient client = new AdhocTrnsServicesClient( binding, target );
-				client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes( 10.0 );	// larger values avoid timeouts on large transactions.
+				client.InnerChannel.OperationTimeout = timeout;	// larger values avoid timeouts on large transactions.
 				if ( null != ClientProxyFactory.CustomBehavior )	{
 					client.Endpoint.EndpointBehaviors.Add( ClientProxyFactory.CustomBehavior );
 				}
@@ -399,7 +399,7 @@ namespace ZenlaVel.PS.Wcf.Client
 				// process.
 				HRCodesServicesClient.CacheSetting = CacheSetting.AlwaysOn;
 				HRCodesServicesClient client = new HRCodesServicesClient( binding, target );
-				client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes( 10.0 );	// larger values avoid timeouts on large transactions.
+				client.InnerChannel.OperationTimeout = timeout;	// larger values avoid timeouts on large transactions.
 				if ( null != ClientProxyFactory.CustomBehavior )	{
 					client.Endpoint.EndpointBehaviors.Add( ClientProxyFactory.CustomBehavior );
 				}
@@ -495,7 +495,7 @@ namespace ZenlaVel.PS.Wcf.Client
 				// in the process.
 				HREmployeeMasterServicesClient.CacheSetting = CacheSetting.AlwaysOn;
 				HREmployeeMasterServicesClient client = new HREmployeeMasterServicesClient( binding, target );
-				client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes( 10.0 );	// larger values avoid timeouts on large transactions.
+				client.InnerChannel.OperationTimeout = timeout;	// larger values avoid timeouts on large transactions.
 				if ( null != ClientProxyFactory.CustomBehavior )	{
 					client.Endpoint.EndpointBehaviors.Add( ClientProxyFactory.CustomBehavior );
 				}
@@ -589,7 +589,7 @@ namespace ZenlaVel.PS.Wcf.Client
 				// in the process.
 				HREmployeeSalaryServicesClient.CacheSetting = CacheSetting.AlwaysOn;
 				HREmployeeSalaryServicesClient client = new HREmployeeSalaryServicesClient( binding, target );
-				client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes( 10.0 );	// larger values avoid timeouts on large transactions.
+				client.InnerChannel.OperationTimeout = timeout;	// larger values avoid timeouts on large transactions.
 				if ( null != ClientProxyFactory.CustomBehavior )	{
 					client.Endpoint.EndpointBehaviors.Add( ClientProxyFactory.CustomBehavior );
 				}
@@ -682,7 +682,7 @@ namespace ZenlaVel.PS.Wcf.Client
 				// in the process.
 				HRPayAssignmentsServicesClient.CacheSetting = CacheSetting.AlwaysOn;
 				HRPayAssignmentsServicesClient client = new HRPayAssignmentsServicesClient( binding, target );
-				client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes( 10.0 );	// larger values avoid timeouts on large transactions.
+				client.InnerChannel.OperationTimeout = timeout;	// larger values avoid timeouts on large transactions.
 				if ( null != ClientProxyFactory.CustomBehavior )	{
 					client.Endpoint.EndpointBehaviors.Add( ClientProxyFactory.CustomBehavior );
 				}

@@ -16,7 +16,7 @@ namespace ZenlaVel.PS.Wcf.Client
         /// Builds a client for IHRPositionDefinitionsServices from an explicit host, optional port
         /// and scheme flag. Each call returns a new client that the caller owns and must close or
         /// abort. Open and close use 15-second limits, send and receive use 60 minutes, and each
-        /// operation uses 10 minutes. Message, array and object-graph limits are raised to
+        /// operation uses the given timeout. Message, array and object-graph limits are raised to
         /// int.MaxValue so large position payloads are not rejected.
         /// </summary>
         public static HRPositionDefinitionsServicesClient CreateHRPositionDefinitionsServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
@@ -96,9 +96,9 @@ namespace ZenlaVel.PS.Wcf.Client
 			ClientBase<IHRPositionDefinitionsServices>.CacheSetting = CacheSetting.AlwaysOn;
             HRPositionDefinitionsServicesClient cli;
             cli = new HRPositionDefinitionsServicesClient(binding, endPoint);
-            // This per-call limit of 10 minutes applies to each operation on this channel,
+            // This per-call limit of the given timeout applies to each operation on this channel,
             // independently of the 60-minute binding send and receive limits.
-            cli.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            cli.InnerChannel.OperationTimeout = timeout;
             // The shared CustomBehavior instance, when set, is added to every client this factory
             // creates.
             if (CustomBehavior != null) cli.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -197,7 +197,7 @@ namespace ZenlaVel.PS.Wcf.Client
 			ClientBase<IHRPositionSpecificServices>.CacheSetting = CacheSetting.AlwaysOn;
             HRPositionSpecificServicesClient cli;
             cli = new HRPositionSpecificServicesClient(binding, endPoint);
-            cli.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            cli.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null) cli.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // This lifts the object-graph item limit for every operation that uses the
             // DataContractSerializer.
@@ -288,7 +288,7 @@ namespace ZenlaVel.PS.Wcf.Client
 			ClientBase<IHRRegulationOfPcnServices>.CacheSetting = CacheSetting.AlwaysOn;
             HRRegulationOfPcnServicesClient cli;
             cli = new HRRegulationOfPcnServicesClient(binding, endPoint);
-            cli.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            cli.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null) cli.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             foreach (OperationDescription operation in cli.ChannelFactory.Endpoint.Contract.Operations)
             {
@@ -318,7 +318,7 @@ namespace ZenlaVel.PS.Wcf.Client
         #region ICommonCodeServices
         /// <summary>
         /// Builds an ICommonCodeServices client. The settings match the HR clients: 15-second open
-        /// and close, 60-minute send and receive, a 10-minute operation timeout and int.MaxValue
+        /// and close, 60-minute send and receive, the given operation timeout and int.MaxValue
         /// message limits.
         /// </summary>
         public static CommonCodeServicesClient CreateCommonCodeServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
@@ -380,7 +380,7 @@ namespace ZenlaVel.PS.Wcf.Client
 			ClientBase<ICommonCodeServices>.CacheSetting = CacheSetting.AlwaysOn;
             CommonCodeServicesClient cli;
             cli = new CommonCodeServicesClient(binding, endPoint);
-            cli.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            cli.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null) cli.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             foreach (OperationDescription operation in cli.ChannelFactory.Endpoint.Contract.Operations)
             {
@@ -467,7 +467,7 @@ namespace ZenlaVel.PS.Wcf.Client
 			ClientBase<IConsumerNotificationContract>.CacheSetting = CacheSetting.AlwaysOn;
             ConsumerNotificationContractClient cli;
             cli = new ConsumerNotificationContractClient(binding, endPoint);
-            cli.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            cli.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null) cli.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             foreach (OperationDescription operation in cli.ChannelFactory.Endpoint.Contract.Operations)
             {
@@ -556,7 +556,7 @@ namespace ZenlaVel.PS.Wcf.Client
 			ClientBase<IDataSecurityProviderContract>.CacheSetting = CacheSetting.AlwaysOn;
             DataSecurityProviderContractClient cli;
             cli = new DataSecurityProviderContractClient(binding, endPoint);
-            cli.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            cli.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null) cli.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             foreach (OperationDescription operation in cli.ChannelFactory.Endpoint.Contract.Operations)
             {
@@ -643,7 +643,7 @@ namespace ZenlaVel.PS.Wcf.Client
 			ClientBase<IFunctionalProviderContract>.CacheSetting = CacheSetting.AlwaysOn;
             FunctionalProviderContractClient cli;
             cli = new FunctionalProviderContractClient(binding, endPoint);
-            cli.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            cli.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null) cli.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // Large object graphs are allowed on every operation that uses the
             // DataContractSerializer.

@@ -14,8 +14,8 @@ namespace ZenlaVel.PS.Wcf.Client
         /// </summary>
         public static ManifestProviderContractClient CreateManifestProviderContractClient(string host, int? port, bool useSSL, TimeSpan timeout)
         {
-            // Send and receive allow 60 minutes. This is much longer than the 10-minute operation
-            // timeout set on the channel below.
+            // Send and receive allow 60 minutes. The caller's timeout is the operation timeout set
+            // on the channel below.
             var bindingTimeout = TimeSpan.FromMinutes(60);
             // 0.25 minutes is 15 seconds, used for opening and closing the channel.
             var shortTimeout = TimeSpan.FromMinutes(0.25);
@@ -67,7 +67,7 @@ namespace ZenlaVel.PS.Wcf.Client
             var client = new ManifestProviderContractClient(myBinding, epAddress);
             // Reading InnerChannel creates the channel. Each call on this client is limited to 10
             // minutes, whatever the binding timeouts allow.
-            client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            client.InnerChannel.OperationTimeout = timeout;
 
             // The optional behaviour is attached only when one is configured; a null value leaves
             // the endpoint unchanged.
@@ -147,7 +147,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // Must stay before the constructor, for the same reason as in the manifest factory.
             ClientBase<ISecurityRegistrationContract>.CacheSetting = CacheSetting.AlwaysOn;
             var client = new SecurityRegistrationContractClient(myBinding, epAddress);
-            client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            client.InnerChannel.OperationTimeout = timeout;
 
             if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
@@ -221,7 +221,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // Must stay before the constructor, for the same reason as in the manifest factory.
             ClientBase<IServiceEndpointProviderContract>.CacheSetting = CacheSetting.AlwaysOn;
             var client = new ServiceEndpointProviderContractClient(myBinding, epAddress);
-            client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            client.InnerChannel.OperationTimeout = timeout;
 
             if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
@@ -296,7 +296,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // Must stay before the constructor, for the same reason as in the manifest factory.
             ClientBase<IBlobDataProvider>.CacheSetting = CacheSetting.AlwaysOn;
             var client = new BlobDataProviderClient(myBinding, epAddress);
-            client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            client.InnerChannel.OperationTimeout = timeout;
 
             if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
@@ -370,7 +370,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // Must stay before the constructor, for the same reason as in the manifest factory.
             ClientBase<IDocuments>.CacheSetting = CacheSetting.AlwaysOn;
             var client = new DocumentsClient(myBinding, epAddress);
-            client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            client.InnerChannel.OperationTimeout = timeout;
 
             if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
@@ -444,7 +444,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // Must stay before the constructor, for the same reason as in the manifest factory.
             ClientBase<IListDataProvider>.CacheSetting = CacheSetting.AlwaysOn;
             var client = new ListDataProviderClient(myBinding, epAddress);
-            client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            client.InnerChannel.OperationTimeout = timeout;
 
             if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
@@ -518,7 +518,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // Must stay before the constructor, for the same reason as in the manifest factory.
             ClientBase<IManagementInterface>.CacheSetting = CacheSetting.AlwaysOn;
             var client = new ManagementInterfaceClient(myBinding, epAddress);
-            client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            client.InnerChannel.OperationTimeout = timeout;
 
             if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 

@@ -626,7 +626,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // Static setting that applies to every PECommodityServicesClient in the process.
             PECommodityServicesClient.CacheSetting = CacheSetting.AlwaysOn;
             PECommodityServicesClient proxy = new PECommodityServicesClient(binding, remoteAddress);
-            proxy.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            proxy.InnerChannel.OperationTimeout = timeout;
             // The same shared CustomBehavior instance is added when one is set.
             if (CustomBehavior != null)
             {
@@ -753,7 +753,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // Static setting that applies to every PEProductServicesClient in the process.
             PEProductServicesClient.CacheSetting = CacheSetting.AlwaysOn;
             PEProductServicesClient proxy = new PEProductServicesClient(binding, remoteAddress);
-            proxy.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            proxy.InnerChannel.OperationTimeout = timeout;
             // The same shared CustomBehavior instance is added when one is set.
             if (CustomBehavior != null)
             {
@@ -880,7 +880,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // Static setting that applies to every PEVendorServicesClient in the process.
             PEVendorServicesClient.CacheSetting = CacheSetting.AlwaysOn;
             PEVendorServicesClient proxy = new PEVendorServicesClient(binding, remoteAddress);
-            proxy.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            proxy.InnerChannel.OperationTimeout = timeout;
             // The same shared CustomBehavior instance is added when one is set.
             if (CustomBehavior != null)
             {

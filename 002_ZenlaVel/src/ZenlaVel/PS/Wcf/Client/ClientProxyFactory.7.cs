@@ -9,8 +9,8 @@ namespace ZenlaVel.PS.Wcf.Client
 		/// <summary>
 		/// Builds a purchasing client with scheme, port, limits and timeouts set in code rather
 		/// than read from configuration. The caller owns the returned client and must close or
-		/// abort it. The timeout argument is not read here. Send and receive use the fixed
-		/// 60-minute value, and each call uses the 10-minute operation timeout set below.
+		/// abort it. Send and receive use the fixed 60-minute value, and each call uses the
+		/// timeout argument as its operation timeout, set below.
 		/// </summary>
 		public static POServicesClient CreatePOServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
 		{
@@ -64,10 +64,9 @@ namespace ZenlaVel.PS.Wcf.Client
 			// the setting is fixed once a client of that type exists.
 			ClientBase<IPOServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
 			POServicesClient pOServicesClient = new POServicesClient(binding, remoteAddress);
-			// The per-call limit is 10 minutes, shorter than the 60-minute binding send timeout. A
-			// single operation therefore fails after 10 minutes even though the channel would
-			// allow longer.
-			pOServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
+			// The per-call limit is the timeout argument, in place of the 60-minute binding send
+			// timeout.
+			pOServicesClient.InnerChannel.OperationTimeout = timeout;
 			// CustomBehavior is one shared instance. When set, the same object is added to every
 			// client this factory creates. When null, no extra behavior is added.
 			if (ClientProxyFactory.CustomBehavior != null)
@@ -148,7 +147,7 @@ namespace ZenlaVel.PS.Wcf.Client
 			// process.
 			ClientBase<IPYTimeCardServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
 			PYTimeCardServicesClient pYTimeCardServicesClient = new PYTimeCardServicesClient(binding, remoteAddress);
-			pYTimeCardServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
+			pYTimeCardServicesClient.InnerChannel.OperationTimeout = timeout;
 			if (ClientProxyFactory.CustomBehavior != null)
 			{
 				pYTimeCardServicesClient.Endpoint.EndpointBehaviors.Add(ClientProxyFactory.CustomBehavior);
@@ -216,7 +215,7 @@ namespace ZenlaVel.PS.Wcf.Client
 			// process.
 			ClientBase<IPYCalendarServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
 			PYCalendarServicesClient pYCalendarServicesClient = new PYCalendarServicesClient(binding, remoteAddress);
-			pYCalendarServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
+			pYCalendarServicesClient.InnerChannel.OperationTimeout = timeout;
 			if (ClientProxyFactory.CustomBehavior != null)
 			{
 				pYCalendarServicesClient.Endpoint.EndpointBehaviors.Add(ClientProxyFactory.CustomBehavior);
@@ -284,7 +283,7 @@ namespace ZenlaVel.PS.Wcf.Client
 			// process.
 			ClientBase<IPYCdhServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
 			PYCdhServicesClient pYCdhServicesClient = new PYCdhServicesClient(binding, remoteAddress);
-			pYCdhServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
+			pYCdhServicesClient.InnerChannel.OperationTimeout = timeout;
 			if (ClientProxyFactory.CustomBehavior != null)
 			{
 				pYCdhServicesClient.Endpoint.EndpointBehaviors.Add(ClientProxyFactory.CustomBehavior);
@@ -352,7 +351,7 @@ namespace ZenlaVel.PS.Wcf.Client
 			// process.
 			ClientBase<IPYPayPeriodServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
 			PYPayPeriodServicesClient pYPayPeriodServicesClient = new PYPayPeriodServicesClient(binding, remoteAddress);
-			pYPayPeriodServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
+			pYPayPeriodServicesClient.InnerChannel.OperationTimeout = timeout;
 			if (ClientProxyFactory.CustomBehavior != null)
 			{
 				pYPayPeriodServicesClient.Endpoint.EndpointBehaviors.Add(ClientProxyFactory.CustomBehavior);
@@ -420,7 +419,7 @@ namespace ZenlaVel.PS.Wcf.Client
 			// process.
 			ClientBase<ISITransactionServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
 			SITransactionServicesClient sITransactionServicesClient = new SITransactionServicesClient(binding, remoteAddress);
-			sITransactionServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
+			sITransactionServicesClient.InnerChannel.OperationTimeout = timeout;
 			if (ClientProxyFactory.CustomBehavior != null)
 			{
 				sITransactionServicesClient.Endpoint.EndpointBehaviors.Add(ClientProxyFactory.CustomBehavior);
@@ -488,7 +487,7 @@ namespace ZenlaVel.PS.Wcf.Client
 			// process.
 			ClientBase<ISIInventoryServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
 			SIInventoryServicesClient sIInventoryServicesClient = new SIInventoryServicesClient(binding, remoteAddress);
-			sIInventoryServicesClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10.0);
+			sIInventoryServicesClient.InnerChannel.OperationTimeout = timeout;
 			if (ClientProxyFactory.CustomBehavior != null)
 			{
 				sIInventoryServicesClient.Endpoint.EndpointBehaviors.Add(ClientProxyFactory.CustomBehavior);

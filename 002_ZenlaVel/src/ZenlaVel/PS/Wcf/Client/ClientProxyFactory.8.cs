@@ -22,8 +22,8 @@ namespace ZenlaVel.PS.Wcf.Client
         /// </summary>
         static IEndpointBehavior _customBehavior = null;
         /// <summary>
-        /// Default wait of 5 minutes, kept separate from the fixed binding timeouts set inside each
-        /// factory method.
+        /// Default call limit of 5 minutes, which the parameterless factory methods pass on as the
+        /// timeout argument.
         /// </summary>
         static TimeSpan _timeout = TimeSpan.FromMinutes(5);
         /// <summary>
@@ -134,10 +134,9 @@ namespace ZenlaVel.PS.Wcf.Client
             // factory be cached even though the binding and address are passed in explicitly.
             ClientBase<ISIProductServices>.CacheSetting = CacheSetting.AlwaysOn;
             spsClient = new SIProductServicesClient(spsBinding, spsEndpointAddress);
-            // This per-call limit of 10 minutes is shorter than the 60-minute SendTimeout on the
-            // binding, so a single operation gives up after 10 minutes even though the binding
-            // would wait longer.
-            spsClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            // This per-call limit is the timeout argument, which takes the place of the 60-minute
+            // SendTimeout on the binding for each operation.
+            spsClient.InnerChannel.OperationTimeout = timeout;
             // CustomBehavior is added after construction and before first use. Adding endpoint
             // behaviours after the client has opened has no effect.
             if (CustomBehavior != null)
@@ -264,8 +263,8 @@ namespace ZenlaVel.PS.Wcf.Client
             // process.
             ClientBase<ISIWarehouseServices>.CacheSetting = CacheSetting.AlwaysOn;
             spsClient = new SIWarehouseServicesClient(spsBinding, spsEndpointAddress);
-            // Each call is limited to 10 minutes, shorter than the binding's 60-minute send limit.
-            spsClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            // Each call is limited to the timeout argument, in place of the binding's send limit.
+            spsClient.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
                 spsClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // Raises the object-graph item limit on every operation before the client opens, so
@@ -382,9 +381,9 @@ namespace ZenlaVel.PS.Wcf.Client
             // Process-wide cache setting for ClientBase<ISIOrderServices>.
             ClientBase<ISIOrderServices>.CacheSetting = CacheSetting.AlwaysOn;
             spsClient = new SIOrderServicesClient(spsBinding, spsEndpointAddress);
-            // Per-operation limit of 10 minutes, which takes precedence over the longer binding
+            // Per-operation limit of the timeout argument, which takes precedence over the binding
             // send limit for each call.
-            spsClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            spsClient.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
                 spsClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // Lifts the object-graph item limit on each operation before the client is opened.
@@ -499,8 +498,8 @@ namespace ZenlaVel.PS.Wcf.Client
             // Process-wide cache setting for ClientBase<IWorkFlowMobileService>.
             ClientBase<IWorkFlowMobileService>.CacheSetting = CacheSetting.AlwaysOn;
             spsClient = new WorkFlowMobileServiceClient(spsBinding, spsEndpointAddress);
-            // Per-call limit of 10 minutes.
-            spsClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            // Per-call limit of the timeout argument.
+            spsClient.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
                 spsClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // Raises the object-graph item limit on every operation before the client opens.
@@ -615,8 +614,8 @@ namespace ZenlaVel.PS.Wcf.Client
             // Process-wide cache setting for ClientBase<IWorkFlowServices>.
             ClientBase<IWorkFlowServices>.CacheSetting = CacheSetting.AlwaysOn;
             spsClient = new WorkFlowServicesClient(spsBinding, spsEndpointAddress);
-            // Per-call limit of 10 minutes.
-            spsClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            // Per-call limit of the timeout argument.
+            spsClient.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
                 spsClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // Raises the object-graph item limit on every operation before the client opens.
@@ -731,8 +730,8 @@ namespace ZenlaVel.PS.Wcf.Client
             // Process-wide cache setting for ClientBase<ILaborCostPerWO>.
             ClientBase<ILaborCostPerWO>.CacheSetting = CacheSetting.AlwaysOn;
             spsClient = new LaborCostPerWOClient(spsBinding, spsEndpointAddress);
-            // Per-call limit of 10 minutes.
-            spsClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            // Per-call limit of the timeout argument.
+            spsClient.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
                 spsClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // Raises the object-graph item limit on every operation before the client opens.
@@ -847,8 +846,8 @@ namespace ZenlaVel.PS.Wcf.Client
             // Process-wide cache setting for ClientBase<IWorkOrderServices>.
             ClientBase<IWorkOrderServices>.CacheSetting = CacheSetting.AlwaysOn;
             spsClient = new WorkOrderServicesClient(spsBinding, spsEndpointAddress);
-            // Per-call limit of 10 minutes.
-            spsClient.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
+            // Per-call limit of the timeout argument.
+            spsClient.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
                 spsClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // Raises the object-graph item limit on every operation before the client opens.

@@ -158,8 +158,8 @@ namespace ZenlaVel.PS.Wcf.Client
             APServicesClient.CacheSetting = CacheSetting.AlwaysOn;
             var client = new APServicesClient(binding, endpoint);
             // The operation timeout on the channel is what limits each call, so service calls fail
-            // after 10 minutes even though the binding send timeout is 60 minutes.
-            client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10d);
+            // after the given timeout even though the binding send timeout is 60 minutes.
+            client.InnerChannel.OperationTimeout = timeout;
             // Behaviours can only be added while the channel is still unopened, so this must stay
             // ahead of any call on the client. The same CustomBehavior instance is shared by every
             // client made afterwards.
@@ -278,8 +278,8 @@ namespace ZenlaVel.PS.Wcf.Client
             // before the instance is built.
             ARCRServiceClient.CacheSetting = CacheSetting.AlwaysOn;
             var client = new ARCRServiceClient(binding, endpoint);
-            // Each call is limited to 10 minutes through the channel operation timeout.
-            client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10d);
+            // Each call is limited to the given timeout through the channel operation timeout.
+            client.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
             {
                 client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -390,8 +390,8 @@ namespace ZenlaVel.PS.Wcf.Client
             // set before the instance is built.
             ARCRTransServiceClient.CacheSetting = CacheSetting.AlwaysOn;
             var client = new ARCRTransServiceClient(binding, endpoint);
-            // Each call is limited to 10 minutes through the channel operation timeout.
-            client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10d);
+            // Each call is limited to the given timeout through the channel operation timeout.
+            client.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
             {
                 client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -502,8 +502,8 @@ namespace ZenlaVel.PS.Wcf.Client
             // before the instance is built.
             BKServicesClient.CacheSetting = CacheSetting.AlwaysOn;
             var client = new BKServicesClient(binding, endpoint);
-            // Each call is limited to 10 minutes through the channel operation timeout.
-            client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10d);
+            // Each call is limited to the given timeout through the channel operation timeout.
+            client.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
             {
                 client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -614,8 +614,8 @@ namespace ZenlaVel.PS.Wcf.Client
             // and is set before the instance is built.
             DocumentsOnlineServicesClient.CacheSetting = CacheSetting.AlwaysOn;
             var client = new DocumentsOnlineServicesClient(binding, endpoint);
-            // Each call is limited to 10 minutes through the channel operation timeout.
-            client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10d);
+            // Each call is limited to the given timeout through the channel operation timeout.
+            client.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
             {
                 client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -726,8 +726,8 @@ namespace ZenlaVel.PS.Wcf.Client
             // and is set before the instance is built.
             ThreadedNotesServicesClient.CacheSetting = CacheSetting.AlwaysOn;
             var client = new ThreadedNotesServicesClient(binding, endpoint);
-            // Each call is limited to 10 minutes through the channel operation timeout.
-            client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10d);
+            // Each call is limited to the given timeout through the channel operation timeout.
+            client.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
             {
                 client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -838,8 +838,8 @@ namespace ZenlaVel.PS.Wcf.Client
             // before the instance is built.
             ENServicesClient.CacheSetting = CacheSetting.AlwaysOn;
             var client = new ENServicesClient(binding, endpoint);
-            // Each call is limited to 10 minutes through the channel operation timeout.
-            client.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10d);
+            // Each call is limited to the given timeout through the channel operation timeout.
+            client.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
             {
                 client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
