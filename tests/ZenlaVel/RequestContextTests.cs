@@ -1,5 +1,9 @@
 using System;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
+using System.Threading.Tasks;
 using Xunit;
 using ZenlaVel.PS.Wcf.Client;
 using ZenlaVel.PS.WcfCommon;
@@ -34,6 +38,36 @@ namespace BackEnd.Tests.ZenlaVel
             finally
             {
                 server.Stop();
+                ClientProxyFactory.Port = null;
+            }
+        }
+
+        [Fact]
+        public void AuthenticateReportsAServerErrorAsAValidationError()
+        {
+            var free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            var server = new HttpListener();
+            server.Prefixes.Add($"http://127.0.0.1:{port}/");
+            server.Start();
+            Task.Run(async () =>
+            {
+                HttpListenerContext call = await server.GetContextAsync();
+                call.Response.StatusCode = 500;
+                call.Response.Close();
+            });
+            ClientProxyFactory.TargetServer = "127.0.0.1";
+            ClientProxyFactory.Port = port;
+            try
+            {
+                Exception e = Assert.Throws<Exception>(() => new RequestContext().Authenticate("S-1-5-21-901", "LIVE"));
+                Assert.IsAssignableFrom<CommunicationException>(e.InnerException);
+            }
+            finally
+            {
+                server.Close();
                 ClientProxyFactory.Port = null;
             }
         }
