@@ -75,11 +75,10 @@ namespace ZenlaVel.PS.Wcf.Client
         /// </summary>
         public static ZenlaVel.PS.Wcf.Client.APServicesClient CreateAPServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
         {
-            // The values, despite the names, are monthSpan = 60 minutes, hourSpan = 10 minutes and
-            // spanwSpan = 15 seconds (0.25 minutes).
-            TimeSpan monthSpan = TimeSpan.FromMinutes(60d);
-            TimeSpan hourSpan = TimeSpan.FromMinutes(10d);
-            TimeSpan spanwSpan = TimeSpan.FromMinutes(0.25);
+            // 0.25 minutes is 15 seconds.
+            TimeSpan sendReceiveTimeout = TimeSpan.FromMinutes(60d);
+            TimeSpan inactivityTimeout = TimeSpan.FromMinutes(10d);
+            TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
 
             string protocol = "http://";
             // Transport security and the https scheme must change together. An https address over
@@ -106,7 +105,7 @@ namespace ZenlaVel.PS.Wcf.Client
             if (isReliableBinding)
             {
                 ReliableSessionBindingElement reliable = new ReliableSessionBindingElement();
-                reliable.InactivityTimeout = hourSpan;
+                reliable.InactivityTimeout = inactivityTimeout;
                 reliable.MaxPendingChannels = 128;
                 reliable.MaxRetryCount = 8;
                 HttpTransportBindingElement httpBindingElement = null;
@@ -147,10 +146,10 @@ namespace ZenlaVel.PS.Wcf.Client
 
 			// Send and receive use 60 minutes. Open and close use 15 seconds, so an unreachable
 			// server fails quickly instead of waiting for the long call limit.
-			binding.SendTimeout = monthSpan;
-            binding.ReceiveTimeout = monthSpan;
-			binding.OpenTimeout = spanwSpan;
-            binding.CloseTimeout = spanwSpan;
+			binding.SendTimeout = sendReceiveTimeout;
+            binding.ReceiveTimeout = sendReceiveTimeout;
+			binding.OpenTimeout = openCloseTimeout;
+            binding.CloseTimeout = openCloseTimeout;
             var endpoint = new EndpointAddress(remoteAddress);
             // CacheSetting is a static setting of the client type, so it applies to every
             // APServicesClient in the process, not just this one. It has to be set before the
@@ -206,10 +205,9 @@ namespace ZenlaVel.PS.Wcf.Client
         /// </summary>
         public static ZenlaVel.PS.Wcf.Client.ARCRServiceClient CreateARCRServiceClient(string host, int? port, bool useSSL, TimeSpan timeout)
         {
-            // monthSpan = 60 minutes, hourSpan = 10 minutes, spanwSpan = 15 seconds.
-            TimeSpan monthSpan = TimeSpan.FromMinutes(60d);
-            TimeSpan hourSpan = TimeSpan.FromMinutes(10d);
-            TimeSpan spanwSpan = TimeSpan.FromMinutes(0.25);
+            TimeSpan sendReceiveTimeout = TimeSpan.FromMinutes(60d);
+            TimeSpan inactivityTimeout = TimeSpan.FromMinutes(10d);
+            TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
 
             string protocol = "http://";
             SecurityMode bSecurity = SecurityMode.None;
@@ -232,7 +230,7 @@ namespace ZenlaVel.PS.Wcf.Client
             if (isReliableBinding)
             {
                 ReliableSessionBindingElement reliable = new ReliableSessionBindingElement();
-                reliable.InactivityTimeout = hourSpan;
+                reliable.InactivityTimeout = inactivityTimeout;
                 reliable.MaxPendingChannels = 128;
                 reliable.MaxRetryCount = 8;
                 HttpTransportBindingElement httpBindingElement = null;
@@ -269,10 +267,10 @@ namespace ZenlaVel.PS.Wcf.Client
                     };
             }
 
-			binding.SendTimeout = monthSpan;
-            binding.ReceiveTimeout = monthSpan;
-			binding.OpenTimeout = spanwSpan;
-            binding.CloseTimeout = spanwSpan;
+			binding.SendTimeout = sendReceiveTimeout;
+            binding.ReceiveTimeout = sendReceiveTimeout;
+			binding.OpenTimeout = openCloseTimeout;
+            binding.CloseTimeout = openCloseTimeout;
             var endpoint = new EndpointAddress(remoteAddress);
             // This static setting is shared by every ARCRServiceClient in the process and is set
             // before the instance is built.
@@ -318,10 +316,9 @@ namespace ZenlaVel.PS.Wcf.Client
         /// </summary>
         public static ZenlaVel.PS.Wcf.Client.ARCRTransServiceClient CreateARCRTransServiceClient(string host, int? port, bool useSSL, TimeSpan timeout)
         {
-            // monthSpan = 60 minutes, hourSpan = 10 minutes, spanwSpan = 15 seconds.
-            TimeSpan monthSpan = TimeSpan.FromMinutes(60d);
-            TimeSpan hourSpan = TimeSpan.FromMinutes(10d);
-            TimeSpan spanwSpan = TimeSpan.FromMinutes(0.25);
+            TimeSpan sendReceiveTimeout = TimeSpan.FromMinutes(60d);
+            TimeSpan inactivityTimeout = TimeSpan.FromMinutes(10d);
+            TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
 
             string protocol = "http://";
             SecurityMode bSecurity = SecurityMode.None;
@@ -344,7 +341,7 @@ namespace ZenlaVel.PS.Wcf.Client
             if (isReliableBinding)
             {
                 ReliableSessionBindingElement reliable = new ReliableSessionBindingElement();
-                reliable.InactivityTimeout = hourSpan;
+                reliable.InactivityTimeout = inactivityTimeout;
                 reliable.MaxPendingChannels = 128;
                 reliable.MaxRetryCount = 8;
                 HttpTransportBindingElement httpBindingElement = null;
@@ -381,10 +378,10 @@ namespace ZenlaVel.PS.Wcf.Client
                     };
             }
 
-			binding.SendTimeout = monthSpan;
-            binding.ReceiveTimeout = monthSpan;
-			binding.OpenTimeout = spanwSpan;
-            binding.CloseTimeout = spanwSpan;
+			binding.SendTimeout = sendReceiveTimeout;
+            binding.ReceiveTimeout = sendReceiveTimeout;
+			binding.OpenTimeout = openCloseTimeout;
+            binding.CloseTimeout = openCloseTimeout;
             var endpoint = new EndpointAddress(remoteAddress);
             // This static setting is shared by every ARCRTransServiceClient in the process and is
             // set before the instance is built.
@@ -430,10 +427,9 @@ namespace ZenlaVel.PS.Wcf.Client
         /// </summary>
         public static ZenlaVel.PS.Wcf.Client.BKServicesClient CreateBKServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
         {
-            // monthSpan = 60 minutes, hourSpan = 10 minutes, spanwSpan = 15 seconds.
-            TimeSpan monthSpan = TimeSpan.FromMinutes(60d);
-            TimeSpan hourSpan = TimeSpan.FromMinutes(10d);
-            TimeSpan spanwSpan = TimeSpan.FromMinutes(0.25);
+            TimeSpan sendReceiveTimeout = TimeSpan.FromMinutes(60d);
+            TimeSpan inactivityTimeout = TimeSpan.FromMinutes(10d);
+            TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
 
             string protocol = "http://";
             SecurityMode bSecurity = SecurityMode.None;
@@ -456,7 +452,7 @@ namespace ZenlaVel.PS.Wcf.Client
             if (isReliableBinding)
             {
                 ReliableSessionBindingElement reliable = new ReliableSessionBindingElement();
-                reliable.InactivityTimeout = hourSpan;
+                reliable.InactivityTimeout = inactivityTimeout;
                 reliable.MaxPendingChannels = 128;
                 reliable.MaxRetryCount = 8;
                 HttpTransportBindingElement httpBindingElement = null;
@@ -493,10 +489,10 @@ namespace ZenlaVel.PS.Wcf.Client
                     };
             }
 
-			binding.SendTimeout = monthSpan;
-            binding.ReceiveTimeout = monthSpan;
-			binding.OpenTimeout = spanwSpan;
-            binding.CloseTimeout = spanwSpan;
+			binding.SendTimeout = sendReceiveTimeout;
+            binding.ReceiveTimeout = sendReceiveTimeout;
+			binding.OpenTimeout = openCloseTimeout;
+            binding.CloseTimeout = openCloseTimeout;
             var endpoint = new EndpointAddress(remoteAddress);
             // This static setting is shared by every BKServicesClient in the process and is set
             // before the instance is built.
@@ -542,10 +538,9 @@ namespace ZenlaVel.PS.Wcf.Client
         /// </summary>
         public static ZenlaVel.PS.Wcf.Client.DocumentsOnlineServicesClient CreateDocumentsOnlineServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
         {
-            // monthSpan = 60 minutes, hourSpan = 10 minutes, spanwSpan = 15 seconds.
-            TimeSpan monthSpan = TimeSpan.FromMinutes(60d);
-            TimeSpan hourSpan = TimeSpan.FromMinutes(10d);
-            TimeSpan spanwSpan = TimeSpan.FromMinutes(0.25);
+            TimeSpan sendReceiveTimeout = TimeSpan.FromMinutes(60d);
+            TimeSpan inactivityTimeout = TimeSpan.FromMinutes(10d);
+            TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
 
             string protocol = "http://";
             SecurityMode bSecurity = SecurityMode.None;
@@ -568,7 +563,7 @@ namespace ZenlaVel.PS.Wcf.Client
             if (isReliableBinding)
             {
                 ReliableSessionBindingElement reliable = new ReliableSessionBindingElement();
-                reliable.InactivityTimeout = hourSpan;
+                reliable.InactivityTimeout = inactivityTimeout;
                 reliable.MaxPendingChannels = 128;
                 reliable.MaxRetryCount = 8;
                 HttpTransportBindingElement httpBindingElement = null;
@@ -605,10 +600,10 @@ namespace ZenlaVel.PS.Wcf.Client
                     };
             }
 
-			binding.SendTimeout = monthSpan;
-            binding.ReceiveTimeout = monthSpan;
-			binding.OpenTimeout = spanwSpan;
-            binding.CloseTimeout = spanwSpan;
+			binding.SendTimeout = sendReceiveTimeout;
+            binding.ReceiveTimeout = sendReceiveTimeout;
+			binding.OpenTimeout = openCloseTimeout;
+            binding.CloseTimeout = openCloseTimeout;
             var endpoint = new EndpointAddress(remoteAddress);
             // This static setting is shared by every DocumentsOnlineServicesClient in the process
             // and is set before the instance is built.
@@ -654,10 +649,9 @@ namespace ZenlaVel.PS.Wcf.Client
         /// </summary>
         public static ZenlaVel.PS.Wcf.Client.ThreadedNotesServicesClient CreateThreadedNotesServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
         {
-            // monthSpan = 60 minutes, hourSpan = 10 minutes, spanwSpan = 15 seconds.
-            TimeSpan monthSpan = TimeSpan.FromMinutes(60d);
-            TimeSpan hourSpan = TimeSpan.FromMinutes(10d);
-            TimeSpan spanwSpan = TimeSpan.FromMinutes(0.25);
+            TimeSpan sendReceiveTimeout = TimeSpan.FromMinutes(60d);
+            TimeSpan inactivityTimeout = TimeSpan.FromMinutes(10d);
+            TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
 
             string protocol = "http://";
             SecurityMode bSecurity = SecurityMode.None;
@@ -680,7 +674,7 @@ namespace ZenlaVel.PS.Wcf.Client
             if (isReliableBinding)
             {
                 ReliableSessionBindingElement reliable = new ReliableSessionBindingElement();
-                reliable.InactivityTimeout = hourSpan;
+                reliable.InactivityTimeout = inactivityTimeout;
                 reliable.MaxPendingChannels = 128;
                 reliable.MaxRetryCount = 8;
                 HttpTransportBindingElement httpBindingElement = null;
@@ -717,10 +711,10 @@ namespace ZenlaVel.PS.Wcf.Client
                     };
             }
 
-			binding.SendTimeout = monthSpan;
-            binding.ReceiveTimeout = monthSpan;
-			binding.OpenTimeout = spanwSpan;
-            binding.CloseTimeout = spanwSpan;
+			binding.SendTimeout = sendReceiveTimeout;
+            binding.ReceiveTimeout = sendReceiveTimeout;
+			binding.OpenTimeout = openCloseTimeout;
+            binding.CloseTimeout = openCloseTimeout;
             var endpoint = new EndpointAddress(remoteAddress);
             // This static setting is shared by every ThreadedNotesServicesClient in the process
             // and is set before the instance is built.
@@ -766,10 +760,9 @@ namespace ZenlaVel.PS.Wcf.Client
         /// </summary>
         public static ZenlaVel.PS.Wcf.Client.ENServicesClient CreateENServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
         {
-            // monthSpan = 60 minutes, hourSpan = 10 minutes, spanwSpan = 15 seconds.
-            TimeSpan monthSpan = TimeSpan.FromMinutes(60d);
-            TimeSpan hourSpan = TimeSpan.FromMinutes(10d);
-            TimeSpan spanwSpan = TimeSpan.FromMinutes(0.25);
+            TimeSpan sendReceiveTimeout = TimeSpan.FromMinutes(60d);
+            TimeSpan inactivityTimeout = TimeSpan.FromMinutes(10d);
+            TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
 
             string protocol = "http://";
             SecurityMode bSecurity = SecurityMode.None;
@@ -792,7 +785,7 @@ namespace ZenlaVel.PS.Wcf.Client
             if (isReliableBinding)
             {
                 ReliableSessionBindingElement reliable = new ReliableSessionBindingElement();
-                reliable.InactivityTimeout = hourSpan;
+                reliable.InactivityTimeout = inactivityTimeout;
                 reliable.MaxPendingChannels = 128;
                 reliable.MaxRetryCount = 8;
                 HttpTransportBindingElement httpBindingElement = null;
@@ -829,10 +822,10 @@ namespace ZenlaVel.PS.Wcf.Client
                     };
             }
 
-			binding.SendTimeout = monthSpan;
-            binding.ReceiveTimeout = monthSpan;
-			binding.OpenTimeout = spanwSpan;
-            binding.CloseTimeout = spanwSpan;
+			binding.SendTimeout = sendReceiveTimeout;
+            binding.ReceiveTimeout = sendReceiveTimeout;
+			binding.OpenTimeout = openCloseTimeout;
+            binding.CloseTimeout = openCloseTimeout;
             var endpoint = new EndpointAddress(remoteAddress);
             // This static setting is shared by every ENServicesClient in the process and is set
             // before the instance is built.
