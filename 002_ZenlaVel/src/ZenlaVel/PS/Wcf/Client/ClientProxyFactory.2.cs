@@ -10,10 +10,9 @@ namespace ZenlaVel.PS.Wcf.Client
 
 public static FAAssetCodesServiceClient CreateFAAssetCodesServiceClient(string host, int? port, bool useSSL, TimeSpan timeout)
 {
-    TimeSpan timeouts_transaction = timeout;
     // 0.25 minutes is 15 seconds. It is used only for opening and closing the channel, so an
     // unreachable host fails quickly instead of waiting on the send/receive limit.
-    TimeSpan timeouts_transaction3 = TimeSpan.FromMinutes(0.25);
+    TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
     string prefix = "http://";
     SecurityMode securityMode = SecurityMode.None;
     if (useSSL)
@@ -40,10 +39,10 @@ public static FAAssetCodesServiceClient CreateFAAssetCodesServiceClient(string h
         MaxReceivedMessageSize = 2147483647L,
         ReaderQuotas = { MaxArrayLength = int.MaxValue, MaxStringContentLength = 8388608 }
     };
-    binding.SendTimeout = timeouts_transaction;
-    binding.ReceiveTimeout = timeouts_transaction;
-    binding.OpenTimeout = timeouts_transaction3;
-    binding.CloseTimeout = timeouts_transaction3;
+    binding.SendTimeout = timeout;
+    binding.ReceiveTimeout = timeout;
+    binding.OpenTimeout = openCloseTimeout;
+    binding.CloseTimeout = openCloseTimeout;
     EndpointAddress remoteAddress = new EndpointAddress(text2);
     // CacheSetting is a static per contract type. It affects every
     // ClientBase<IFAAssetCodesService> in the AppDomain, not just this instance. It is set before
@@ -95,8 +94,7 @@ public static FAAssetCodesServiceClient CreateFAAssetCodesServiceClient(TimeSpan
 /// </summary>
 public static AccountLookupServiceClient CreateAccountLookupServiceClient(string host, int? port, bool useSSL, TimeSpan timeout)
 {
-    TimeSpan timeouts_transaction = timeout;
-    TimeSpan timeouts_transaction3 = TimeSpan.FromMinutes(0.25);
+    TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
     string prefix = "http://";
     SecurityMode securityMode = SecurityMode.None;
     if (useSSL)
@@ -119,10 +117,10 @@ public static AccountLookupServiceClient CreateAccountLookupServiceClient(string
         MaxReceivedMessageSize = 2147483647L,
         ReaderQuotas = { MaxArrayLength = int.MaxValue, MaxStringContentLength = 8388608 }
     };
-    binding.SendTimeout = timeouts_transaction;
-    binding.ReceiveTimeout = timeouts_transaction;
-    binding.OpenTimeout = timeouts_transaction3;
-    binding.CloseTimeout = timeouts_transaction3;
+    binding.SendTimeout = timeout;
+    binding.ReceiveTimeout = timeout;
+    binding.OpenTimeout = openCloseTimeout;
+    binding.CloseTimeout = openCloseTimeout;
     EndpointAddress remoteAddress = new EndpointAddress(text2);
     // Static for every IAccountLookupService client in the AppDomain, and set before construction.
     ClientBase<IAccountLookupService>.CacheSetting = CacheSetting.AlwaysOn;
@@ -160,8 +158,7 @@ public static AccountLookupServiceClient CreateAccountLookupServiceClient(TimeSp
 /// </summary>
 public static KeyServicesClient CreateKeyServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
 {
-    TimeSpan timeouts_transaction = timeout;
-    TimeSpan timeouts_transaction3 = TimeSpan.FromMinutes(0.25);
+    TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
     string prefix = "http://";
     SecurityMode securityMode = SecurityMode.None;
     if (useSSL)
@@ -183,10 +180,10 @@ public static KeyServicesClient CreateKeyServicesClient(string host, int? port, 
         MaxReceivedMessageSize = 2147483647L,
         ReaderQuotas = { MaxArrayLength = int.MaxValue, MaxStringContentLength = 8388608 }
     };
-    binding.SendTimeout = timeouts_transaction;
-    binding.ReceiveTimeout = timeouts_transaction;
-    binding.OpenTimeout = timeouts_transaction3;
-    binding.CloseTimeout = timeouts_transaction3;
+    binding.SendTimeout = timeout;
+    binding.ReceiveTimeout = timeout;
+    binding.OpenTimeout = openCloseTimeout;
+    binding.CloseTimeout = openCloseTimeout;
     EndpointAddress remoteAddress = new EndpointAddress(text2);
     // Static for every IKeyServices client in the AppDomain, and set before construction.
     ClientBase<IKeyServices>.CacheSetting = CacheSetting.AlwaysOn;
@@ -224,8 +221,7 @@ public static KeyServicesClient CreateKeyServicesClient(TimeSpan timeout)
 /// </summary>
 public static GLAccountSpecificServicesClient CreateGLAccountSpecificServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
 {
-    TimeSpan timeouts_transaction = timeout;
-    TimeSpan timeouts_transaction3 = TimeSpan.FromMinutes(0.25);
+    TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
     string prefix = "http://";
     SecurityMode securityMode = SecurityMode.None;
     if (useSSL)
@@ -247,10 +243,10 @@ public static GLAccountSpecificServicesClient CreateGLAccountSpecificServicesCli
         MaxReceivedMessageSize = 2147483647L,
         ReaderQuotas = { MaxArrayLength = int.MaxValue, MaxStringContentLength = 8388608 }
     };
-    binding.SendTimeout = timeouts_transaction;
-    binding.ReceiveTimeout = timeouts_transaction;
-    binding.OpenTimeout = timeouts_transaction3;
-    binding.CloseTimeout = timeouts_transaction3;
+    binding.SendTimeout = timeout;
+    binding.ReceiveTimeout = timeout;
+    binding.OpenTimeout = openCloseTimeout;
+    binding.CloseTimeout = openCloseTimeout;
     EndpointAddress remoteAddress = new EndpointAddress(text2);
     // Static for every IGLAccountSpecificServices client in the AppDomain, and set before
     // construction.
@@ -289,8 +285,7 @@ public static GLAccountSpecificServicesClient CreateGLAccountSpecificServicesCli
 /// </summary>
 public static GLBudgetingServicesClient CreateGLBudgetingServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
 {
-    TimeSpan timeouts_transaction = timeout;
-    TimeSpan timeouts_transaction3 = TimeSpan.FromMinutes(0.25);
+    TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
     string prefix = "http://";
     SecurityMode securityMode = SecurityMode.None;
     if (useSSL)
@@ -312,10 +307,10 @@ public static GLBudgetingServicesClient CreateGLBudgetingServicesClient(string h
         MaxReceivedMessageSize = 2147483647L,
         ReaderQuotas = { MaxArrayLength = int.MaxValue, MaxStringContentLength = 8388608 }
     };
-    binding.SendTimeout = timeouts_transaction;
-    binding.ReceiveTimeout = timeouts_transaction;
-    binding.OpenTimeout = timeouts_transaction3;
-    binding.CloseTimeout = timeouts_transaction3;
+    binding.SendTimeout = timeout;
+    binding.ReceiveTimeout = timeout;
+    binding.OpenTimeout = openCloseTimeout;
+    binding.CloseTimeout = openCloseTimeout;
     EndpointAddress remoteAddress = new EndpointAddress(text2);
     // Static for every IGLBudgetingServices client in the AppDomain, and set before construction.
     ClientBase<IGLBudgetingServices>.CacheSetting = CacheSetting.AlwaysOn;
@@ -353,8 +348,7 @@ public static GLBudgetingServicesClient CreateGLBudgetingServicesClient(TimeSpan
 /// </summary>
 public static GLValidationServiceClient CreateGLValidationServiceClient(string host, int? port, bool useSSL, TimeSpan timeout)
 {
-    TimeSpan timeouts_transaction = timeout;
-    TimeSpan timeouts_transaction3 = TimeSpan.FromMinutes(0.25);
+    TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
     string prefix = "http://";
     SecurityMode securityMode = SecurityMode.None;
     if (useSSL)
@@ -376,10 +370,10 @@ public static GLValidationServiceClient CreateGLValidationServiceClient(string h
         MaxReceivedMessageSize = 2147483647L,
         ReaderQuotas = { MaxArrayLength = int.MaxValue, MaxStringContentLength = 8388608 }
     };
-    binding.SendTimeout = timeouts_transaction;
-    binding.ReceiveTimeout = timeouts_transaction;
-    binding.OpenTimeout = timeouts_transaction3;
-    binding.CloseTimeout = timeouts_transaction3;
+    binding.SendTimeout = timeout;
+    binding.ReceiveTimeout = timeout;
+    binding.OpenTimeout = openCloseTimeout;
+    binding.CloseTimeout = openCloseTimeout;
     EndpointAddress remoteAddress = new EndpointAddress(text2);
     // Static for every IGLValidationService client in the AppDomain, and set before construction.
     ClientBase<IGLValidationService>.CacheSetting = CacheSetting.AlwaysOn;
@@ -417,8 +411,7 @@ public static GLValidationServiceClient CreateGLValidationServiceClient(TimeSpan
 /// </summary>
 public static JEServiceClient CreateJEServiceClient(string host, int? port, bool useSSL, TimeSpan timeout)
 {
-    TimeSpan timeouts_transaction = timeout;
-    TimeSpan timeouts_transaction3 = TimeSpan.FromMinutes(0.25);
+    TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
     string prefix = "http://";
     SecurityMode securityMode = SecurityMode.None;
     if (useSSL)
@@ -440,10 +433,10 @@ public static JEServiceClient CreateJEServiceClient(string host, int? port, bool
         MaxReceivedMessageSize = 2147483647L,
         ReaderQuotas = { MaxArrayLength = int.MaxValue, MaxStringContentLength = 8388608 }
     };
-    binding.SendTimeout = timeouts_transaction;
-    binding.ReceiveTimeout = timeouts_transaction;
-    binding.OpenTimeout = timeouts_transaction3;
-    binding.CloseTimeout = timeouts_transaction3;
+    binding.SendTimeout = timeout;
+    binding.ReceiveTimeout = timeout;
+    binding.OpenTimeout = openCloseTimeout;
+    binding.CloseTimeout = openCloseTimeout;
     EndpointAddress remoteAddress = new EndpointAddress(text2);
     // Static for every IJEService client in the AppDomain, and set before construction.
     ClientBase<IJEService>.CacheSetting = CacheSetting.AlwaysOn;
