@@ -20,30 +20,30 @@ public static FAAssetCodesServiceClient CreateFAAssetCodesServiceClient(string h
         prefix = "https://";
         securityMode = SecurityMode.Transport;
     }
-    string text = string.Empty;
+    string portSuffix = string.Empty;
     // A null port leaves the authority as the bare host, so the scheme's default port applies (80
     // for http, 443 for https). Any value, including 0, is written out as ":value".
     if (port.HasValue)
     {
-        text = $":{port.Value}";
+        portSuffix = $":{port.Value}";
     }
-    string text2 = $"{prefix}{host}{text}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IFAAssetCodesService";
+    string remoteUri = $"{prefix}{host}{portSuffix}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IFAAssetCodesService";
     Binding binding = null;
-    // 2147483647 is int.MaxValue (about 2 GiB), so neither the buffer pool nor the received
+    // int.MaxValue is about 2 GiB, so neither the buffer pool nor the received
     // message size caps large result sets. String content is limited separately to 8388608 bytes
     // (8 × 1024 × 1024 = 8 MiB), so one oversized string field still fails deserialization while
     // the message as a whole is allowed.
     binding = new WSHttpBinding(securityMode)
     {
-        MaxBufferPoolSize = 2147483647L,
-        MaxReceivedMessageSize = 2147483647L,
+        MaxBufferPoolSize = int.MaxValue,
+        MaxReceivedMessageSize = int.MaxValue,
         ReaderQuotas = { MaxArrayLength = int.MaxValue, MaxStringContentLength = 8388608 }
     };
     binding.SendTimeout = timeout;
     binding.ReceiveTimeout = timeout;
     binding.OpenTimeout = openCloseTimeout;
     binding.CloseTimeout = openCloseTimeout;
-    EndpointAddress remoteAddress = new EndpointAddress(text2);
+    EndpointAddress remoteAddress = new EndpointAddress(remoteUri);
     // CacheSetting is a static per contract type. It affects every
     // ClientBase<IFAAssetCodesService> in the AppDomain, not just this instance. It is set before
     // the constructor because the setting is read when a client is created.
@@ -102,26 +102,26 @@ public static AccountLookupServiceClient CreateAccountLookupServiceClient(string
         prefix = "https://";
         securityMode = SecurityMode.Transport;
     }
-    string text = string.Empty;
+    string portSuffix = string.Empty;
     if (port.HasValue)
     {
-        text = $":{port.Value}";
+        portSuffix = $":{port.Value}";
     }
     // The endpoint path ends in IAccountLookupService. A null port again leaves the scheme's
     // default port.
-    string text2 = $"{prefix}{host}{text}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IAccountLookupService";
+    string remoteUri = $"{prefix}{host}{portSuffix}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IAccountLookupService";
     Binding binding = null;
     binding = new WSHttpBinding(securityMode)
     {
-        MaxBufferPoolSize = 2147483647L,
-        MaxReceivedMessageSize = 2147483647L,
+        MaxBufferPoolSize = int.MaxValue,
+        MaxReceivedMessageSize = int.MaxValue,
         ReaderQuotas = { MaxArrayLength = int.MaxValue, MaxStringContentLength = 8388608 }
     };
     binding.SendTimeout = timeout;
     binding.ReceiveTimeout = timeout;
     binding.OpenTimeout = openCloseTimeout;
     binding.CloseTimeout = openCloseTimeout;
-    EndpointAddress remoteAddress = new EndpointAddress(text2);
+    EndpointAddress remoteAddress = new EndpointAddress(remoteUri);
     // Static for every IAccountLookupService client in the AppDomain, and set before construction.
     ClientBase<IAccountLookupService>.CacheSetting = CacheSetting.AlwaysOn;
     AccountLookupServiceClient accountLookupServiceClient = new AccountLookupServiceClient(binding, remoteAddress);
@@ -166,25 +166,25 @@ public static KeyServicesClient CreateKeyServicesClient(string host, int? port, 
         prefix = "https://";
         securityMode = SecurityMode.Transport;
     }
-    string text = string.Empty;
+    string portSuffix = string.Empty;
     if (port.HasValue)
     {
-        text = $":{port.Value}";
+        portSuffix = $":{port.Value}";
     }
     // The endpoint path ends in IKeyServices.
-    string text2 = $"{prefix}{host}{text}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IKeyServices";
+    string remoteUri = $"{prefix}{host}{portSuffix}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IKeyServices";
     Binding binding = null;
     binding = new WSHttpBinding(securityMode)
     {
-        MaxBufferPoolSize = 2147483647L,
-        MaxReceivedMessageSize = 2147483647L,
+        MaxBufferPoolSize = int.MaxValue,
+        MaxReceivedMessageSize = int.MaxValue,
         ReaderQuotas = { MaxArrayLength = int.MaxValue, MaxStringContentLength = 8388608 }
     };
     binding.SendTimeout = timeout;
     binding.ReceiveTimeout = timeout;
     binding.OpenTimeout = openCloseTimeout;
     binding.CloseTimeout = openCloseTimeout;
-    EndpointAddress remoteAddress = new EndpointAddress(text2);
+    EndpointAddress remoteAddress = new EndpointAddress(remoteUri);
     // Static for every IKeyServices client in the AppDomain, and set before construction.
     ClientBase<IKeyServices>.CacheSetting = CacheSetting.AlwaysOn;
     KeyServicesClient keyServicesClient = new KeyServicesClient(binding, remoteAddress);
@@ -229,25 +229,25 @@ public static GLAccountSpecificServicesClient CreateGLAccountSpecificServicesCli
         prefix = "https://";
         securityMode = SecurityMode.Transport;
     }
-    string text = string.Empty;
+    string portSuffix = string.Empty;
     if (port.HasValue)
     {
-        text = $":{port.Value}";
+        portSuffix = $":{port.Value}";
     }
     // The endpoint path ends in IGLAccountSpecificServices.
-    string text2 = $"{prefix}{host}{text}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IGLAccountSpecificServices";
+    string remoteUri = $"{prefix}{host}{portSuffix}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IGLAccountSpecificServices";
     Binding binding = null;
     binding = new WSHttpBinding(securityMode)
     {
-        MaxBufferPoolSize = 2147483647L,
-        MaxReceivedMessageSize = 2147483647L,
+        MaxBufferPoolSize = int.MaxValue,
+        MaxReceivedMessageSize = int.MaxValue,
         ReaderQuotas = { MaxArrayLength = int.MaxValue, MaxStringContentLength = 8388608 }
     };
     binding.SendTimeout = timeout;
     binding.ReceiveTimeout = timeout;
     binding.OpenTimeout = openCloseTimeout;
     binding.CloseTimeout = openCloseTimeout;
-    EndpointAddress remoteAddress = new EndpointAddress(text2);
+    EndpointAddress remoteAddress = new EndpointAddress(remoteUri);
     // Static for every IGLAccountSpecificServices client in the AppDomain, and set before
     // construction.
     ClientBase<IGLAccountSpecificServices>.CacheSetting = CacheSetting.AlwaysOn;
@@ -293,25 +293,25 @@ public static GLBudgetingServicesClient CreateGLBudgetingServicesClient(string h
         prefix = "https://";
         securityMode = SecurityMode.Transport;
     }
-    string text = string.Empty;
+    string portSuffix = string.Empty;
     if (port.HasValue)
     {
-        text = $":{port.Value}";
+        portSuffix = $":{port.Value}";
     }
     // The endpoint path ends in IGLBudgetingServices.
-    string text2 = $"{prefix}{host}{text}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IGLBudgetingServices";
+    string remoteUri = $"{prefix}{host}{portSuffix}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IGLBudgetingServices";
     Binding binding = null;
     binding = new WSHttpBinding(securityMode)
     {
-        MaxBufferPoolSize = 2147483647L,
-        MaxReceivedMessageSize = 2147483647L,
+        MaxBufferPoolSize = int.MaxValue,
+        MaxReceivedMessageSize = int.MaxValue,
         ReaderQuotas = { MaxArrayLength = int.MaxValue, MaxStringContentLength = 8388608 }
     };
     binding.SendTimeout = timeout;
     binding.ReceiveTimeout = timeout;
     binding.OpenTimeout = openCloseTimeout;
     binding.CloseTimeout = openCloseTimeout;
-    EndpointAddress remoteAddress = new EndpointAddress(text2);
+    EndpointAddress remoteAddress = new EndpointAddress(remoteUri);
     // Static for every IGLBudgetingServices client in the AppDomain, and set before construction.
     ClientBase<IGLBudgetingServices>.CacheSetting = CacheSetting.AlwaysOn;
     GLBudgetingServicesClient gLBudgetingServicesClient = new GLBudgetingServicesClient(binding, remoteAddress);
@@ -356,25 +356,25 @@ public static GLValidationServiceClient CreateGLValidationServiceClient(string h
         prefix = "https://";
         securityMode = SecurityMode.Transport;
     }
-    string text = string.Empty;
+    string portSuffix = string.Empty;
     if (port.HasValue)
     {
-        text = $":{port.Value}";
+        portSuffix = $":{port.Value}";
     }
     // The endpoint path ends in IGLValidationService.
-    string text2 = $"{prefix}{host}{text}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IGLValidationService";
+    string remoteUri = $"{prefix}{host}{portSuffix}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IGLValidationService";
     Binding binding = null;
     binding = new WSHttpBinding(securityMode)
     {
-        MaxBufferPoolSize = 2147483647L,
-        MaxReceivedMessageSize = 2147483647L,
+        MaxBufferPoolSize = int.MaxValue,
+        MaxReceivedMessageSize = int.MaxValue,
         ReaderQuotas = { MaxArrayLength = int.MaxValue, MaxStringContentLength = 8388608 }
     };
     binding.SendTimeout = timeout;
     binding.ReceiveTimeout = timeout;
     binding.OpenTimeout = openCloseTimeout;
     binding.CloseTimeout = openCloseTimeout;
-    EndpointAddress remoteAddress = new EndpointAddress(text2);
+    EndpointAddress remoteAddress = new EndpointAddress(remoteUri);
     // Static for every IGLValidationService client in the AppDomain, and set before construction.
     ClientBase<IGLValidationService>.CacheSetting = CacheSetting.AlwaysOn;
     GLValidationServiceClient gLValidationServiceClient = new GLValidationServiceClient(binding, remoteAddress);
@@ -419,25 +419,25 @@ public static JEServiceClient CreateJEServiceClient(string host, int? port, bool
         prefix = "https://";
         securityMode = SecurityMode.Transport;
     }
-    string text = string.Empty;
+    string portSuffix = string.Empty;
     if (port.HasValue)
     {
-        text = $":{port.Value}";
+        portSuffix = $":{port.Value}";
     }
     // The endpoint path ends in IJEService.
-    string text2 = $"{prefix}{host}{text}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IJEService";
+    string remoteUri = $"{prefix}{host}{portSuffix}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IJEService";
     Binding binding = null;
     binding = new WSHttpBinding(securityMode)
     {
-        MaxBufferPoolSize = 2147483647L,
-        MaxReceivedMessageSize = 2147483647L,
+        MaxBufferPoolSize = int.MaxValue,
+        MaxReceivedMessageSize = int.MaxValue,
         ReaderQuotas = { MaxArrayLength = int.MaxValue, MaxStringContentLength = 8388608 }
     };
     binding.SendTimeout = timeout;
     binding.ReceiveTimeout = timeout;
     binding.OpenTimeout = openCloseTimeout;
     binding.CloseTimeout = openCloseTimeout;
-    EndpointAddress remoteAddress = new EndpointAddress(text2);
+    EndpointAddress remoteAddress = new EndpointAddress(remoteUri);
     // Static for every IJEService client in the AppDomain, and set before construction.
     ClientBase<IJEService>.CacheSetting = CacheSetting.AlwaysOn;
     JEServiceClient jEServiceClient = new JEServiceClient(binding, remoteAddress);
