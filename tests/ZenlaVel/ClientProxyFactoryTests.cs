@@ -83,8 +83,9 @@ namespace BackEnd.Tests.ZenlaVel
 
         private class MarkerBehavior : IEndpointBehavior
         {
+            public int Applied;
             public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }
-            public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime) { }
+            public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime) { Applied++; }
             public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher) { }
             public void Validate(ServiceEndpoint endpoint) { }
         }
@@ -104,10 +105,12 @@ namespace BackEnd.Tests.ZenlaVel
                     .Where(m => m.Name.StartsWith("Create") && m.Name.EndsWith("Client") && m.GetParameters().Length <= 1))
                 {
                     object[] args = create.GetParameters().Length == 0 ? new object[0] : new object[] { TimeSpan.FromSeconds(5) };
+                    int applied = behavior.Applied;
                     object client = create.Invoke(null, args);
                     var endpoint = (ServiceEndpoint)client.GetType().GetProperty("Endpoint").GetValue(client);
                     Assert.StartsWith("http://shared.host:9001" + ServicePath, endpoint.Address.Uri.ToString());
                     Assert.Contains(behavior, endpoint.EndpointBehaviors);
+                    Assert.True(behavior.Applied > applied, create.Name + " built its channel without the CustomBehavior");
                 }
             }
             finally

@@ -134,9 +134,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // factory be cached even though the binding and address are passed in explicitly.
             ClientBase<ISIProductServices>.CacheSetting = CacheSetting.AlwaysOn;
             spsClient = new SIProductServicesClient(spsBinding, spsEndpointAddress);
-            // This per-call limit is the timeout argument, which takes the place of the 60-minute
-            // SendTimeout on the binding for each operation.
-            spsClient.InnerChannel.OperationTimeout = timeout;
             // CustomBehavior is added after construction and before first use. Adding endpoint
             // behaviours after the client has opened has no effect.
             if (CustomBehavior != null)
@@ -155,6 +152,9 @@ namespace ZenlaVel.PS.Wcf.Client
                 }
             }
             // The client is returned unopened. The caller owns it and must close or abort it.
+            // This per-call limit is the timeout argument, which takes the place of the 60-minute
+            // SendTimeout on the binding for each operation.
+            spsClient.InnerChannel.OperationTimeout = timeout;
             return spsClient;
         }
 
@@ -263,8 +263,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // process.
             ClientBase<ISIWarehouseServices>.CacheSetting = CacheSetting.AlwaysOn;
             spsClient = new SIWarehouseServicesClient(spsBinding, spsEndpointAddress);
-            // Each call is limited to the timeout argument, in place of the binding's send limit.
-            spsClient.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
                 spsClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // Raises the object-graph item limit on every operation before the client opens, so
@@ -278,6 +276,8 @@ namespace ZenlaVel.PS.Wcf.Client
                 }
             }
             // Returned unopened. The caller must close or abort it.
+            // Each call is limited to the timeout argument, in place of the binding's send limit.
+            spsClient.InnerChannel.OperationTimeout = timeout;
             return spsClient;
         }
 
@@ -381,9 +381,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // Process-wide cache setting for ClientBase<ISIOrderServices>.
             ClientBase<ISIOrderServices>.CacheSetting = CacheSetting.AlwaysOn;
             spsClient = new SIOrderServicesClient(spsBinding, spsEndpointAddress);
-            // Per-operation limit of the timeout argument, which takes precedence over the binding
-            // send limit for each call.
-            spsClient.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
                 spsClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // Lifts the object-graph item limit on each operation before the client is opened.
@@ -396,6 +393,9 @@ namespace ZenlaVel.PS.Wcf.Client
                 }
             }
             // Unopened client. The caller owns closing or aborting it.
+            // Per-operation limit of the timeout argument, which takes precedence over the binding
+            // send limit for each call.
+            spsClient.InnerChannel.OperationTimeout = timeout;
             return spsClient;
         }
 
@@ -498,8 +498,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // Process-wide cache setting for ClientBase<IWorkFlowMobileService>.
             ClientBase<IWorkFlowMobileService>.CacheSetting = CacheSetting.AlwaysOn;
             spsClient = new WorkFlowMobileServiceClient(spsBinding, spsEndpointAddress);
-            // Per-call limit of the timeout argument.
-            spsClient.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
                 spsClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // Raises the object-graph item limit on every operation before the client opens.
@@ -512,6 +510,8 @@ namespace ZenlaVel.PS.Wcf.Client
                 }
             }
             // Returned unopened. The caller must close or abort it.
+            // Per-call limit of the timeout argument.
+            spsClient.InnerChannel.OperationTimeout = timeout;
             return spsClient;
         }
 
@@ -614,8 +614,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // Process-wide cache setting for ClientBase<IWorkFlowServices>.
             ClientBase<IWorkFlowServices>.CacheSetting = CacheSetting.AlwaysOn;
             spsClient = new WorkFlowServicesClient(spsBinding, spsEndpointAddress);
-            // Per-call limit of the timeout argument.
-            spsClient.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
                 spsClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // Raises the object-graph item limit on every operation before the client opens.
@@ -628,6 +626,8 @@ namespace ZenlaVel.PS.Wcf.Client
                 }
             }
             // Returned unopened. The caller must close or abort it.
+            // Per-call limit of the timeout argument.
+            spsClient.InnerChannel.OperationTimeout = timeout;
             return spsClient;
         }
 
@@ -730,8 +730,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // Process-wide cache setting for ClientBase<ILaborCostPerWO>.
             ClientBase<ILaborCostPerWO>.CacheSetting = CacheSetting.AlwaysOn;
             spsClient = new LaborCostPerWOClient(spsBinding, spsEndpointAddress);
-            // Per-call limit of the timeout argument.
-            spsClient.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
                 spsClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // Raises the object-graph item limit on every operation before the client opens.
@@ -744,6 +742,8 @@ namespace ZenlaVel.PS.Wcf.Client
                 }
             }
             // Returned unopened. The caller must close or abort it.
+            // Per-call limit of the timeout argument.
+            spsClient.InnerChannel.OperationTimeout = timeout;
             return spsClient;
         }
 
@@ -846,8 +846,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // Process-wide cache setting for ClientBase<IWorkOrderServices>.
             ClientBase<IWorkOrderServices>.CacheSetting = CacheSetting.AlwaysOn;
             spsClient = new WorkOrderServicesClient(spsBinding, spsEndpointAddress);
-            // Per-call limit of the timeout argument.
-            spsClient.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
                 spsClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // Raises the object-graph item limit on every operation before the client opens.
@@ -860,6 +858,8 @@ namespace ZenlaVel.PS.Wcf.Client
                 }
             }
             // Returned unopened. The caller must close or abort it.
+            // Per-call limit of the timeout argument.
+            spsClient.InnerChannel.OperationTimeout = timeout;
             return spsClient;
         }
 

@@ -49,9 +49,6 @@ public static FAAssetCodesServiceClient CreateFAAssetCodesServiceClient(string h
     // the constructor because the setting is read when a client is created.
     ClientBase<IFAAssetCodesService>.CacheSetting = CacheSetting.AlwaysOn;
     FAAssetCodesServiceClient fAAssetCodesServiceClient = new FAAssetCodesServiceClient(binding, remoteAddress);
-    // The per-call limit is the caller's timeout, the same value as the binding send/receive
-    // timeouts.
-    fAAssetCodesServiceClient.InnerChannel.OperationTimeout = timeout;
     // CustomBehavior is optional and shared by every factory method. When it is set, the same
     // instance is attached to each client's endpoint. The endpoint behavior collection is keyed by
     // type, so adding a second behavior of the same type throws.
@@ -69,6 +66,9 @@ public static FAAssetCodesServiceClient CreateFAAssetCodesServiceClient(string h
             dataContractSerializerOperationBehavior.MaxItemsInObjectGraph = int.MaxValue;
         }
     }
+    // The per-call limit is the caller's timeout, the same value as the binding send/receive
+    // timeouts.
+    fAAssetCodesServiceClient.InnerChannel.OperationTimeout = timeout;
     return fAAssetCodesServiceClient;
 }
 /// <summary>
@@ -125,7 +125,6 @@ public static AccountLookupServiceClient CreateAccountLookupServiceClient(string
     // Static for every IAccountLookupService client in the AppDomain, and set before construction.
     ClientBase<IAccountLookupService>.CacheSetting = CacheSetting.AlwaysOn;
     AccountLookupServiceClient accountLookupServiceClient = new AccountLookupServiceClient(binding, remoteAddress);
-    accountLookupServiceClient.InnerChannel.OperationTimeout = timeout;
     if (CustomBehavior != null)
     {
         accountLookupServiceClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -138,6 +137,7 @@ public static AccountLookupServiceClient CreateAccountLookupServiceClient(string
             dataContractSerializerOperationBehavior.MaxItemsInObjectGraph = int.MaxValue;
         }
     }
+    accountLookupServiceClient.InnerChannel.OperationTimeout = timeout;
     return accountLookupServiceClient;
 }
 
@@ -188,7 +188,6 @@ public static KeyServicesClient CreateKeyServicesClient(string host, int? port, 
     // Static for every IKeyServices client in the AppDomain, and set before construction.
     ClientBase<IKeyServices>.CacheSetting = CacheSetting.AlwaysOn;
     KeyServicesClient keyServicesClient = new KeyServicesClient(binding, remoteAddress);
-    keyServicesClient.InnerChannel.OperationTimeout = timeout;
     if (CustomBehavior != null)
     {
         keyServicesClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -201,6 +200,7 @@ public static KeyServicesClient CreateKeyServicesClient(string host, int? port, 
             dataContractSerializerOperationBehavior.MaxItemsInObjectGraph = int.MaxValue;
         }
     }
+    keyServicesClient.InnerChannel.OperationTimeout = timeout;
     return keyServicesClient;
 }
 
@@ -252,7 +252,6 @@ public static GLAccountSpecificServicesClient CreateGLAccountSpecificServicesCli
     // construction.
     ClientBase<IGLAccountSpecificServices>.CacheSetting = CacheSetting.AlwaysOn;
     GLAccountSpecificServicesClient gLAccountSpecificServicesClient = new GLAccountSpecificServicesClient(binding, remoteAddress);
-    gLAccountSpecificServicesClient.InnerChannel.OperationTimeout = timeout;
     if (CustomBehavior != null)
     {
         gLAccountSpecificServicesClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -265,6 +264,7 @@ public static GLAccountSpecificServicesClient CreateGLAccountSpecificServicesCli
             dataContractSerializerOperationBehavior.MaxItemsInObjectGraph = int.MaxValue;
         }
     }
+    gLAccountSpecificServicesClient.InnerChannel.OperationTimeout = timeout;
     return gLAccountSpecificServicesClient;
 }
 
@@ -315,7 +315,6 @@ public static GLBudgetingServicesClient CreateGLBudgetingServicesClient(string h
     // Static for every IGLBudgetingServices client in the AppDomain, and set before construction.
     ClientBase<IGLBudgetingServices>.CacheSetting = CacheSetting.AlwaysOn;
     GLBudgetingServicesClient gLBudgetingServicesClient = new GLBudgetingServicesClient(binding, remoteAddress);
-    gLBudgetingServicesClient.InnerChannel.OperationTimeout = timeout;
     if (CustomBehavior != null)
     {
         gLBudgetingServicesClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -328,6 +327,7 @@ public static GLBudgetingServicesClient CreateGLBudgetingServicesClient(string h
             dataContractSerializerOperationBehavior.MaxItemsInObjectGraph = int.MaxValue;
         }
     }
+    gLBudgetingServicesClient.InnerChannel.OperationTimeout = timeout;
     return gLBudgetingServicesClient;
 }
 
@@ -378,7 +378,6 @@ public static GLValidationServiceClient CreateGLValidationServiceClient(string h
     // Static for every IGLValidationService client in the AppDomain, and set before construction.
     ClientBase<IGLValidationService>.CacheSetting = CacheSetting.AlwaysOn;
     GLValidationServiceClient gLValidationServiceClient = new GLValidationServiceClient(binding, remoteAddress);
-    gLValidationServiceClient.InnerChannel.OperationTimeout = timeout;
     if (CustomBehavior != null)
     {
         gLValidationServiceClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -391,6 +390,7 @@ public static GLValidationServiceClient CreateGLValidationServiceClient(string h
             dataContractSerializerOperationBehavior.MaxItemsInObjectGraph = int.MaxValue;
         }
     }
+    gLValidationServiceClient.InnerChannel.OperationTimeout = timeout;
     return gLValidationServiceClient;
 }
 
@@ -441,7 +441,6 @@ public static JEServiceClient CreateJEServiceClient(string host, int? port, bool
     // Static for every IJEService client in the AppDomain, and set before construction.
     ClientBase<IJEService>.CacheSetting = CacheSetting.AlwaysOn;
     JEServiceClient jEServiceClient = new JEServiceClient(binding, remoteAddress);
-    jEServiceClient.InnerChannel.OperationTimeout = timeout;
     if (CustomBehavior != null)
     {
         jEServiceClient.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -454,6 +453,7 @@ public static JEServiceClient CreateJEServiceClient(string host, int? port, bool
             dataContractSerializerOperationBehavior.MaxItemsInObjectGraph = int.MaxValue;
         }
     }
+    jEServiceClient.InnerChannel.OperationTimeout = timeout;
     return jEServiceClient;
 }
 

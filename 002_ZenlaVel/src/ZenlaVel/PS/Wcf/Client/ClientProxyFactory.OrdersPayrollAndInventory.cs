@@ -64,9 +64,6 @@ namespace ZenlaVel.PS.Wcf.Client
 			// the setting is fixed once a client of that type exists.
 			ClientBase<IPOServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
 			POServicesClient pOServicesClient = new POServicesClient(binding, remoteAddress);
-			// The per-call limit is the timeout argument, in place of the 60-minute binding send
-			// timeout.
-			pOServicesClient.InnerChannel.OperationTimeout = timeout;
 			// CustomBehavior is one shared instance. When set, the same object is added to every
 			// client this factory creates. When null, no extra behavior is added.
 			if (ClientProxyFactory.CustomBehavior != null)
@@ -84,6 +81,9 @@ namespace ZenlaVel.PS.Wcf.Client
 					dataContractSerializerOperationBehavior.MaxItemsInObjectGraph = int.MaxValue;
 				}
 			}
+			// The per-call limit is the timeout argument, in place of the 60-minute binding send
+			// timeout.
+			pOServicesClient.InnerChannel.OperationTimeout = timeout;
 			return pOServicesClient;
 		}
 
@@ -147,7 +147,6 @@ namespace ZenlaVel.PS.Wcf.Client
 			// process.
 			ClientBase<IPYTimeCardServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
 			PYTimeCardServicesClient pYTimeCardServicesClient = new PYTimeCardServicesClient(binding, remoteAddress);
-			pYTimeCardServicesClient.InnerChannel.OperationTimeout = timeout;
 			if (ClientProxyFactory.CustomBehavior != null)
 			{
 				pYTimeCardServicesClient.Endpoint.EndpointBehaviors.Add(ClientProxyFactory.CustomBehavior);
@@ -160,6 +159,7 @@ namespace ZenlaVel.PS.Wcf.Client
 					dataContractSerializerOperationBehavior.MaxItemsInObjectGraph = int.MaxValue;
 				}
 			}
+			pYTimeCardServicesClient.InnerChannel.OperationTimeout = timeout;
 			return pYTimeCardServicesClient;
 		}
 
@@ -215,7 +215,6 @@ namespace ZenlaVel.PS.Wcf.Client
 			// process.
 			ClientBase<IPYCalendarServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
 			PYCalendarServicesClient pYCalendarServicesClient = new PYCalendarServicesClient(binding, remoteAddress);
-			pYCalendarServicesClient.InnerChannel.OperationTimeout = timeout;
 			if (ClientProxyFactory.CustomBehavior != null)
 			{
 				pYCalendarServicesClient.Endpoint.EndpointBehaviors.Add(ClientProxyFactory.CustomBehavior);
@@ -228,6 +227,7 @@ namespace ZenlaVel.PS.Wcf.Client
 					dataContractSerializerOperationBehavior.MaxItemsInObjectGraph = int.MaxValue;
 				}
 			}
+			pYCalendarServicesClient.InnerChannel.OperationTimeout = timeout;
 			return pYCalendarServicesClient;
 		}
 
@@ -283,7 +283,6 @@ namespace ZenlaVel.PS.Wcf.Client
 			// process.
 			ClientBase<IPYCdhServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
 			PYCdhServicesClient pYCdhServicesClient = new PYCdhServicesClient(binding, remoteAddress);
-			pYCdhServicesClient.InnerChannel.OperationTimeout = timeout;
 			if (ClientProxyFactory.CustomBehavior != null)
 			{
 				pYCdhServicesClient.Endpoint.EndpointBehaviors.Add(ClientProxyFactory.CustomBehavior);
@@ -296,6 +295,7 @@ namespace ZenlaVel.PS.Wcf.Client
 					dataContractSerializerOperationBehavior.MaxItemsInObjectGraph = int.MaxValue;
 				}
 			}
+			pYCdhServicesClient.InnerChannel.OperationTimeout = timeout;
 			return pYCdhServicesClient;
 		}
 
@@ -351,7 +351,6 @@ namespace ZenlaVel.PS.Wcf.Client
 			// process.
 			ClientBase<IPYPayPeriodServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
 			PYPayPeriodServicesClient pYPayPeriodServicesClient = new PYPayPeriodServicesClient(binding, remoteAddress);
-			pYPayPeriodServicesClient.InnerChannel.OperationTimeout = timeout;
 			if (ClientProxyFactory.CustomBehavior != null)
 			{
 				pYPayPeriodServicesClient.Endpoint.EndpointBehaviors.Add(ClientProxyFactory.CustomBehavior);
@@ -364,6 +363,7 @@ namespace ZenlaVel.PS.Wcf.Client
 					dataContractSerializerOperationBehavior.MaxItemsInObjectGraph = int.MaxValue;
 				}
 			}
+			pYPayPeriodServicesClient.InnerChannel.OperationTimeout = timeout;
 			return pYPayPeriodServicesClient;
 		}
 
@@ -419,7 +419,6 @@ namespace ZenlaVel.PS.Wcf.Client
 			// process.
 			ClientBase<ISITransactionServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
 			SITransactionServicesClient sITransactionServicesClient = new SITransactionServicesClient(binding, remoteAddress);
-			sITransactionServicesClient.InnerChannel.OperationTimeout = timeout;
 			if (ClientProxyFactory.CustomBehavior != null)
 			{
 				sITransactionServicesClient.Endpoint.EndpointBehaviors.Add(ClientProxyFactory.CustomBehavior);
@@ -432,6 +431,7 @@ namespace ZenlaVel.PS.Wcf.Client
 					dataContractSerializerOperationBehavior.MaxItemsInObjectGraph = int.MaxValue;
 				}
 			}
+			sITransactionServicesClient.InnerChannel.OperationTimeout = timeout;
 			return sITransactionServicesClient;
 		}
 
@@ -487,7 +487,6 @@ namespace ZenlaVel.PS.Wcf.Client
 			// process.
 			ClientBase<ISIInventoryServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
 			SIInventoryServicesClient sIInventoryServicesClient = new SIInventoryServicesClient(binding, remoteAddress);
-			sIInventoryServicesClient.InnerChannel.OperationTimeout = timeout;
 			if (ClientProxyFactory.CustomBehavior != null)
 			{
 				sIInventoryServicesClient.Endpoint.EndpointBehaviors.Add(ClientProxyFactory.CustomBehavior);
@@ -500,6 +499,7 @@ namespace ZenlaVel.PS.Wcf.Client
 					dataContractSerializerOperationBehavior.MaxItemsInObjectGraph = int.MaxValue;
 				}
 			}
+			sIInventoryServicesClient.InnerChannel.OperationTimeout = timeout;
 			return sIInventoryServicesClient;
 		}
 

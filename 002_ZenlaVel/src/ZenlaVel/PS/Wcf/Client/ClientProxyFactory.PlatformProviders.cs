@@ -65,9 +65,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // value once a client of that type exists.
             ClientBase<IManifestProviderContract>.CacheSetting = CacheSetting.AlwaysOn;
             var client = new ManifestProviderContractClient(myBinding, epAddress);
-            // Reading InnerChannel creates the channel. Each call on this client is limited to 10
-            // minutes, whatever the binding timeouts allow.
-            client.InnerChannel.OperationTimeout = timeout;
 
             // The optional behaviour is attached only when one is configured; a null value leaves
             // the endpoint unchanged.
@@ -85,6 +82,9 @@ namespace ZenlaVel.PS.Wcf.Client
                 }
             }
 
+            // Reading InnerChannel creates the channel, so it comes after the behaviours are set.
+            // Each call on this client is limited to the given timeout.
+            client.InnerChannel.OperationTimeout = timeout;
             return client;
         }
 
@@ -147,7 +147,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // Must stay before the constructor, for the same reason as in the manifest factory.
             ClientBase<ISecurityRegistrationContract>.CacheSetting = CacheSetting.AlwaysOn;
             var client = new SecurityRegistrationContractClient(myBinding, epAddress);
-            client.InnerChannel.OperationTimeout = timeout;
 
             if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
@@ -160,6 +159,7 @@ namespace ZenlaVel.PS.Wcf.Client
                 }
             }
 
+            client.InnerChannel.OperationTimeout = timeout;
             return client;
         }
 
@@ -221,7 +221,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // Must stay before the constructor, for the same reason as in the manifest factory.
             ClientBase<IServiceEndpointProviderContract>.CacheSetting = CacheSetting.AlwaysOn;
             var client = new ServiceEndpointProviderContractClient(myBinding, epAddress);
-            client.InnerChannel.OperationTimeout = timeout;
 
             if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
@@ -234,6 +233,7 @@ namespace ZenlaVel.PS.Wcf.Client
                 }
             }
 
+            client.InnerChannel.OperationTimeout = timeout;
             return client;
         }
 
@@ -296,7 +296,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // Must stay before the constructor, for the same reason as in the manifest factory.
             ClientBase<IBlobDataProvider>.CacheSetting = CacheSetting.AlwaysOn;
             var client = new BlobDataProviderClient(myBinding, epAddress);
-            client.InnerChannel.OperationTimeout = timeout;
 
             if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
@@ -309,6 +308,7 @@ namespace ZenlaVel.PS.Wcf.Client
                 }
             }
 
+            client.InnerChannel.OperationTimeout = timeout;
             return client;
         }
 
@@ -370,7 +370,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // Must stay before the constructor, for the same reason as in the manifest factory.
             ClientBase<IDocuments>.CacheSetting = CacheSetting.AlwaysOn;
             var client = new DocumentsClient(myBinding, epAddress);
-            client.InnerChannel.OperationTimeout = timeout;
 
             if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
@@ -383,6 +382,7 @@ namespace ZenlaVel.PS.Wcf.Client
                 }
             }
 
+            client.InnerChannel.OperationTimeout = timeout;
             return client;
         }
 
@@ -444,7 +444,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // Must stay before the constructor, for the same reason as in the manifest factory.
             ClientBase<IListDataProvider>.CacheSetting = CacheSetting.AlwaysOn;
             var client = new ListDataProviderClient(myBinding, epAddress);
-            client.InnerChannel.OperationTimeout = timeout;
 
             if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
@@ -457,6 +456,7 @@ namespace ZenlaVel.PS.Wcf.Client
                 }
             }
 
+            client.InnerChannel.OperationTimeout = timeout;
             return client;
         }
 
@@ -518,7 +518,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // Must stay before the constructor, for the same reason as in the manifest factory.
             ClientBase<IManagementInterface>.CacheSetting = CacheSetting.AlwaysOn;
             var client = new ManagementInterfaceClient(myBinding, epAddress);
-            client.InnerChannel.OperationTimeout = timeout;
 
             if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
@@ -531,6 +530,7 @@ namespace ZenlaVel.PS.Wcf.Client
                 }
             }
 
+            client.InnerChannel.OperationTimeout = timeout;
             return client;
         }
 

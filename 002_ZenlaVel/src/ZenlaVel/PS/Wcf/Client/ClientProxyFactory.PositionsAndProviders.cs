@@ -96,9 +96,6 @@ namespace ZenlaVel.PS.Wcf.Client
 			ClientBase<IHRPositionDefinitionsServices>.CacheSetting = CacheSetting.AlwaysOn;
             HRPositionDefinitionsServicesClient cli;
             cli = new HRPositionDefinitionsServicesClient(binding, endPoint);
-            // This per-call limit of the given timeout applies to each operation on this channel,
-            // independently of the 60-minute binding send and receive limits.
-            cli.InnerChannel.OperationTimeout = timeout;
             // The shared CustomBehavior instance, when set, is added to every client this factory
             // creates.
             if (CustomBehavior != null) cli.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -115,6 +112,9 @@ namespace ZenlaVel.PS.Wcf.Client
                     dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
                 }
             }
+            // This per-call limit of the given timeout applies to each operation on this channel,
+            // independently of the 60-minute binding send and receive limits.
+            cli.InnerChannel.OperationTimeout = timeout;
             return cli;
         }
         /// <summary>
@@ -197,7 +197,6 @@ namespace ZenlaVel.PS.Wcf.Client
 			ClientBase<IHRPositionSpecificServices>.CacheSetting = CacheSetting.AlwaysOn;
             HRPositionSpecificServicesClient cli;
             cli = new HRPositionSpecificServicesClient(binding, endPoint);
-            cli.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null) cli.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // This lifts the object-graph item limit for every operation that uses the
             // DataContractSerializer.
@@ -211,6 +210,7 @@ namespace ZenlaVel.PS.Wcf.Client
                     dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
                 }
             }
+            cli.InnerChannel.OperationTimeout = timeout;
             return cli;
         }
         public static HRPositionSpecificServicesClient CreateHRPositionSpecificServicesClient()
@@ -288,7 +288,6 @@ namespace ZenlaVel.PS.Wcf.Client
 			ClientBase<IHRRegulationOfPcnServices>.CacheSetting = CacheSetting.AlwaysOn;
             HRRegulationOfPcnServicesClient cli;
             cli = new HRRegulationOfPcnServicesClient(binding, endPoint);
-            cli.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null) cli.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             foreach (OperationDescription operation in cli.ChannelFactory.Endpoint.Contract.Operations)
             {
@@ -300,6 +299,7 @@ namespace ZenlaVel.PS.Wcf.Client
                     dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
                 }
             }
+            cli.InnerChannel.OperationTimeout = timeout;
             return cli;
         }
         public static HRRegulationOfPcnServicesClient CreateHRRegulationOfPcnServicesClient()
@@ -380,7 +380,6 @@ namespace ZenlaVel.PS.Wcf.Client
 			ClientBase<ICommonCodeServices>.CacheSetting = CacheSetting.AlwaysOn;
             CommonCodeServicesClient cli;
             cli = new CommonCodeServicesClient(binding, endPoint);
-            cli.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null) cli.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             foreach (OperationDescription operation in cli.ChannelFactory.Endpoint.Contract.Operations)
             {
@@ -392,6 +391,7 @@ namespace ZenlaVel.PS.Wcf.Client
                     dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
                 }
             }
+            cli.InnerChannel.OperationTimeout = timeout;
             return cli;
         }
         public static CommonCodeServicesClient CreateCommonCodeServicesClient()
@@ -467,7 +467,6 @@ namespace ZenlaVel.PS.Wcf.Client
 			ClientBase<IConsumerNotificationContract>.CacheSetting = CacheSetting.AlwaysOn;
             ConsumerNotificationContractClient cli;
             cli = new ConsumerNotificationContractClient(binding, endPoint);
-            cli.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null) cli.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             foreach (OperationDescription operation in cli.ChannelFactory.Endpoint.Contract.Operations)
             {
@@ -479,6 +478,7 @@ namespace ZenlaVel.PS.Wcf.Client
                     dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
                 }
             }
+            cli.InnerChannel.OperationTimeout = timeout;
             return cli;
         }
         public static ConsumerNotificationContractClient CreateConsumerNotificationContractClient()
@@ -556,7 +556,6 @@ namespace ZenlaVel.PS.Wcf.Client
 			ClientBase<IDataSecurityProviderContract>.CacheSetting = CacheSetting.AlwaysOn;
             DataSecurityProviderContractClient cli;
             cli = new DataSecurityProviderContractClient(binding, endPoint);
-            cli.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null) cli.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             foreach (OperationDescription operation in cli.ChannelFactory.Endpoint.Contract.Operations)
             {
@@ -568,6 +567,7 @@ namespace ZenlaVel.PS.Wcf.Client
                     dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
                 }
             }
+            cli.InnerChannel.OperationTimeout = timeout;
             return cli;
         }
         public static DataSecurityProviderContractClient CreateDataSecurityProviderContractClient()
@@ -643,7 +643,6 @@ namespace ZenlaVel.PS.Wcf.Client
 			ClientBase<IFunctionalProviderContract>.CacheSetting = CacheSetting.AlwaysOn;
             FunctionalProviderContractClient cli;
             cli = new FunctionalProviderContractClient(binding, endPoint);
-            cli.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null) cli.Endpoint.EndpointBehaviors.Add(CustomBehavior);
             // Large object graphs are allowed on every operation that uses the
             // DataContractSerializer.
@@ -657,6 +656,7 @@ namespace ZenlaVel.PS.Wcf.Client
                     dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
                 }
             }
+            cli.InnerChannel.OperationTimeout = timeout;
             return cli;
         }
         public static FunctionalProviderContractClient CreateFunctionalProviderContractClient()

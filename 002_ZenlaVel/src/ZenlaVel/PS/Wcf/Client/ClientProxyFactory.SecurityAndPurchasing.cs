@@ -113,8 +113,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // process, not just this proxy.
             AuthorizeClient.CacheSetting = CacheSetting.AlwaysOn;
             AuthorizeClient proxy = new AuthorizeClient(binding, remoteAddress);
-            // Each call on this proxy may take up to the given timeout before it times out.
-            proxy.InnerChannel.OperationTimeout = timeout;
             // CustomBehavior is optional and shared. When set, the same behavior instance is added
             // to every proxy this factory creates.
             if (CustomBehavior != null)
@@ -134,6 +132,8 @@ namespace ZenlaVel.PS.Wcf.Client
                 }
             }
 
+            // Each call on this proxy may take up to the given timeout before it times out.
+            proxy.InnerChannel.OperationTimeout = timeout;
             return proxy;
         }
 
@@ -247,7 +247,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // Static setting that applies to every SecurityServicesClient in the process.
             SecurityServicesClient.CacheSetting = CacheSetting.AlwaysOn;
             SecurityServicesClient proxy = new SecurityServicesClient(binding, remoteAddress);
-            proxy.InnerChannel.OperationTimeout = timeout;
             // The same shared CustomBehavior instance is added when one is set.
             if (CustomBehavior != null)
             {
@@ -264,6 +263,7 @@ namespace ZenlaVel.PS.Wcf.Client
                 }
             }
 
+            proxy.InnerChannel.OperationTimeout = timeout;
             return proxy;
         }
 
@@ -373,7 +373,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // Static setting that applies to every LicenseServicesClient in the process.
             LicenseServicesClient.CacheSetting = CacheSetting.AlwaysOn;
             LicenseServicesClient proxy = new LicenseServicesClient(binding, remoteAddress);
-            proxy.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
             // The same shared CustomBehavior instance is added when one is set.
             if (CustomBehavior != null)
             {
@@ -390,6 +389,7 @@ namespace ZenlaVel.PS.Wcf.Client
                 }
             }
 
+            proxy.InnerChannel.OperationTimeout = TimeSpan.FromMinutes(10);
             return proxy;
         }
 
@@ -499,7 +499,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // Static setting that applies to every UserServicesClient in the process.
             UserServicesClient.CacheSetting = CacheSetting.AlwaysOn;
             UserServicesClient proxy = new UserServicesClient(binding, remoteAddress);
-            proxy.InnerChannel.OperationTimeout = timeout;
             // The same shared CustomBehavior instance is added when one is set.
             if (CustomBehavior != null)
             {
@@ -516,6 +515,7 @@ namespace ZenlaVel.PS.Wcf.Client
                 }
             }
 
+            proxy.InnerChannel.OperationTimeout = timeout;
             return proxy;
         }
 
@@ -626,7 +626,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // Static setting that applies to every PECommodityServicesClient in the process.
             PECommodityServicesClient.CacheSetting = CacheSetting.AlwaysOn;
             PECommodityServicesClient proxy = new PECommodityServicesClient(binding, remoteAddress);
-            proxy.InnerChannel.OperationTimeout = timeout;
             // The same shared CustomBehavior instance is added when one is set.
             if (CustomBehavior != null)
             {
@@ -643,6 +642,7 @@ namespace ZenlaVel.PS.Wcf.Client
                 }
             }
 
+            proxy.InnerChannel.OperationTimeout = timeout;
             return proxy;
         }
 
@@ -753,7 +753,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // Static setting that applies to every PEProductServicesClient in the process.
             PEProductServicesClient.CacheSetting = CacheSetting.AlwaysOn;
             PEProductServicesClient proxy = new PEProductServicesClient(binding, remoteAddress);
-            proxy.InnerChannel.OperationTimeout = timeout;
             // The same shared CustomBehavior instance is added when one is set.
             if (CustomBehavior != null)
             {
@@ -770,6 +769,7 @@ namespace ZenlaVel.PS.Wcf.Client
                 }
             }
 
+            proxy.InnerChannel.OperationTimeout = timeout;
             return proxy;
         }
 
@@ -880,7 +880,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // Static setting that applies to every PEVendorServicesClient in the process.
             PEVendorServicesClient.CacheSetting = CacheSetting.AlwaysOn;
             PEVendorServicesClient proxy = new PEVendorServicesClient(binding, remoteAddress);
-            proxy.InnerChannel.OperationTimeout = timeout;
             // The same shared CustomBehavior instance is added when one is set.
             if (CustomBehavior != null)
             {
@@ -897,6 +896,7 @@ namespace ZenlaVel.PS.Wcf.Client
                 }
             }
 
+            proxy.InnerChannel.OperationTimeout = timeout;
             return proxy;
         }
 

@@ -100,10 +100,6 @@ namespace ZenlaVel.PS.Wcf.Client
 				// of the constructor.
 				GLTransactionServicesClient.CacheSetting = CacheSetting.AlwaysOn;
 				GLTransactionServicesClient client = new GLTransactionServicesClient( binding, target );
-				// OperationTimeout bounds each call made through this proxy. It takes the place of
-				// the binding's 60-minute SendTimeout for those calls, so a single request fails
-				// after the caller's timeout.
-				client.InnerChannel.OperationTimeout = timeout;	// larger values avoid timeouts on large transactions.
 				// One shared behavior instance is attached to every client this factory builds;
 				// when it is null the endpoint keeps only its default behaviors.
 				if ( null != ClientProxyFactory.CustomBehavior )	{
@@ -119,6 +115,10 @@ namespace ZenlaVel.PS.Wcf.Client
 						dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
 					}
 				}
+				// OperationTimeout bounds each call made through this proxy. It takes the place of
+				// the binding's 60-minute SendTimeout for those calls, so a single request fails
+				// after the caller's timeout.
+				client.InnerChannel.OperationTimeout = timeout;	// larger values avoid timeouts on large transactions.
 				return client;
 			}
 		}
@@ -205,9 +205,6 @@ namespace ZenlaVel.PS.Wcf.Client
 				// Static setting that applies to every AdhocRequestServicesClient in the process.
 				AdhocRequestServicesClient.CacheSetting = CacheSetting.AlwaysOn;
 				AdhocRequestServicesClient client = new AdhocRequestServicesClient( binding, target );
-				// Per-call limit of the caller's timeout, in place of the 60-minute binding
-				// SendTimeout.
-				client.InnerChannel.OperationTimeout = timeout;	// larger values avoid timeouts on large transactions.
 				if ( null != ClientProxyFactory.CustomBehavior )	{
 					client.Endpoint.EndpointBehaviors.Add( ClientProxyFactory.CustomBehavior );
 				}
@@ -219,6 +216,9 @@ namespace ZenlaVel.PS.Wcf.Client
 						dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
 					}
 				}
+				// Per-call limit of the caller's timeout, in place of the 60-minute binding
+				// SendTimeout.
+				client.InnerChannel.OperationTimeout = timeout;	// larger values avoid timeouts on large transactions.
 				return client;
 			}
 		}
@@ -303,7 +303,6 @@ namespace ZenlaVel.PS.Wcf.Client
 				// this caching mode.
 				AdhocTrnsServicesClient.CacheSetting = CacheSetting.AlwaysOn;
 				AdhocTrnsServicesClient client = new AdhocTrnsServicesClient( binding, target );
-				client.InnerChannel.OperationTimeout = timeout;	// larger values avoid timeouts on large transactions.
 				if ( null != ClientProxyFactory.CustomBehavior )	{
 					client.Endpoint.EndpointBehaviors.Add( ClientProxyFactory.CustomBehavior );
 				}
@@ -315,6 +314,7 @@ namespace ZenlaVel.PS.Wcf.Client
 						dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
 					}
 				}
+				client.InnerChannel.OperationTimeout = timeout;	// larger values avoid timeouts on large transactions.
 				return client;
 			}
 		}
@@ -399,7 +399,6 @@ namespace ZenlaVel.PS.Wcf.Client
 				// process.
 				HRCodesServicesClient.CacheSetting = CacheSetting.AlwaysOn;
 				HRCodesServicesClient client = new HRCodesServicesClient( binding, target );
-				client.InnerChannel.OperationTimeout = timeout;	// larger values avoid timeouts on large transactions.
 				if ( null != ClientProxyFactory.CustomBehavior )	{
 					client.Endpoint.EndpointBehaviors.Add( ClientProxyFactory.CustomBehavior );
 				}
@@ -411,6 +410,7 @@ namespace ZenlaVel.PS.Wcf.Client
 						dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
 					}
 				}
+				client.InnerChannel.OperationTimeout = timeout;	// larger values avoid timeouts on large transactions.
 				return client;
 			}
 		}
@@ -495,7 +495,6 @@ namespace ZenlaVel.PS.Wcf.Client
 				// in the process.
 				HREmployeeMasterServicesClient.CacheSetting = CacheSetting.AlwaysOn;
 				HREmployeeMasterServicesClient client = new HREmployeeMasterServicesClient( binding, target );
-				client.InnerChannel.OperationTimeout = timeout;	// larger values avoid timeouts on large transactions.
 				if ( null != ClientProxyFactory.CustomBehavior )	{
 					client.Endpoint.EndpointBehaviors.Add( ClientProxyFactory.CustomBehavior );
 				}
@@ -507,6 +506,7 @@ namespace ZenlaVel.PS.Wcf.Client
 						dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
 					}
 				}
+				client.InnerChannel.OperationTimeout = timeout;	// larger values avoid timeouts on large transactions.
 				return client;
 			}
 		}
@@ -589,7 +589,6 @@ namespace ZenlaVel.PS.Wcf.Client
 				// in the process.
 				HREmployeeSalaryServicesClient.CacheSetting = CacheSetting.AlwaysOn;
 				HREmployeeSalaryServicesClient client = new HREmployeeSalaryServicesClient( binding, target );
-				client.InnerChannel.OperationTimeout = timeout;	// larger values avoid timeouts on large transactions.
 				if ( null != ClientProxyFactory.CustomBehavior )	{
 					client.Endpoint.EndpointBehaviors.Add( ClientProxyFactory.CustomBehavior );
 				}
@@ -600,6 +599,7 @@ namespace ZenlaVel.PS.Wcf.Client
 						dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
 					}
 				}
+				client.InnerChannel.OperationTimeout = timeout;	// larger values avoid timeouts on large transactions.
 				return client;
 			}
 		}
@@ -682,7 +682,6 @@ namespace ZenlaVel.PS.Wcf.Client
 				// in the process.
 				HRPayAssignmentsServicesClient.CacheSetting = CacheSetting.AlwaysOn;
 				HRPayAssignmentsServicesClient client = new HRPayAssignmentsServicesClient( binding, target );
-				client.InnerChannel.OperationTimeout = timeout;	// larger values avoid timeouts on large transactions.
 				if ( null != ClientProxyFactory.CustomBehavior )	{
 					client.Endpoint.EndpointBehaviors.Add( ClientProxyFactory.CustomBehavior );
 				}
@@ -693,6 +692,7 @@ namespace ZenlaVel.PS.Wcf.Client
 						dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
 					}
 				}
+				client.InnerChannel.OperationTimeout = timeout;	// larger values avoid timeouts on large transactions.
 				return client;
 			}
 		}

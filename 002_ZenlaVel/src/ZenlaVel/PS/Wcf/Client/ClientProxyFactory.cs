@@ -156,9 +156,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // client is constructed.
             APServicesClient.CacheSetting = CacheSetting.AlwaysOn;
             var client = new APServicesClient(binding, endpoint);
-            // The operation timeout on the channel is what limits each call, so service calls fail
-            // after the given timeout even though the binding send timeout is 60 minutes.
-            client.InnerChannel.OperationTimeout = timeout;
             // Behaviours can only be added while the channel is still unopened, so this must stay
             // ahead of any call on the client. The same CustomBehavior instance is shared by every
             // client made afterwards.
@@ -177,6 +174,9 @@ namespace ZenlaVel.PS.Wcf.Client
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
                 }
             }
+            // The operation timeout on the channel is what limits each call, so service calls fail
+            // after the given timeout even though the binding send timeout is 60 minutes.
+            client.InnerChannel.OperationTimeout = timeout;
             return client;
         }
 
@@ -276,8 +276,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // before the instance is built.
             ARCRServiceClient.CacheSetting = CacheSetting.AlwaysOn;
             var client = new ARCRServiceClient(binding, endpoint);
-            // Each call is limited to the given timeout through the channel operation timeout.
-            client.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
             {
                 client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -291,6 +289,8 @@ namespace ZenlaVel.PS.Wcf.Client
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
                 }
             }
+            // Each call is limited to the given timeout through the channel operation timeout.
+            client.InnerChannel.OperationTimeout = timeout;
             return client;
         }
 
@@ -387,8 +387,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // set before the instance is built.
             ARCRTransServiceClient.CacheSetting = CacheSetting.AlwaysOn;
             var client = new ARCRTransServiceClient(binding, endpoint);
-            // Each call is limited to the given timeout through the channel operation timeout.
-            client.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
             {
                 client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -402,6 +400,8 @@ namespace ZenlaVel.PS.Wcf.Client
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
                 }
             }
+            // Each call is limited to the given timeout through the channel operation timeout.
+            client.InnerChannel.OperationTimeout = timeout;
             return client;
         }
 
@@ -498,8 +498,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // before the instance is built.
             BKServicesClient.CacheSetting = CacheSetting.AlwaysOn;
             var client = new BKServicesClient(binding, endpoint);
-            // Each call is limited to the given timeout through the channel operation timeout.
-            client.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
             {
                 client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -513,6 +511,8 @@ namespace ZenlaVel.PS.Wcf.Client
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
                 }
             }
+            // Each call is limited to the given timeout through the channel operation timeout.
+            client.InnerChannel.OperationTimeout = timeout;
             return client;
         }
 
@@ -609,8 +609,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // and is set before the instance is built.
             DocumentsOnlineServicesClient.CacheSetting = CacheSetting.AlwaysOn;
             var client = new DocumentsOnlineServicesClient(binding, endpoint);
-            // Each call is limited to the given timeout through the channel operation timeout.
-            client.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
             {
                 client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -624,6 +622,8 @@ namespace ZenlaVel.PS.Wcf.Client
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
                 }
             }
+            // Each call is limited to the given timeout through the channel operation timeout.
+            client.InnerChannel.OperationTimeout = timeout;
             return client;
         }
 
@@ -720,8 +720,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // and is set before the instance is built.
             ThreadedNotesServicesClient.CacheSetting = CacheSetting.AlwaysOn;
             var client = new ThreadedNotesServicesClient(binding, endpoint);
-            // Each call is limited to the given timeout through the channel operation timeout.
-            client.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
             {
                 client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -735,6 +733,8 @@ namespace ZenlaVel.PS.Wcf.Client
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
                 }
             }
+            // Each call is limited to the given timeout through the channel operation timeout.
+            client.InnerChannel.OperationTimeout = timeout;
             return client;
         }
 
@@ -831,8 +831,6 @@ namespace ZenlaVel.PS.Wcf.Client
             // before the instance is built.
             ENServicesClient.CacheSetting = CacheSetting.AlwaysOn;
             var client = new ENServicesClient(binding, endpoint);
-            // Each call is limited to the given timeout through the channel operation timeout.
-            client.InnerChannel.OperationTimeout = timeout;
             if (CustomBehavior != null)
             {
                 client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
@@ -846,6 +844,8 @@ namespace ZenlaVel.PS.Wcf.Client
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
                 }
             }
+            // Each call is limited to the given timeout through the channel operation timeout.
+            client.InnerChannel.OperationTimeout = timeout;
             return client;
         }
 
