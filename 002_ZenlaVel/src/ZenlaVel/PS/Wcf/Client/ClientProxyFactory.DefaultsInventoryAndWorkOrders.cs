@@ -52,16 +52,16 @@ namespace ZenlaVel.PS.Wcf.Client
                 spsSecurity = SecurityMode.Transport;
             }
 
-            string portN = string.Empty;
+            string portSuffix = string.Empty;
             // With no port, the URL has no ":port" part and the scheme's default port is used (80
             // for http, 443 for https).
             if (port.HasValue)
-                portN = string.Format(":{0}", port.Value);
+                portSuffix = string.Format(":{0}", port.Value);
 
             // This flag picks the binding below. While it is false, the WSHttpBinding branch is
             // the one that is built.
             bool useReliableSession = false;
-            var endpointUrl = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/ISIProductServices", portN, scheme, host);
+            var endpointUrl = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/ISIProductServices", portSuffix, scheme, host);
 
             Binding spsBinding = null;
             if (useReliableSession)
@@ -94,9 +94,9 @@ namespace ZenlaVel.PS.Wcf.Client
                 // characters.
                 encodingBindingElement.ReaderQuotas.MaxStringContentLength = 8388608;
                 httpBindingElement.AuthenticationScheme = AuthenticationSchemes.Anonymous;
-                // 2147483647 equals Int32.MaxValue, so one received message may be close to 2 GiB.
-                httpBindingElement.MaxBufferPoolSize = 2147483647L;
-                httpBindingElement.MaxReceivedMessageSize = 2147483647L;
+                // Int32.MaxValue means one received message may be close to 2 GiB.
+                httpBindingElement.MaxBufferPoolSize = Int32.MaxValue;
+                httpBindingElement.MaxReceivedMessageSize = Int32.MaxValue;
                 // Keep-alive is disabled, so each request opens a new HTTP connection.
                 httpBindingElement.KeepAliveEnabled = false;
 
@@ -110,8 +110,8 @@ namespace ZenlaVel.PS.Wcf.Client
                 // match the custom branch.
                 spsBinding = new WSHttpBinding(spsSecurity)
                 {
-                    MaxBufferPoolSize = 2147483647L,
-                    MaxReceivedMessageSize = 2147483647L,
+                    MaxBufferPoolSize = Int32.MaxValue,
+                    MaxReceivedMessageSize = Int32.MaxValue,
                     ReaderQuotas = { MaxArrayLength = Int32.MaxValue, MaxStringContentLength = 8388608 },
                 };
             }
@@ -199,14 +199,14 @@ namespace ZenlaVel.PS.Wcf.Client
                 spsSecurity = SecurityMode.Transport;
             }
 
-            string portN = string.Empty;
+            string portSuffix = string.Empty;
             if (port.HasValue)
-                portN = string.Format(":{0}", port.Value);
+                portSuffix = string.Format(":{0}", port.Value);
 
             bool useReliableSession = false;
             // The placeholders are ordered as scheme {1}, host {2} and optional ":port" {0},
             // followed by the warehouse service path.
-            var endpointUrl = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/ISIWarehouseServices", portN, scheme, host);
+            var endpointUrl = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/ISIWarehouseServices", portSuffix, scheme, host);
 
             Binding spsBinding = null;
             if (useReliableSession)
@@ -232,9 +232,9 @@ namespace ZenlaVel.PS.Wcf.Client
                 // 8388608 characters is 8 MiB per string.
                 encodingBindingElement.ReaderQuotas.MaxStringContentLength = 8388608;
                 httpBindingElement.AuthenticationScheme = AuthenticationSchemes.Anonymous;
-                // 2147483647 equals Int32.MaxValue, about 2 GiB per message.
-                httpBindingElement.MaxBufferPoolSize = 2147483647L;
-                httpBindingElement.MaxReceivedMessageSize = 2147483647L;
+                // Int32.MaxValue is about 2 GiB per message.
+                httpBindingElement.MaxBufferPoolSize = Int32.MaxValue;
+                httpBindingElement.MaxReceivedMessageSize = Int32.MaxValue;
                 httpBindingElement.KeepAliveEnabled = false;
 
                 // The transport element must stay last in the CustomBinding.
@@ -244,8 +244,8 @@ namespace ZenlaVel.PS.Wcf.Client
             {
                 spsBinding = new WSHttpBinding(spsSecurity)
                 {
-                    MaxBufferPoolSize = 2147483647L,
-                    MaxReceivedMessageSize = 2147483647L,
+                    MaxBufferPoolSize = Int32.MaxValue,
+                    MaxReceivedMessageSize = Int32.MaxValue,
                     ReaderQuotas = { MaxArrayLength = Int32.MaxValue, MaxStringContentLength = 8388608 },
                 };
             }
@@ -320,13 +320,13 @@ namespace ZenlaVel.PS.Wcf.Client
                 spsSecurity = SecurityMode.Transport;
             }
 
-            string portN = string.Empty;
+            string portSuffix = string.Empty;
             if (port.HasValue)
-                portN = string.Format(":{0}", port.Value);
+                portSuffix = string.Format(":{0}", port.Value);
 
             bool useReliableSession = false;
             // Scheme {1}, host {2} and optional ":port" {0}, followed by the order service path.
-            var endpointUrl = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/ISIOrderServices", portN, scheme, host);
+            var endpointUrl = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/ISIOrderServices", portSuffix, scheme, host);
 
             Binding spsBinding = null;
             if (useReliableSession)
@@ -352,8 +352,8 @@ namespace ZenlaVel.PS.Wcf.Client
                 // 8388608 characters is 8 MiB per string.
                 encodingBindingElement.ReaderQuotas.MaxStringContentLength = 8388608;
                 httpBindingElement.AuthenticationScheme = AuthenticationSchemes.Anonymous;
-                httpBindingElement.MaxBufferPoolSize = 2147483647L;
-                httpBindingElement.MaxReceivedMessageSize = 2147483647L;
+                httpBindingElement.MaxBufferPoolSize = Int32.MaxValue;
+                httpBindingElement.MaxReceivedMessageSize = Int32.MaxValue;
                 httpBindingElement.KeepAliveEnabled = false;
 
                 // The transport element must remain last in the CustomBinding.
@@ -363,8 +363,8 @@ namespace ZenlaVel.PS.Wcf.Client
             {
                 spsBinding = new WSHttpBinding(spsSecurity)
                 {
-                    MaxBufferPoolSize = 2147483647L,
-                    MaxReceivedMessageSize = 2147483647L,
+                    MaxBufferPoolSize = Int32.MaxValue,
+                    MaxReceivedMessageSize = Int32.MaxValue,
                     ReaderQuotas = { MaxArrayLength = Int32.MaxValue, MaxStringContentLength = 8388608 },
                 };
             }
@@ -437,14 +437,14 @@ namespace ZenlaVel.PS.Wcf.Client
                 spsSecurity = SecurityMode.Transport;
             }
 
-            string portN = string.Empty;
+            string portSuffix = string.Empty;
             if (port.HasValue)
-                portN = string.Format(":{0}", port.Value);
+                portSuffix = string.Format(":{0}", port.Value);
 
             bool useReliableSession = false;
             // Scheme {1}, host {2} and optional ":port" {0}, followed by the mobile workflow
             // service path.
-            var endpointUrl = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IWorkFlowMobileService", portN, scheme, host);
+            var endpointUrl = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IWorkFlowMobileService", portSuffix, scheme, host);
 
             Binding spsBinding = null;
             if (useReliableSession)
@@ -470,8 +470,8 @@ namespace ZenlaVel.PS.Wcf.Client
                 // 8 MiB string limit (8 × 1024 × 1024).
                 encodingBindingElement.ReaderQuotas.MaxStringContentLength = 8388608;
                 httpBindingElement.AuthenticationScheme = AuthenticationSchemes.Anonymous;
-                httpBindingElement.MaxBufferPoolSize = 2147483647L;
-                httpBindingElement.MaxReceivedMessageSize = 2147483647L;
+                httpBindingElement.MaxBufferPoolSize = Int32.MaxValue;
+                httpBindingElement.MaxReceivedMessageSize = Int32.MaxValue;
                 httpBindingElement.KeepAliveEnabled = false;
 
                 // The transport element must be last in the CustomBinding.
@@ -481,8 +481,8 @@ namespace ZenlaVel.PS.Wcf.Client
             {
                 spsBinding = new WSHttpBinding(spsSecurity)
                 {
-                    MaxBufferPoolSize = 2147483647L,
-                    MaxReceivedMessageSize = 2147483647L,
+                    MaxBufferPoolSize = Int32.MaxValue,
+                    MaxReceivedMessageSize = Int32.MaxValue,
                     ReaderQuotas = { MaxArrayLength = Int32.MaxValue, MaxStringContentLength = 8388608 },
                 };
             }
@@ -553,14 +553,14 @@ namespace ZenlaVel.PS.Wcf.Client
                 spsSecurity = SecurityMode.Transport;
             }
 
-            string portN = string.Empty;
+            string portSuffix = string.Empty;
             if (port.HasValue)
-                portN = string.Format(":{0}", port.Value);
+                portSuffix = string.Format(":{0}", port.Value);
 
             bool useReliableSession = false;
             // Scheme {1}, host {2} and optional ":port" {0}, followed by the workflow service
             // path.
-            var endpointUrl = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IWorkFlowServices", portN, scheme, host);
+            var endpointUrl = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IWorkFlowServices", portSuffix, scheme, host);
 
             Binding spsBinding = null;
             if (useReliableSession)
@@ -586,8 +586,8 @@ namespace ZenlaVel.PS.Wcf.Client
                 // 8 MiB string limit (8 × 1024 × 1024).
                 encodingBindingElement.ReaderQuotas.MaxStringContentLength = 8388608;
                 httpBindingElement.AuthenticationScheme = AuthenticationSchemes.Anonymous;
-                httpBindingElement.MaxBufferPoolSize = 2147483647L;
-                httpBindingElement.MaxReceivedMessageSize = 2147483647L;
+                httpBindingElement.MaxBufferPoolSize = Int32.MaxValue;
+                httpBindingElement.MaxReceivedMessageSize = Int32.MaxValue;
                 httpBindingElement.KeepAliveEnabled = false;
 
                 // The transport element must be last in the CustomBinding.
@@ -597,8 +597,8 @@ namespace ZenlaVel.PS.Wcf.Client
             {
                 spsBinding = new WSHttpBinding(spsSecurity)
                 {
-                    MaxBufferPoolSize = 2147483647L,
-                    MaxReceivedMessageSize = 2147483647L,
+                    MaxBufferPoolSize = Int32.MaxValue,
+                    MaxReceivedMessageSize = Int32.MaxValue,
                     ReaderQuotas = { MaxArrayLength = Int32.MaxValue, MaxStringContentLength = 8388608 },
                 };
             }
@@ -669,14 +669,14 @@ namespace ZenlaVel.PS.Wcf.Client
                 spsSecurity = SecurityMode.Transport;
             }
 
-            string portN = string.Empty;
+            string portSuffix = string.Empty;
             if (port.HasValue)
-                portN = string.Format(":{0}", port.Value);
+                portSuffix = string.Format(":{0}", port.Value);
 
             bool useReliableSession = false;
             // Scheme {1}, host {2} and optional ":port" {0}, followed by the labour-cost service
             // path.
-            var endpointUrl = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/ILaborCostPerWO", portN, scheme, host);
+            var endpointUrl = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/ILaborCostPerWO", portSuffix, scheme, host);
 
             Binding spsBinding = null;
             if (useReliableSession)
@@ -702,8 +702,8 @@ namespace ZenlaVel.PS.Wcf.Client
                 // 8 MiB string limit (8 × 1024 × 1024).
                 encodingBindingElement.ReaderQuotas.MaxStringContentLength = 8388608;
                 httpBindingElement.AuthenticationScheme = AuthenticationSchemes.Anonymous;
-                httpBindingElement.MaxBufferPoolSize = 2147483647L;
-                httpBindingElement.MaxReceivedMessageSize = 2147483647L;
+                httpBindingElement.MaxBufferPoolSize = Int32.MaxValue;
+                httpBindingElement.MaxReceivedMessageSize = Int32.MaxValue;
                 httpBindingElement.KeepAliveEnabled = false;
 
                 // The transport element must be last in the CustomBinding.
@@ -713,8 +713,8 @@ namespace ZenlaVel.PS.Wcf.Client
             {
                 spsBinding = new WSHttpBinding(spsSecurity)
                 {
-                    MaxBufferPoolSize = 2147483647L,
-                    MaxReceivedMessageSize = 2147483647L,
+                    MaxBufferPoolSize = Int32.MaxValue,
+                    MaxReceivedMessageSize = Int32.MaxValue,
                     ReaderQuotas = { MaxArrayLength = Int32.MaxValue, MaxStringContentLength = 8388608 },
                 };
             }
@@ -785,14 +785,14 @@ namespace ZenlaVel.PS.Wcf.Client
                 spsSecurity = SecurityMode.Transport;
             }
 
-            string portN = string.Empty;
+            string portSuffix = string.Empty;
             if (port.HasValue)
-                portN = string.Format(":{0}", port.Value);
+                portSuffix = string.Format(":{0}", port.Value);
 
             bool useReliableSession = false;
             // Scheme {1}, host {2} and optional ":port" {0}, followed by the work-order service
             // path.
-            var endpointUrl = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IWorkOrderServices", portN, scheme, host);
+            var endpointUrl = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IWorkOrderServices", portSuffix, scheme, host);
 
             Binding spsBinding = null;
             if (useReliableSession)
@@ -818,8 +818,8 @@ namespace ZenlaVel.PS.Wcf.Client
                 // 8 MiB string limit (8 × 1024 × 1024).
                 encodingBindingElement.ReaderQuotas.MaxStringContentLength = 8388608;
                 httpBindingElement.AuthenticationScheme = AuthenticationSchemes.Anonymous;
-                httpBindingElement.MaxBufferPoolSize = 2147483647L;
-                httpBindingElement.MaxReceivedMessageSize = 2147483647L;
+                httpBindingElement.MaxBufferPoolSize = Int32.MaxValue;
+                httpBindingElement.MaxReceivedMessageSize = Int32.MaxValue;
                 httpBindingElement.KeepAliveEnabled = false;
 
                 // The transport element must be last in the CustomBinding.
@@ -829,8 +829,8 @@ namespace ZenlaVel.PS.Wcf.Client
             {
                 spsBinding = new WSHttpBinding(spsSecurity)
                 {
-                    MaxBufferPoolSize = 2147483647L,
-                    MaxReceivedMessageSize = 2147483647L,
+                    MaxBufferPoolSize = Int32.MaxValue,
+                    MaxReceivedMessageSize = Int32.MaxValue,
                     ReaderQuotas = { MaxArrayLength = Int32.MaxValue, MaxStringContentLength = 8388608 },
                 };
             }

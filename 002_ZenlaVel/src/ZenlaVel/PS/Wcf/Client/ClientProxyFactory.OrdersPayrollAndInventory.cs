@@ -16,49 +16,49 @@ namespace ZenlaVel.PS.Wcf.Client
 		{
 			// The 60 minutes goes to both SendTimeout and ReceiveTimeout on the binding. Open and
 			// close get their own, much shorter limit.
-			TimeSpan receiveTimeout = TimeSpan.FromMinutes(60.0);
+			TimeSpan sendReceiveTimeout = TimeSpan.FromMinutes(60.0);
 			// 0.25 minutes is 15 seconds, so an unreachable server fails on open quickly instead
 			// of waiting out the long send limit.
-			TimeSpan timeSpan2 = TimeSpan.FromMinutes(0.25);
-			string text = "http://";
+			TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
+			string scheme = "http://";
 			SecurityMode mode = SecurityMode.None;
 			// The scheme and the security mode must change together. An https address needs
 			// Transport security on the binding, and an http address needs None. Switching only
 			// one makes the address and binding disagree.
 			if (useSSL)
 			{
-				text = "https://";
+				scheme = "https://";
 				mode = SecurityMode.Transport;
 			}
-			string text2 = string.Empty;
+			string portSuffix = string.Empty;
 			// With no port the URL has no ":port" part, and the scheme's default port applies (80
 			// for http, 443 for https).
 			if (port.HasValue)
 			{
-				text2 = string.Format(":{0}", port.Value);
+				portSuffix = string.Format(":{0}", port.Value);
 			}
-			string text3 = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IPOServices", text2, text, host);
+			string address = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IPOServices", portSuffix, scheme, host);
 			Binding binding = null;
 			// Message and buffer limits are raised to int.MaxValue bytes, about 2 GiB, so large
 			// result sets are not rejected by the default quotas. String content is capped
 			// separately at 8388608 characters, which is 8 Mi.
 			binding = new WSHttpBinding(mode)
 			{
-				MaxBufferPoolSize = 2147483647L,
-				MaxReceivedMessageSize = 2147483647L,
+				MaxBufferPoolSize = int.MaxValue,
+				MaxReceivedMessageSize = int.MaxValue,
 				ReaderQuotas = 
 				{
 					MaxArrayLength = int.MaxValue,
 					MaxStringContentLength = 8388608
 				}
 			};
-			binding.SendTimeout = receiveTimeout;
-			binding.ReceiveTimeout = receiveTimeout;
-			binding.OpenTimeout = timeSpan2;
-			binding.CloseTimeout = timeSpan2;
+			binding.SendTimeout = sendReceiveTimeout;
+			binding.ReceiveTimeout = sendReceiveTimeout;
+			binding.OpenTimeout = openCloseTimeout;
+			binding.CloseTimeout = openCloseTimeout;
 			// The host string goes into the URI unchecked. An empty or malformed host makes this
 			// constructor throw UriFormatException.
-			EndpointAddress remoteAddress = new EndpointAddress(text3);
+			EndpointAddress remoteAddress = new EndpointAddress(address);
 			// CacheSetting is static per contract type, so it affects every IPOServices client in
 			// the process, not just this one. It is set before the client is constructed because
 			// the setting is fixed once a client of that type exists.
@@ -111,38 +111,38 @@ namespace ZenlaVel.PS.Wcf.Client
 		/// </summary>
 		public static PYTimeCardServicesClient CreatePYTimeCardServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
 		{
-			TimeSpan receiveTimeout = TimeSpan.FromMinutes(60.0);
-			TimeSpan timeSpan2 = TimeSpan.FromMinutes(0.25);
-			string text = "http://";
+			TimeSpan sendReceiveTimeout = TimeSpan.FromMinutes(60.0);
+			TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
+			string scheme = "http://";
 			SecurityMode mode = SecurityMode.None;
 			if (useSSL)
 			{
-				text = "https://";
+				scheme = "https://";
 				mode = SecurityMode.Transport;
 			}
-			string text2 = string.Empty;
+			string portSuffix = string.Empty;
 			if (port.HasValue)
 			{
-				text2 = string.Format(":{0}", port.Value);
+				portSuffix = string.Format(":{0}", port.Value);
 			}
 			// Placeholder order is scheme {1}, host {2}, port {0], as in the purchasing URL.
-			string text3 = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IPYTimeCardServices", text2, text, host);
+			string address = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IPYTimeCardServices", portSuffix, scheme, host);
 			Binding binding = null;
 			binding = new WSHttpBinding(mode)
 			{
-				MaxBufferPoolSize = 2147483647L,
-				MaxReceivedMessageSize = 2147483647L,
+				MaxBufferPoolSize = int.MaxValue,
+				MaxReceivedMessageSize = int.MaxValue,
 				ReaderQuotas = 
 				{
 					MaxArrayLength = int.MaxValue,
 					MaxStringContentLength = 8388608
 				}
 			};
-			binding.SendTimeout = receiveTimeout;
-			binding.ReceiveTimeout = receiveTimeout;
-			binding.OpenTimeout = timeSpan2;
-			binding.CloseTimeout = timeSpan2;
-			EndpointAddress remoteAddress = new EndpointAddress(text3);
+			binding.SendTimeout = sendReceiveTimeout;
+			binding.ReceiveTimeout = sendReceiveTimeout;
+			binding.OpenTimeout = openCloseTimeout;
+			binding.CloseTimeout = openCloseTimeout;
+			EndpointAddress remoteAddress = new EndpointAddress(address);
 			// Static per contract type: this applies to every IPYTimeCardServices client in the
 			// process.
 			ClientBase<IPYTimeCardServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
@@ -178,39 +178,39 @@ namespace ZenlaVel.PS.Wcf.Client
 		/// </summary>
 		public static PYCalendarServicesClient CreatePYCalendarServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
 		{
-			TimeSpan receiveTimeout = TimeSpan.FromMinutes(60.0);
-			TimeSpan timeSpan2 = TimeSpan.FromMinutes(0.25);
-			string text = "http://";
+			TimeSpan sendReceiveTimeout = TimeSpan.FromMinutes(60.0);
+			TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
+			string scheme = "http://";
 			SecurityMode mode = SecurityMode.None;
 			if (useSSL)
 			{
-				text = "https://";
+				scheme = "https://";
 				mode = SecurityMode.Transport;
 			}
-			string text2 = string.Empty;
+			string portSuffix = string.Empty;
 			if (port.HasValue)
 			{
-				text2 = string.Format(":{0}", port.Value);
+				portSuffix = string.Format(":{0}", port.Value);
 			}
 			// Placeholder order is scheme {1}, host {2}, port {0}. Only the trailing contract name
 			// differs from the other factories.
-			string text3 = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IPYCalendarServices", text2, text, host);
+			string address = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IPYCalendarServices", portSuffix, scheme, host);
 			Binding binding = null;
 			binding = new WSHttpBinding(mode)
 			{
-				MaxBufferPoolSize = 2147483647L,
-				MaxReceivedMessageSize = 2147483647L,
+				MaxBufferPoolSize = int.MaxValue,
+				MaxReceivedMessageSize = int.MaxValue,
 				ReaderQuotas = 
 				{
 					MaxArrayLength = int.MaxValue,
 					MaxStringContentLength = 8388608
 				}
 			};
-			binding.SendTimeout = receiveTimeout;
-			binding.ReceiveTimeout = receiveTimeout;
-			binding.OpenTimeout = timeSpan2;
-			binding.CloseTimeout = timeSpan2;
-			EndpointAddress remoteAddress = new EndpointAddress(text3);
+			binding.SendTimeout = sendReceiveTimeout;
+			binding.ReceiveTimeout = sendReceiveTimeout;
+			binding.OpenTimeout = openCloseTimeout;
+			binding.CloseTimeout = openCloseTimeout;
+			EndpointAddress remoteAddress = new EndpointAddress(address);
 			// Static per contract type: this applies to every IPYCalendarServices client in the
 			// process.
 			ClientBase<IPYCalendarServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
@@ -246,39 +246,39 @@ namespace ZenlaVel.PS.Wcf.Client
 		/// </summary>
 		public static PYCdhServicesClient CreatePYCdhServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
 		{
-			TimeSpan receiveTimeout = TimeSpan.FromMinutes(60.0);
-			TimeSpan timeSpan2 = TimeSpan.FromMinutes(0.25);
-			string text = "http://";
+			TimeSpan sendReceiveTimeout = TimeSpan.FromMinutes(60.0);
+			TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
+			string scheme = "http://";
 			SecurityMode mode = SecurityMode.None;
 			if (useSSL)
 			{
-				text = "https://";
+				scheme = "https://";
 				mode = SecurityMode.Transport;
 			}
-			string text2 = string.Empty;
+			string portSuffix = string.Empty;
 			if (port.HasValue)
 			{
-				text2 = string.Format(":{0}", port.Value);
+				portSuffix = string.Format(":{0}", port.Value);
 			}
 			// Placeholder order is scheme {1}, host {2}, port {0}. Only the trailing contract name
 			// differs from the other factories.
-			string text3 = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IPYCdhServices", text2, text, host);
+			string address = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IPYCdhServices", portSuffix, scheme, host);
 			Binding binding = null;
 			binding = new WSHttpBinding(mode)
 			{
-				MaxBufferPoolSize = 2147483647L,
-				MaxReceivedMessageSize = 2147483647L,
+				MaxBufferPoolSize = int.MaxValue,
+				MaxReceivedMessageSize = int.MaxValue,
 				ReaderQuotas = 
 				{
 					MaxArrayLength = int.MaxValue,
 					MaxStringContentLength = 8388608
 				}
 			};
-			binding.SendTimeout = receiveTimeout;
-			binding.ReceiveTimeout = receiveTimeout;
-			binding.OpenTimeout = timeSpan2;
-			binding.CloseTimeout = timeSpan2;
-			EndpointAddress remoteAddress = new EndpointAddress(text3);
+			binding.SendTimeout = sendReceiveTimeout;
+			binding.ReceiveTimeout = sendReceiveTimeout;
+			binding.OpenTimeout = openCloseTimeout;
+			binding.CloseTimeout = openCloseTimeout;
+			EndpointAddress remoteAddress = new EndpointAddress(address);
 			// Static per contract type: this applies to every IPYCdhServices client in the
 			// process.
 			ClientBase<IPYCdhServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
@@ -314,39 +314,39 @@ namespace ZenlaVel.PS.Wcf.Client
 		/// </summary>
 		public static PYPayPeriodServicesClient CreatePYPayPeriodServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
 		{
-			TimeSpan receiveTimeout = TimeSpan.FromMinutes(60.0);
-			TimeSpan timeSpan2 = TimeSpan.FromMinutes(0.25);
-			string text = "http://";
+			TimeSpan sendReceiveTimeout = TimeSpan.FromMinutes(60.0);
+			TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
+			string scheme = "http://";
 			SecurityMode mode = SecurityMode.None;
 			if (useSSL)
 			{
-				text = "https://";
+				scheme = "https://";
 				mode = SecurityMode.Transport;
 			}
-			string text2 = string.Empty;
+			string portSuffix = string.Empty;
 			if (port.HasValue)
 			{
-				text2 = string.Format(":{0}", port.Value);
+				portSuffix = string.Format(":{0}", port.Value);
 			}
 			// Placeholder order is scheme {1}, host {2}, port {0}. Only the trailing contract name
 			// differs from the other factories.
-			string text3 = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IPYPayPeriodServices", text2, text, host);
+			string address = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IPYPayPeriodServices", portSuffix, scheme, host);
 			Binding binding = null;
 			binding = new WSHttpBinding(mode)
 			{
-				MaxBufferPoolSize = 2147483647L,
-				MaxReceivedMessageSize = 2147483647L,
+				MaxBufferPoolSize = int.MaxValue,
+				MaxReceivedMessageSize = int.MaxValue,
 				ReaderQuotas = 
 				{
 					MaxArrayLength = int.MaxValue,
 					MaxStringContentLength = 8388608
 				}
 			};
-			binding.SendTimeout = receiveTimeout;
-			binding.ReceiveTimeout = receiveTimeout;
-			binding.OpenTimeout = timeSpan2;
-			binding.CloseTimeout = timeSpan2;
-			EndpointAddress remoteAddress = new EndpointAddress(text3);
+			binding.SendTimeout = sendReceiveTimeout;
+			binding.ReceiveTimeout = sendReceiveTimeout;
+			binding.OpenTimeout = openCloseTimeout;
+			binding.CloseTimeout = openCloseTimeout;
+			EndpointAddress remoteAddress = new EndpointAddress(address);
 			// Static per contract type: this applies to every IPYPayPeriodServices client in the
 			// process.
 			ClientBase<IPYPayPeriodServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
@@ -382,39 +382,39 @@ namespace ZenlaVel.PS.Wcf.Client
 		/// </summary>
 		public static SITransactionServicesClient CreateSITransactionServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
 		{
-			TimeSpan receiveTimeout = TimeSpan.FromMinutes(60.0);
-			TimeSpan timeSpan2 = TimeSpan.FromMinutes(0.25);
-			string text = "http://";
+			TimeSpan sendReceiveTimeout = TimeSpan.FromMinutes(60.0);
+			TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
+			string scheme = "http://";
 			SecurityMode mode = SecurityMode.None;
 			if (useSSL)
 			{
-				text = "https://";
+				scheme = "https://";
 				mode = SecurityMode.Transport;
 			}
-			string text2 = string.Empty;
+			string portSuffix = string.Empty;
 			if (port.HasValue)
 			{
-				text2 = string.Format(":{0}", port.Value);
+				portSuffix = string.Format(":{0}", port.Value);
 			}
 			// Placeholder order is scheme {1}, host {2}, port {0}. Only the trailing contract name
 			// differs from the other factories.
-			string text3 = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/ISITransactionServices", text2, text, host);
+			string address = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/ISITransactionServices", portSuffix, scheme, host);
 			Binding binding = null;
 			binding = new WSHttpBinding(mode)
 			{
-				MaxBufferPoolSize = 2147483647L,
-				MaxReceivedMessageSize = 2147483647L,
+				MaxBufferPoolSize = int.MaxValue,
+				MaxReceivedMessageSize = int.MaxValue,
 				ReaderQuotas = 
 				{
 					MaxArrayLength = int.MaxValue,
 					MaxStringContentLength = 8388608
 				}
 			};
-			binding.SendTimeout = receiveTimeout;
-			binding.ReceiveTimeout = receiveTimeout;
-			binding.OpenTimeout = timeSpan2;
-			binding.CloseTimeout = timeSpan2;
-			EndpointAddress remoteAddress = new EndpointAddress(text3);
+			binding.SendTimeout = sendReceiveTimeout;
+			binding.ReceiveTimeout = sendReceiveTimeout;
+			binding.OpenTimeout = openCloseTimeout;
+			binding.CloseTimeout = openCloseTimeout;
+			EndpointAddress remoteAddress = new EndpointAddress(address);
 			// Static per contract type: this applies to every ISITransactionServices client in the
 			// process.
 			ClientBase<ISITransactionServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;
@@ -450,39 +450,39 @@ namespace ZenlaVel.PS.Wcf.Client
 		/// </summary>
 		public static SIInventoryServicesClient CreateSIInventoryServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
 		{
-			TimeSpan receiveTimeout = TimeSpan.FromMinutes(60.0);
-			TimeSpan timeSpan2 = TimeSpan.FromMinutes(0.25);
-			string text = "http://";
+			TimeSpan sendReceiveTimeout = TimeSpan.FromMinutes(60.0);
+			TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
+			string scheme = "http://";
 			SecurityMode mode = SecurityMode.None;
 			if (useSSL)
 			{
-				text = "https://";
+				scheme = "https://";
 				mode = SecurityMode.Transport;
 			}
-			string text2 = string.Empty;
+			string portSuffix = string.Empty;
 			if (port.HasValue)
 			{
-				text2 = string.Format(":{0}", port.Value);
+				portSuffix = string.Format(":{0}", port.Value);
 			}
 			// Placeholder order is scheme {1}, host {2}, port {0}. Only the trailing contract name
 			// differs from the other factories.
-			string text3 = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/ISIInventoryServices", text2, text, host);
+			string address = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/ISIInventoryServices", portSuffix, scheme, host);
 			Binding binding = null;
 			binding = new WSHttpBinding(mode)
 			{
-				MaxBufferPoolSize = 2147483647L,
-				MaxReceivedMessageSize = 2147483647L,
+				MaxBufferPoolSize = int.MaxValue,
+				MaxReceivedMessageSize = int.MaxValue,
 				ReaderQuotas = 
 				{
 					MaxArrayLength = int.MaxValue,
 					MaxStringContentLength = 8388608
 				}
 			};
-			binding.SendTimeout = receiveTimeout;
-			binding.ReceiveTimeout = receiveTimeout;
-			binding.OpenTimeout = timeSpan2;
-			binding.CloseTimeout = timeSpan2;
-			EndpointAddress remoteAddress = new EndpointAddress(text3);
+			binding.SendTimeout = sendReceiveTimeout;
+			binding.ReceiveTimeout = sendReceiveTimeout;
+			binding.OpenTimeout = openCloseTimeout;
+			binding.CloseTimeout = openCloseTimeout;
+			EndpointAddress remoteAddress = new EndpointAddress(address);
 			// Static per contract type: this applies to every ISIInventoryServices client in the
 			// process.
 			ClientBase<ISIInventoryServices>.CacheSetting = System.ServiceModel.CacheSetting.AlwaysOn;

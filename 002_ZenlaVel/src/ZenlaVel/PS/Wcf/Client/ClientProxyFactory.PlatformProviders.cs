@@ -21,14 +21,14 @@ namespace ZenlaVel.PS.Wcf.Client
             var shortTimeout = TimeSpan.FromMinutes(0.25);
 
             var scheme = "http://";
-            var binding = SecurityMode.None;
+            var securityMode = SecurityMode.None;
 
             // The scheme and the security mode must change together. An https address with
             // SecurityMode.None, or http with Transport, is rejected when the channel is created.
             if (useSSL)
             {
                 scheme = "https://";
-                binding = SecurityMode.Transport;
+                securityMode = SecurityMode.Transport;
             }
 
             // A null port leaves the port out, so the scheme's default port applies (80 for http,
@@ -37,14 +37,14 @@ namespace ZenlaVel.PS.Wcf.Client
             if (port != null) portString = string.Format(":{0}", port);
 
             var uriString = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IManifestProviderContract",  portString, scheme, host);
-            var myBinding = (Binding)null;
-            // Message and buffer-pool limits are 2147483647 (Int32.MaxValue, about 2 GB), so large
+            Binding binding = null;
+            // Message and buffer-pool limits are Int32.MaxValue (about 2 GB), so large
             // replies are not cut off by the small default quotas. Strings inside a message are
             // capped at 8388608 characters, which is 8 * 1024 * 1024.
-            myBinding = new WSHttpBinding(binding)
+            binding = new WSHttpBinding(securityMode)
             {
-                MaxBufferPoolSize = 2147483647,
-                MaxReceivedMessageSize = 2147483647,
+                MaxBufferPoolSize = Int32.MaxValue,
+                MaxReceivedMessageSize = Int32.MaxValue,
                 ReaderQuotas =
                 {
                     MaxArrayLength = Int32.MaxValue,
@@ -52,10 +52,10 @@ namespace ZenlaVel.PS.Wcf.Client
                 },
             };
 
-            myBinding.SendTimeout = bindingTimeout;
-            myBinding.ReceiveTimeout = bindingTimeout;
-            myBinding.OpenTimeout = shortTimeout;
-            myBinding.CloseTimeout = shortTimeout;
+            binding.SendTimeout = bindingTimeout;
+            binding.ReceiveTimeout = bindingTimeout;
+            binding.OpenTimeout = shortTimeout;
+            binding.CloseTimeout = shortTimeout;
             
             // EndpointAddress parses uriString here, so an empty or malformed host fails at this
             // point rather than at the first call.
@@ -64,7 +64,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // to be set before the client is constructed, because WCF does not accept a different
             // value once a client of that type exists.
             ClientBase<IManifestProviderContract>.CacheSetting = CacheSetting.AlwaysOn;
-            var client = new ManifestProviderContractClient(myBinding, epAddress);
+            var client = new ManifestProviderContractClient(binding, epAddress);
 
             // The optional behaviour is attached only when one is configured; a null value leaves
             // the endpoint unchanged.
@@ -112,12 +112,12 @@ namespace ZenlaVel.PS.Wcf.Client
             var shortTimeout = TimeSpan.FromMinutes(0.25);
 
             var scheme = "http://";
-            var binding = SecurityMode.None;
+            var securityMode = SecurityMode.None;
 
             if (useSSL)
             {
                 scheme = "https://";
-                binding = SecurityMode.Transport;
+                securityMode = SecurityMode.Transport;
             }
 
             var portString = string.Empty;
@@ -126,11 +126,11 @@ namespace ZenlaVel.PS.Wcf.Client
             // The address ends in ISecurityRegistrationContract; the scheme, host and port order
             // is the same as above.
             var uriString = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/ISecurityRegistrationContract",  portString, scheme, host);
-            var myBinding = (Binding)null;
-            myBinding = new WSHttpBinding(binding)
+            Binding binding = null;
+            binding = new WSHttpBinding(securityMode)
             {
-                MaxBufferPoolSize = 2147483647,
-                MaxReceivedMessageSize = 2147483647,
+                MaxBufferPoolSize = Int32.MaxValue,
+                MaxReceivedMessageSize = Int32.MaxValue,
                 ReaderQuotas =
                 {
                     MaxArrayLength = Int32.MaxValue,
@@ -138,15 +138,15 @@ namespace ZenlaVel.PS.Wcf.Client
                 },
             };
 
-            myBinding.SendTimeout = bindingTimeout;
-            myBinding.ReceiveTimeout = bindingTimeout;
-            myBinding.OpenTimeout = shortTimeout;
-            myBinding.CloseTimeout = shortTimeout;
+            binding.SendTimeout = bindingTimeout;
+            binding.ReceiveTimeout = bindingTimeout;
+            binding.OpenTimeout = shortTimeout;
+            binding.CloseTimeout = shortTimeout;
             
             var epAddress = new EndpointAddress(uriString);
             // Must stay before the constructor, for the same reason as in the manifest factory.
             ClientBase<ISecurityRegistrationContract>.CacheSetting = CacheSetting.AlwaysOn;
-            var client = new SecurityRegistrationContractClient(myBinding, epAddress);
+            var client = new SecurityRegistrationContractClient(binding, epAddress);
 
             if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
@@ -187,12 +187,12 @@ namespace ZenlaVel.PS.Wcf.Client
             var shortTimeout = TimeSpan.FromMinutes(0.25);
 
             var scheme = "http://";
-            var binding = SecurityMode.None;
+            var securityMode = SecurityMode.None;
 
             if (useSSL)
             {
                 scheme = "https://";
-                binding = SecurityMode.Transport;
+                securityMode = SecurityMode.Transport;
             }
 
             var portString = string.Empty;
@@ -200,11 +200,11 @@ namespace ZenlaVel.PS.Wcf.Client
 
             // The address ends in IServiceEndpointProviderContract.
             var uriString = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IServiceEndpointProviderContract",  portString, scheme, host);
-            var myBinding = (Binding)null;
-            myBinding = new WSHttpBinding(binding)
+            Binding binding = null;
+            binding = new WSHttpBinding(securityMode)
             {
-                MaxBufferPoolSize = 2147483647,
-                MaxReceivedMessageSize = 2147483647,
+                MaxBufferPoolSize = Int32.MaxValue,
+                MaxReceivedMessageSize = Int32.MaxValue,
                 ReaderQuotas =
                 {
                     MaxArrayLength = Int32.MaxValue,
@@ -212,15 +212,15 @@ namespace ZenlaVel.PS.Wcf.Client
                 },
             };
 
-            myBinding.SendTimeout = bindingTimeout;
-            myBinding.ReceiveTimeout = bindingTimeout;
-            myBinding.OpenTimeout = shortTimeout;
-            myBinding.CloseTimeout = shortTimeout;
+            binding.SendTimeout = bindingTimeout;
+            binding.ReceiveTimeout = bindingTimeout;
+            binding.OpenTimeout = shortTimeout;
+            binding.CloseTimeout = shortTimeout;
             
             var epAddress = new EndpointAddress(uriString);
             // Must stay before the constructor, for the same reason as in the manifest factory.
             ClientBase<IServiceEndpointProviderContract>.CacheSetting = CacheSetting.AlwaysOn;
-            var client = new ServiceEndpointProviderContractClient(myBinding, epAddress);
+            var client = new ServiceEndpointProviderContractClient(binding, epAddress);
 
             if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
@@ -262,12 +262,12 @@ namespace ZenlaVel.PS.Wcf.Client
             var shortTimeout = TimeSpan.FromMinutes(0.25);
 
             var scheme = "http://";
-            var binding = SecurityMode.None;
+            var securityMode = SecurityMode.None;
 
             if (useSSL)
             {
                 scheme = "https://";
-                binding = SecurityMode.Transport;
+                securityMode = SecurityMode.Transport;
             }
 
             var portString = string.Empty;
@@ -275,11 +275,11 @@ namespace ZenlaVel.PS.Wcf.Client
 
             // The address ends in IBlobDataProvider.
             var uriString = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IBlobDataProvider",  portString, scheme, host);
-            var myBinding = (Binding)null;
-            myBinding = new WSHttpBinding(binding)
+            Binding binding = null;
+            binding = new WSHttpBinding(securityMode)
             {
-                MaxBufferPoolSize = 2147483647,
-                MaxReceivedMessageSize = 2147483647,
+                MaxBufferPoolSize = Int32.MaxValue,
+                MaxReceivedMessageSize = Int32.MaxValue,
                 ReaderQuotas =
                 {
                     MaxArrayLength = Int32.MaxValue,
@@ -287,15 +287,15 @@ namespace ZenlaVel.PS.Wcf.Client
                 },
             };
 
-            myBinding.SendTimeout = bindingTimeout;
-            myBinding.ReceiveTimeout = bindingTimeout;
-            myBinding.OpenTimeout = shortTimeout;
-            myBinding.CloseTimeout = shortTimeout;
+            binding.SendTimeout = bindingTimeout;
+            binding.ReceiveTimeout = bindingTimeout;
+            binding.OpenTimeout = shortTimeout;
+            binding.CloseTimeout = shortTimeout;
             
             var epAddress = new EndpointAddress(uriString);
             // Must stay before the constructor, for the same reason as in the manifest factory.
             ClientBase<IBlobDataProvider>.CacheSetting = CacheSetting.AlwaysOn;
-            var client = new BlobDataProviderClient(myBinding, epAddress);
+            var client = new BlobDataProviderClient(binding, epAddress);
 
             if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
@@ -336,12 +336,12 @@ namespace ZenlaVel.PS.Wcf.Client
             var shortTimeout = TimeSpan.FromMinutes(0.25);
 
             var scheme = "http://";
-            var binding = SecurityMode.None;
+            var securityMode = SecurityMode.None;
 
             if (useSSL)
             {
                 scheme = "https://";
-                binding = SecurityMode.Transport;
+                securityMode = SecurityMode.Transport;
             }
 
             var portString = string.Empty;
@@ -349,11 +349,11 @@ namespace ZenlaVel.PS.Wcf.Client
 
             // The address ends in IDocuments.
             var uriString = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IDocuments",  portString, scheme, host);
-            var myBinding = (Binding)null;
-            myBinding = new WSHttpBinding(binding)
+            Binding binding = null;
+            binding = new WSHttpBinding(securityMode)
             {
-                MaxBufferPoolSize = 2147483647,
-                MaxReceivedMessageSize = 2147483647,
+                MaxBufferPoolSize = Int32.MaxValue,
+                MaxReceivedMessageSize = Int32.MaxValue,
                 ReaderQuotas =
                 {
                     MaxArrayLength = Int32.MaxValue,
@@ -361,15 +361,15 @@ namespace ZenlaVel.PS.Wcf.Client
                 },
             };
 
-            myBinding.SendTimeout = bindingTimeout;
-            myBinding.ReceiveTimeout = bindingTimeout;
-            myBinding.OpenTimeout = shortTimeout;
-            myBinding.CloseTimeout = shortTimeout;
+            binding.SendTimeout = bindingTimeout;
+            binding.ReceiveTimeout = bindingTimeout;
+            binding.OpenTimeout = shortTimeout;
+            binding.CloseTimeout = shortTimeout;
             
             var epAddress = new EndpointAddress(uriString);
             // Must stay before the constructor, for the same reason as in the manifest factory.
             ClientBase<IDocuments>.CacheSetting = CacheSetting.AlwaysOn;
-            var client = new DocumentsClient(myBinding, epAddress);
+            var client = new DocumentsClient(binding, epAddress);
 
             if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
@@ -410,12 +410,12 @@ namespace ZenlaVel.PS.Wcf.Client
             var shortTimeout = TimeSpan.FromMinutes(0.25);
 
             var scheme = "http://";
-            var binding = SecurityMode.None;
+            var securityMode = SecurityMode.None;
 
             if (useSSL)
             {
                 scheme = "https://";
-                binding = SecurityMode.Transport;
+                securityMode = SecurityMode.Transport;
             }
 
             var portString = string.Empty;
@@ -423,11 +423,11 @@ namespace ZenlaVel.PS.Wcf.Client
 
             // The address ends in IListDataProvider.
             var uriString = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IListDataProvider",  portString, scheme, host);
-            var myBinding = (Binding)null;
-            myBinding = new WSHttpBinding(binding)
+            Binding binding = null;
+            binding = new WSHttpBinding(securityMode)
             {
-                MaxBufferPoolSize = 2147483647,
-                MaxReceivedMessageSize = 2147483647,
+                MaxBufferPoolSize = Int32.MaxValue,
+                MaxReceivedMessageSize = Int32.MaxValue,
                 ReaderQuotas =
                 {
                     MaxArrayLength = Int32.MaxValue,
@@ -435,15 +435,15 @@ namespace ZenlaVel.PS.Wcf.Client
                 },
             };
 
-            myBinding.SendTimeout = bindingTimeout;
-            myBinding.ReceiveTimeout = bindingTimeout;
-            myBinding.OpenTimeout = shortTimeout;
-            myBinding.CloseTimeout = shortTimeout;
+            binding.SendTimeout = bindingTimeout;
+            binding.ReceiveTimeout = bindingTimeout;
+            binding.OpenTimeout = shortTimeout;
+            binding.CloseTimeout = shortTimeout;
             
             var epAddress = new EndpointAddress(uriString);
             // Must stay before the constructor, for the same reason as in the manifest factory.
             ClientBase<IListDataProvider>.CacheSetting = CacheSetting.AlwaysOn;
-            var client = new ListDataProviderClient(myBinding, epAddress);
+            var client = new ListDataProviderClient(binding, epAddress);
 
             if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 
@@ -484,12 +484,12 @@ namespace ZenlaVel.PS.Wcf.Client
             var shortTimeout = TimeSpan.FromMinutes(0.25);
 
             var scheme = "http://";
-            var binding = SecurityMode.None;
+            var securityMode = SecurityMode.None;
 
             if (useSSL)
             {
                 scheme = "https://";
-                binding = SecurityMode.Transport;
+                securityMode = SecurityMode.Transport;
             }
 
             var portString = string.Empty;
@@ -497,11 +497,11 @@ namespace ZenlaVel.PS.Wcf.Client
 
             // The address ends in IManagementInterface.
             var uriString = string.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IManagementInterface",  portString, scheme, host);
-            var myBinding = (Binding)null;
-            myBinding = new WSHttpBinding(binding)
+            Binding binding = null;
+            binding = new WSHttpBinding(securityMode)
             {
-                MaxBufferPoolSize = 2147483647,
-                MaxReceivedMessageSize = 2147483647,
+                MaxBufferPoolSize = Int32.MaxValue,
+                MaxReceivedMessageSize = Int32.MaxValue,
                 ReaderQuotas =
                 {
                     MaxArrayLength = Int32.MaxValue,
@@ -509,15 +509,15 @@ namespace ZenlaVel.PS.Wcf.Client
                 },
             };
 
-            myBinding.SendTimeout = bindingTimeout;
-            myBinding.ReceiveTimeout = bindingTimeout;
-            myBinding.OpenTimeout = shortTimeout;
-            myBinding.CloseTimeout = shortTimeout;
+            binding.SendTimeout = bindingTimeout;
+            binding.ReceiveTimeout = bindingTimeout;
+            binding.OpenTimeout = shortTimeout;
+            binding.CloseTimeout = shortTimeout;
             
             var epAddress = new EndpointAddress(uriString);
             // Must stay before the constructor, for the same reason as in the manifest factory.
             ClientBase<IManagementInterface>.CacheSetting = CacheSetting.AlwaysOn;
-            var client = new ManagementInterfaceClient(myBinding, epAddress);
+            var client = new ManagementInterfaceClient(binding, epAddress);
 
             if (CustomBehavior != null) client.Endpoint.EndpointBehaviors.Add(CustomBehavior);
 

@@ -26,8 +26,8 @@ namespace ZenlaVel.PS.Wcf.Client
             // 0.25 minutes is 15 seconds. It is used for both OpenTimeout and CloseTimeout, so an
             // unreachable host fails within about 15 seconds rather than waiting for the 60-minute
             // send limit.
-            TimeSpan closeTimeout = TimeSpan.FromMinutes(.25);
-            string svcName = (useSSL ? "https://" : "http://");
+            TimeSpan openCloseTimeout = TimeSpan.FromMinutes(.25);
+            string scheme = (useSSL ? "https://" : "http://");
             // Transport security goes with the https scheme, and None goes with http. If the
             // scheme and mode disagree, WCF rejects the address when the channel is built.
             SecurityMode securityMode = useSSL ? SecurityMode.Transport : SecurityMode.None;
@@ -35,11 +35,11 @@ namespace ZenlaVel.PS.Wcf.Client
             // When port is null, the URL has no ":port" segment, so the scheme's default port (80
             // or 443) applies.
             if (port != null) portDecoration = String.Format(":{0}", port.Value);
-            bool reliableSesssion = false;
-            string address = String.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IHRPositionDefinitionsServices", portDecoration, svcName, host);
+            bool useReliableSession = false;
+            string address = String.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IHRPositionDefinitionsServices", portDecoration, scheme, host);
 
             Binding binding = null;
-			if(reliableSesssion)
+			if(useReliableSession)
 			{
 				// The stack order encoding, reliable session, transport matters: CustomBinding
 				// requires the transport element to be last.
@@ -85,8 +85,8 @@ namespace ZenlaVel.PS.Wcf.Client
 			// was chosen.
 			binding.SendTimeout = longTimeout;
             binding.ReceiveTimeout = longTimeout;
-            binding.OpenTimeout = closeTimeout;
-            binding.CloseTimeout = closeTimeout;
+            binding.OpenTimeout = openCloseTimeout;
+            binding.CloseTimeout = openCloseTimeout;
             
             var endPoint = new EndpointAddress(address);
 			// CacheSetting is a static per contract type and is locked once the first client of
@@ -143,16 +143,16 @@ namespace ZenlaVel.PS.Wcf.Client
         {
             TimeSpan longTimeout = TimeSpan.FromMinutes(60);
             TimeSpan sessionTimeout = TimeSpan.FromMinutes(10);
-            TimeSpan closeTimeout = TimeSpan.FromMinutes(.25);
-            string svcName = (useSSL ? "https://" : "http://");
+            TimeSpan openCloseTimeout = TimeSpan.FromMinutes(.25);
+            string scheme = (useSSL ? "https://" : "http://");
             SecurityMode securityMode = useSSL ? SecurityMode.Transport : SecurityMode.None;
             string portDecoration = string.Empty;
             if (port != null) portDecoration = String.Format(":{0}", port.Value);
-            bool reliableSesssion = false;
-            string address = String.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IHRPositionSpecificServices", portDecoration, svcName, host);
+            bool useReliableSession = false;
+            string address = String.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IHRPositionSpecificServices", portDecoration, scheme, host);
 
             Binding binding = null;
-			if(reliableSesssion)
+			if(useReliableSession)
 			{
 				var reliableSession = new ReliableSessionBindingElement();
 				reliableSession.InactivityTimeout = sessionTimeout;
@@ -188,8 +188,8 @@ namespace ZenlaVel.PS.Wcf.Client
 
 			binding.SendTimeout = longTimeout;
             binding.ReceiveTimeout = longTimeout;
-            binding.OpenTimeout = closeTimeout;
-            binding.CloseTimeout = closeTimeout;
+            binding.OpenTimeout = openCloseTimeout;
+            binding.CloseTimeout = openCloseTimeout;
             
             var endPoint = new EndpointAddress(address);
 			// This must be set before the constructor below, because the setting is locked once a
@@ -232,18 +232,18 @@ namespace ZenlaVel.PS.Wcf.Client
         {
             TimeSpan longTimeout = TimeSpan.FromMinutes(60);
             TimeSpan sessionTimeout = TimeSpan.FromMinutes(10);
-            TimeSpan closeTimeout = TimeSpan.FromMinutes(.25);
-            string svcName = (useSSL ? "https://" : "http://");
+            TimeSpan openCloseTimeout = TimeSpan.FromMinutes(.25);
+            string scheme = (useSSL ? "https://" : "http://");
             SecurityMode securityMode = useSSL ? SecurityMode.Transport : SecurityMode.None;
             string portDecoration = string.Empty;
             if (port != null) portDecoration = String.Format(":{0}", port.Value);
-            bool reliableSesssion = false;
+            bool useReliableSession = false;
             // The contract name in the last path segment selects the IHRRegulationOfPcnServices
             // endpoint on the shared proxy service.
-            string address = String.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IHRRegulationOfPcnServices", portDecoration, svcName, host);
+            string address = String.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IHRRegulationOfPcnServices", portDecoration, scheme, host);
 
             Binding binding = null;
-			if(reliableSesssion)
+			if(useReliableSession)
 			{
 				var reliableSession = new ReliableSessionBindingElement();
 				reliableSession.InactivityTimeout = sessionTimeout;
@@ -279,8 +279,8 @@ namespace ZenlaVel.PS.Wcf.Client
 
 			binding.SendTimeout = longTimeout;
             binding.ReceiveTimeout = longTimeout;
-            binding.OpenTimeout = closeTimeout;
-            binding.CloseTimeout = closeTimeout;
+            binding.OpenTimeout = openCloseTimeout;
+            binding.CloseTimeout = openCloseTimeout;
             
             var endPoint = new EndpointAddress(address);
 			// The per-contract static cache setting must be in place before the first client of
@@ -325,18 +325,18 @@ namespace ZenlaVel.PS.Wcf.Client
         {
             TimeSpan longTimeout = TimeSpan.FromMinutes(60);
             TimeSpan sessionTimeout = TimeSpan.FromMinutes(10);
-            TimeSpan closeTimeout = TimeSpan.FromMinutes(.25);
-            string svcName = (useSSL ? "https://" : "http://");
+            TimeSpan openCloseTimeout = TimeSpan.FromMinutes(.25);
+            string scheme = (useSSL ? "https://" : "http://");
             SecurityMode securityMode = useSSL ? SecurityMode.Transport : SecurityMode.None;
             string portDecoration = string.Empty;
             if (port != null) portDecoration = String.Format(":{0}", port.Value);
-            bool reliableSesssion = false;
+            bool useReliableSession = false;
             // Only the trailing contract segment differs from the other addresses. Host and port
             // come from the same arguments.
-            string address = String.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/ICommonCodeServices", portDecoration, svcName, host);
+            string address = String.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/ICommonCodeServices", portDecoration, scheme, host);
 
             Binding binding = null;
-			if(reliableSesssion)
+			if(useReliableSession)
 			{
 				var reliableSession = new ReliableSessionBindingElement();
 				reliableSession.InactivityTimeout = sessionTimeout;
@@ -372,8 +372,8 @@ namespace ZenlaVel.PS.Wcf.Client
 
 			binding.SendTimeout = longTimeout;
             binding.ReceiveTimeout = longTimeout;
-            binding.OpenTimeout = closeTimeout;
-            binding.CloseTimeout = closeTimeout;
+            binding.OpenTimeout = openCloseTimeout;
+            binding.CloseTimeout = openCloseTimeout;
             
             var endPoint = new EndpointAddress(address);
 			// As with the other contracts, the cache setting is fixed before construction.
@@ -413,16 +413,16 @@ namespace ZenlaVel.PS.Wcf.Client
         {
             TimeSpan longTimeout = TimeSpan.FromMinutes(60);
             TimeSpan sessionTimeout = TimeSpan.FromMinutes(10);
-            TimeSpan closeTimeout = TimeSpan.FromMinutes(.25);
-            string svcName = (useSSL ? "https://" : "http://");
+            TimeSpan openCloseTimeout = TimeSpan.FromMinutes(.25);
+            string scheme = (useSSL ? "https://" : "http://");
             SecurityMode securityMode = useSSL ? SecurityMode.Transport : SecurityMode.None;
             string portDecoration = string.Empty;
             if (port != null) portDecoration = String.Format(":{0}", port.Value);
-            bool reliableSesssion = false;
-            string address = String.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IConsumerNotificationContract", portDecoration, svcName, host);
+            bool useReliableSession = false;
+            string address = String.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IConsumerNotificationContract", portDecoration, scheme, host);
 
             Binding binding = null;
-			if(reliableSesssion)
+			if(useReliableSession)
 			{
 				var reliableSession = new ReliableSessionBindingElement();
 				reliableSession.InactivityTimeout = sessionTimeout;
@@ -458,8 +458,8 @@ namespace ZenlaVel.PS.Wcf.Client
 
 			binding.SendTimeout = longTimeout;
             binding.ReceiveTimeout = longTimeout;
-            binding.OpenTimeout = closeTimeout;
-            binding.CloseTimeout = closeTimeout;
+            binding.OpenTimeout = openCloseTimeout;
+            binding.CloseTimeout = openCloseTimeout;
             
             var endPoint = new EndpointAddress(address);
 			// The cache setting is set before the constructor, because it is locked once a client
@@ -500,18 +500,18 @@ namespace ZenlaVel.PS.Wcf.Client
         {
             TimeSpan longTimeout = TimeSpan.FromMinutes(60);
             TimeSpan sessionTimeout = TimeSpan.FromMinutes(10);
-            TimeSpan closeTimeout = TimeSpan.FromMinutes(.25);
-            string svcName = (useSSL ? "https://" : "http://");
+            TimeSpan openCloseTimeout = TimeSpan.FromMinutes(.25);
+            string scheme = (useSSL ? "https://" : "http://");
             SecurityMode securityMode = useSSL ? SecurityMode.Transport : SecurityMode.None;
             string portDecoration = string.Empty;
             if (port != null) portDecoration = String.Format(":{0}", port.Value);
-            bool reliableSesssion = false;
+            bool useReliableSession = false;
             // The address follows the same scheme, host, port and contract pattern as the other
             // factories.
-            string address = String.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IDataSecurityProviderContract", portDecoration, svcName, host);
+            string address = String.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IDataSecurityProviderContract", portDecoration, scheme, host);
 
             Binding binding = null;
-			if(reliableSesssion)
+			if(useReliableSession)
 			{
 				var reliableSession = new ReliableSessionBindingElement();
 				reliableSession.InactivityTimeout = sessionTimeout;
@@ -547,8 +547,8 @@ namespace ZenlaVel.PS.Wcf.Client
 
 			binding.SendTimeout = longTimeout;
             binding.ReceiveTimeout = longTimeout;
-            binding.OpenTimeout = closeTimeout;
-            binding.CloseTimeout = closeTimeout;
+            binding.OpenTimeout = openCloseTimeout;
+            binding.CloseTimeout = openCloseTimeout;
             
             var endPoint = new EndpointAddress(address);
 			// The cache setting is fixed before construction so that the static per-contract lock
@@ -589,17 +589,17 @@ namespace ZenlaVel.PS.Wcf.Client
         {
             TimeSpan longTimeout = TimeSpan.FromMinutes(60);
             TimeSpan sessionTimeout = TimeSpan.FromMinutes(10);
-            TimeSpan closeTimeout = TimeSpan.FromMinutes(.25);
-            string svcName = (useSSL ? "https://" : "http://");
+            TimeSpan openCloseTimeout = TimeSpan.FromMinutes(.25);
+            string scheme = (useSSL ? "https://" : "http://");
             SecurityMode securityMode = useSSL ? SecurityMode.Transport : SecurityMode.None;
             string portDecoration = string.Empty;
             if (port != null) portDecoration = String.Format(":{0}", port.Value);
-            bool reliableSesssion = false;
+            bool useReliableSession = false;
             // The trailing segment routes calls to the IFunctionalProviderContract endpoint.
-            string address = String.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IFunctionalProviderContract", portDecoration, svcName, host);
+            string address = String.Format("{1}{2}{0}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IFunctionalProviderContract", portDecoration, scheme, host);
 
             Binding binding = null;
-			if(reliableSesssion)
+			if(useReliableSession)
 			{
 				var reliableSession = new ReliableSessionBindingElement();
 				reliableSession.InactivityTimeout = sessionTimeout;
@@ -635,8 +635,8 @@ namespace ZenlaVel.PS.Wcf.Client
 
 			binding.SendTimeout = longTimeout;
             binding.ReceiveTimeout = longTimeout;
-            binding.OpenTimeout = closeTimeout;
-            binding.CloseTimeout = closeTimeout;
+            binding.OpenTimeout = openCloseTimeout;
+            binding.CloseTimeout = openCloseTimeout;
             
             var endPoint = new EndpointAddress(address);
 			// The cache setting must precede the constructor, as with every contract here.

@@ -23,7 +23,7 @@ namespace ZenlaVel.PS.Wcf.Client
             TimeSpan sessionTimeout = TimeSpan.FromMinutes(10);
             // 0.25 minutes is 15 seconds. It is used for both opening and closing the channel, so
             // an unreachable host fails quickly.
-            TimeSpan openTimeout = TimeSpan.FromMinutes(0.25d);
+            TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25d);
 
             // Scheme and security mode are chosen together. https pairs with
             // SecurityMode.Transport and http pairs with SecurityMode.None, so the URL scheme
@@ -38,14 +38,14 @@ namespace ZenlaVel.PS.Wcf.Client
 
             // Holds ":" plus the number, or stays empty. For example, port 8080 gives ":8080", and
             // null gives "" so the address is just scheme plus host.
-            string Port = string.Empty;
+            string portSuffix = string.Empty;
             if (port.HasValue)
             {
-                Port = string.Format(":{0}", port.Value);
+                portSuffix = string.Format(":{0}", port.Value);
             }
 
             bool useReliableSessions = false;
-            string endpointAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IAuthorize", Port, protocol, host);
+            string endpointAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IAuthorize", portSuffix, protocol, host);
 
             System.ServiceModel.Channels.Binding binding = null;
 
@@ -105,8 +105,8 @@ namespace ZenlaVel.PS.Wcf.Client
             // above.
             binding.SendTimeout = maxTimeout;
             binding.ReceiveTimeout = maxTimeout;
-            binding.OpenTimeout = openTimeout;
-            binding.CloseTimeout = openTimeout;
+            binding.OpenTimeout = openCloseTimeout;
+            binding.CloseTimeout = openCloseTimeout;
 
             EndpointAddress remoteAddress = new EndpointAddress(endpointAddress);
             // CacheSetting is static on the client type. It affects every AuthorizeClient in the
@@ -163,7 +163,7 @@ namespace ZenlaVel.PS.Wcf.Client
             TimeSpan maxTimeout = TimeSpan.FromMinutes(60);
             TimeSpan sessionTimeout = TimeSpan.FromMinutes(10);
             // 0.25 minutes is 15 seconds, used for both open and close.
-            TimeSpan openTimeout = TimeSpan.FromMinutes(0.25d);
+            TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25d);
 
             string protocol = "http://";
             SecurityMode mode = SecurityMode.None;
@@ -174,16 +174,16 @@ namespace ZenlaVel.PS.Wcf.Client
             }
 
             // For example, port 8080 gives ":8080", and null leaves the port out of the address.
-            string Port = string.Empty;
+            string portSuffix = string.Empty;
             if (port.HasValue)
             {
-                Port = string.Format(":{0}", port.Value);
+                portSuffix = string.Format(":{0}", port.Value);
             }
 
             bool useReliableSessions = false;
             // Slots are {1} protocol, {2} host, {0} port, then the ISecurityServices contract
             // path.
-            string endpointAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/ISecurityServices", Port, protocol, host);
+            string endpointAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/ISecurityServices", portSuffix, protocol, host);
 
             System.ServiceModel.Channels.Binding binding = null;
 
@@ -240,8 +240,8 @@ namespace ZenlaVel.PS.Wcf.Client
             // Applied to the base Binding, so these hold for either branch.
             binding.SendTimeout = maxTimeout;
             binding.ReceiveTimeout = maxTimeout;
-            binding.OpenTimeout = openTimeout;
-            binding.CloseTimeout = openTimeout;
+            binding.OpenTimeout = openCloseTimeout;
+            binding.CloseTimeout = openCloseTimeout;
 
             EndpointAddress remoteAddress = new EndpointAddress(endpointAddress);
             // Static setting that applies to every SecurityServicesClient in the process.
@@ -290,7 +290,7 @@ namespace ZenlaVel.PS.Wcf.Client
             TimeSpan maxTimeout = TimeSpan.FromMinutes(60);
             TimeSpan sessionTimeout = TimeSpan.FromMinutes(10);
             // 0.25 minutes is 15 seconds, used for both open and close.
-            TimeSpan openTimeout = TimeSpan.FromMinutes(0.25d);
+            TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25d);
 
             string protocol = "http://";
             SecurityMode mode = SecurityMode.None;
@@ -301,15 +301,15 @@ namespace ZenlaVel.PS.Wcf.Client
             }
 
             // For example, port 8080 gives ":8080", and null leaves the port out.
-            string Port = string.Empty;
+            string portSuffix = string.Empty;
             if (port.HasValue)
             {
-                Port = string.Format(":{0}", port.Value);
+                portSuffix = string.Format(":{0}", port.Value);
             }
 
             bool useReliableSessions = false;
             // Slots are {1} protocol, {2} host, {0} port, then the ILicenseServices contract path.
-            string endpointAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/ILicenseServices", Port, protocol, host);
+            string endpointAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/ILicenseServices", portSuffix, protocol, host);
 
             System.ServiceModel.Channels.Binding binding = null;
 
@@ -366,8 +366,8 @@ namespace ZenlaVel.PS.Wcf.Client
             // Applied to the base Binding, so these hold for either branch.
             binding.SendTimeout = maxTimeout;
             binding.ReceiveTimeout = maxTimeout;
-            binding.OpenTimeout = openTimeout;
-            binding.CloseTimeout = openTimeout;
+            binding.OpenTimeout = openCloseTimeout;
+            binding.CloseTimeout = openCloseTimeout;
 
             EndpointAddress remoteAddress = new EndpointAddress(endpointAddress);
             // Static setting that applies to every LicenseServicesClient in the process.
@@ -416,7 +416,7 @@ namespace ZenlaVel.PS.Wcf.Client
             TimeSpan maxTimeout = TimeSpan.FromMinutes(60);
             TimeSpan sessionTimeout = TimeSpan.FromMinutes(10);
             // 0.25 minutes is 15 seconds, used for both open and close.
-            TimeSpan openTimeout = TimeSpan.FromMinutes(0.25d);
+            TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25d);
 
             string protocol = "http://";
             SecurityMode mode = SecurityMode.None;
@@ -427,15 +427,15 @@ namespace ZenlaVel.PS.Wcf.Client
             }
 
             // For example, port 8080 gives ":8080", and null leaves the port out.
-            string Port = string.Empty;
+            string portSuffix = string.Empty;
             if (port.HasValue)
             {
-                Port = string.Format(":{0}", port.Value);
+                portSuffix = string.Format(":{0}", port.Value);
             }
 
             bool useReliableSessions = false;
             // Slots are {1} protocol, {2} host, {0} port, then the IUserServices contract path.
-            string endpointAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IUserServices", Port, protocol, host);
+            string endpointAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IUserServices", portSuffix, protocol, host);
 
             System.ServiceModel.Channels.Binding binding = null;
 
@@ -492,8 +492,8 @@ namespace ZenlaVel.PS.Wcf.Client
             // Applied to the base Binding, so these hold for either branch.
             binding.SendTimeout = maxTimeout;
             binding.ReceiveTimeout = maxTimeout;
-            binding.OpenTimeout = openTimeout;
-            binding.CloseTimeout = openTimeout;
+            binding.OpenTimeout = openCloseTimeout;
+            binding.CloseTimeout = openCloseTimeout;
 
             EndpointAddress remoteAddress = new EndpointAddress(endpointAddress);
             // Static setting that applies to every UserServicesClient in the process.
@@ -542,7 +542,7 @@ namespace ZenlaVel.PS.Wcf.Client
             TimeSpan maxTimeout = TimeSpan.FromMinutes(60);
             TimeSpan sessionTimeout = TimeSpan.FromMinutes(10);
             // 0.25 minutes is 15 seconds, used for both open and close.
-            TimeSpan openTimeout = TimeSpan.FromMinutes(0.25d);
+            TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25d);
 
             string protocol = "http://";
             SecurityMode mode = SecurityMode.None;
@@ -553,16 +553,16 @@ namespace ZenlaVel.PS.Wcf.Client
             }
 
             // For example, port 8080 gives ":8080", and null leaves the port out.
-            string Port = string.Empty;
+            string portSuffix = string.Empty;
             if (port.HasValue)
             {
-                Port = string.Format(":{0}", port.Value);
+                portSuffix = string.Format(":{0}", port.Value);
             }
 
             bool useReliableSessions = false;
             // Slots are {1} protocol, {2} host, {0} port, then the IPECommodityServices contract
             // path.
-            string endpointAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IPECommodityServices", Port, protocol, host);
+            string endpointAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IPECommodityServices", portSuffix, protocol, host);
 
             System.ServiceModel.Channels.Binding binding = null;
 
@@ -619,8 +619,8 @@ namespace ZenlaVel.PS.Wcf.Client
             // Applied to the base Binding, so these hold for either branch.
             binding.SendTimeout = maxTimeout;
             binding.ReceiveTimeout = maxTimeout;
-            binding.OpenTimeout = openTimeout;
-            binding.CloseTimeout = openTimeout;
+            binding.OpenTimeout = openCloseTimeout;
+            binding.CloseTimeout = openCloseTimeout;
 
             EndpointAddress remoteAddress = new EndpointAddress(endpointAddress);
             // Static setting that applies to every PECommodityServicesClient in the process.
@@ -669,7 +669,7 @@ namespace ZenlaVel.PS.Wcf.Client
             TimeSpan maxTimeout = TimeSpan.FromMinutes(60);
             TimeSpan sessionTimeout = TimeSpan.FromMinutes(10);
             // 0.25 minutes is 15 seconds, used for both open and close.
-            TimeSpan openTimeout = TimeSpan.FromMinutes(0.25d);
+            TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25d);
 
             string protocol = "http://";
             SecurityMode mode = SecurityMode.None;
@@ -680,16 +680,16 @@ namespace ZenlaVel.PS.Wcf.Client
             }
 
             // For example, port 8080 gives ":8080", and null leaves the port out.
-            string Port = string.Empty;
+            string portSuffix = string.Empty;
             if (port.HasValue)
             {
-                Port = string.Format(":{0}", port.Value);
+                portSuffix = string.Format(":{0}", port.Value);
             }
 
             bool useReliableSessions = false;
             // Slots are {1} protocol, {2} host, {0} port, then the IPEProductServices contract
             // path.
-            string endpointAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IPEProductServices", Port, protocol, host);
+            string endpointAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IPEProductServices", portSuffix, protocol, host);
 
             System.ServiceModel.Channels.Binding binding = null;
 
@@ -746,8 +746,8 @@ namespace ZenlaVel.PS.Wcf.Client
             // Applied to the base Binding, so these hold for either branch.
             binding.SendTimeout = maxTimeout;
             binding.ReceiveTimeout = maxTimeout;
-            binding.OpenTimeout = openTimeout;
-            binding.CloseTimeout = openTimeout;
+            binding.OpenTimeout = openCloseTimeout;
+            binding.CloseTimeout = openCloseTimeout;
 
             EndpointAddress remoteAddress = new EndpointAddress(endpointAddress);
             // Static setting that applies to every PEProductServicesClient in the process.
@@ -796,7 +796,7 @@ namespace ZenlaVel.PS.Wcf.Client
             TimeSpan maxTimeout = TimeSpan.FromMinutes(60);
             TimeSpan sessionTimeout = TimeSpan.FromMinutes(10);
             // 0.25 minutes is 15 seconds, used for both open and close.
-            TimeSpan openTimeout = TimeSpan.FromMinutes(0.25d);
+            TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25d);
 
             string protocol = "http://";
             SecurityMode mode = SecurityMode.None;
@@ -807,16 +807,16 @@ namespace ZenlaVel.PS.Wcf.Client
             }
 
             // For example, port 8080 gives ":8080", and null leaves the port out.
-            string Port = string.Empty;
+            string portSuffix = string.Empty;
             if (port.HasValue)
             {
-                Port = string.Format(":{0}", port.Value);
+                portSuffix = string.Format(":{0}", port.Value);
             }
 
             bool useReliableSessions = false;
             // Slots are {1} protocol, {2} host, {0} port, then the IPEVendorServices contract
             // path.
-            string endpointAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IPEVendorServices", Port, protocol, host);
+            string endpointAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IPEVendorServices", portSuffix, protocol, host);
 
             System.ServiceModel.Channels.Binding binding = null;
 
@@ -873,8 +873,8 @@ namespace ZenlaVel.PS.Wcf.Client
             // Applied to the base Binding, so these hold for either branch.
             binding.SendTimeout = maxTimeout;
             binding.ReceiveTimeout = maxTimeout;
-            binding.OpenTimeout = openTimeout;
-            binding.CloseTimeout = openTimeout;
+            binding.OpenTimeout = openCloseTimeout;
+            binding.CloseTimeout = openCloseTimeout;
 
             EndpointAddress remoteAddress = new EndpointAddress(endpointAddress);
             // Static setting that applies to every PEVendorServicesClient in the process.

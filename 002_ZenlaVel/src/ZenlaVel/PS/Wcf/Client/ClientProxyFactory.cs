@@ -83,24 +83,24 @@ namespace ZenlaVel.PS.Wcf.Client
             string protocol = "http://";
             // Transport security and the https scheme must change together. An https address over
             // a binding with SecurityMode.None is rejected when the client is built.
-            SecurityMode bSecurity = SecurityMode.None;
+            SecurityMode securityMode = SecurityMode.None;
             if (useSSL)
             {
                 protocol = "https://";
-                bSecurity = SecurityMode.Transport;
+                securityMode = SecurityMode.Transport;
             }
 
-            string sPort = string.Empty;
+            string portSuffix = string.Empty;
             if (port.HasValue)
             {
-                sPort = string.Format(":{0}", port.Value);
+                portSuffix = string.Format(":{0}", port.Value);
             }
 
 			bool isReliableBinding = false;
-            // The format arguments are sPort, protocol and host, mapped to {0}, {1} and {2}. The
+            // The format arguments are portSuffix, protocol and host, mapped to {0}, {1} and {2}. The
             // placeholders are ordered so that the scheme comes first, then the host and then the
             // port.
-            string remoteAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IAPServices",sPort,protocol,host);
+            string remoteAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IAPServices",portSuffix,protocol,host);
             Binding binding = null;
             if (isReliableBinding)
             {
@@ -136,7 +136,7 @@ namespace ZenlaVel.PS.Wcf.Client
             {
                 // WSHttpBinding with the chosen security mode. The buffer pool and received size
                 // are raised together, and the reader quotas allow arrays of any length.
-                binding = new WSHttpBinding(bSecurity)
+                binding = new WSHttpBinding(securityMode)
                     {
                         MaxBufferPoolSize = Int32.MaxValue,
                         MaxReceivedMessageSize = Int32.MaxValue,
@@ -210,22 +210,22 @@ namespace ZenlaVel.PS.Wcf.Client
             TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
 
             string protocol = "http://";
-            SecurityMode bSecurity = SecurityMode.None;
+            SecurityMode securityMode = SecurityMode.None;
             if (useSSL)
             {
                 protocol = "https://";
-                bSecurity = SecurityMode.Transport;
+                securityMode = SecurityMode.Transport;
             }
 
-            string sPort = string.Empty;
+            string portSuffix = string.Empty;
             if (port.HasValue)
             {
-                sPort = string.Format(":{0}", port.Value);
+                portSuffix = string.Format(":{0}", port.Value);
             }
 
 			bool isReliableBinding = false;
             // {1} is the scheme, {2} the host and {0} the optional ":port" text.
-            string remoteAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IARCRService",sPort,protocol,host);
+            string remoteAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IARCRService",portSuffix,protocol,host);
             Binding binding = null;
             if (isReliableBinding)
             {
@@ -259,7 +259,7 @@ namespace ZenlaVel.PS.Wcf.Client
             }
             else
             {
-                binding = new WSHttpBinding(bSecurity)
+                binding = new WSHttpBinding(securityMode)
                     {
                         MaxBufferPoolSize = Int32.MaxValue,
                         MaxReceivedMessageSize = Int32.MaxValue,
@@ -321,22 +321,22 @@ namespace ZenlaVel.PS.Wcf.Client
             TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
 
             string protocol = "http://";
-            SecurityMode bSecurity = SecurityMode.None;
+            SecurityMode securityMode = SecurityMode.None;
             if (useSSL)
             {
                 protocol = "https://";
-                bSecurity = SecurityMode.Transport;
+                securityMode = SecurityMode.Transport;
             }
 
-            string sPort = string.Empty;
+            string portSuffix = string.Empty;
             if (port.HasValue)
             {
-                sPort = string.Format(":{0}", port.Value);
+                portSuffix = string.Format(":{0}", port.Value);
             }
 
 			bool isReliableBinding = false;
             // {1} is the scheme, {2} the host and {0} the optional ":port" text.
-            string remoteAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IARCRTransService",sPort,protocol,host);
+            string remoteAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IARCRTransService",portSuffix,protocol,host);
             Binding binding = null;
             if (isReliableBinding)
             {
@@ -370,7 +370,7 @@ namespace ZenlaVel.PS.Wcf.Client
             }
             else
             {
-                binding = new WSHttpBinding(bSecurity)
+                binding = new WSHttpBinding(securityMode)
                     {
                         MaxBufferPoolSize = Int32.MaxValue,
                         MaxReceivedMessageSize = Int32.MaxValue,
@@ -432,22 +432,22 @@ namespace ZenlaVel.PS.Wcf.Client
             TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
 
             string protocol = "http://";
-            SecurityMode bSecurity = SecurityMode.None;
+            SecurityMode securityMode = SecurityMode.None;
             if (useSSL)
             {
                 protocol = "https://";
-                bSecurity = SecurityMode.Transport;
+                securityMode = SecurityMode.Transport;
             }
 
-            string sPort = string.Empty;
+            string portSuffix = string.Empty;
             if (port.HasValue)
             {
-                sPort = string.Format(":{0}", port.Value);
+                portSuffix = string.Format(":{0}", port.Value);
             }
 
 			bool isReliableBinding = false;
             // {1} is the scheme, {2} the host and {0} the optional ":port" text.
-            string remoteAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IBKServices",sPort,protocol,host);
+            string remoteAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IBKServices",portSuffix,protocol,host);
             Binding binding = null;
             if (isReliableBinding)
             {
@@ -481,7 +481,7 @@ namespace ZenlaVel.PS.Wcf.Client
             }
             else
             {
-                binding = new WSHttpBinding(bSecurity)
+                binding = new WSHttpBinding(securityMode)
                     {
                         MaxBufferPoolSize = Int32.MaxValue,
                         MaxReceivedMessageSize = Int32.MaxValue,
@@ -543,22 +543,22 @@ namespace ZenlaVel.PS.Wcf.Client
             TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
 
             string protocol = "http://";
-            SecurityMode bSecurity = SecurityMode.None;
+            SecurityMode securityMode = SecurityMode.None;
             if (useSSL)
             {
                 protocol = "https://";
-                bSecurity = SecurityMode.Transport;
+                securityMode = SecurityMode.Transport;
             }
 
-            string sPort = string.Empty;
+            string portSuffix = string.Empty;
             if (port.HasValue)
             {
-                sPort = string.Format(":{0}", port.Value);
+                portSuffix = string.Format(":{0}", port.Value);
             }
 
 			bool isReliableBinding = false;
             // {1} is the scheme, {2} the host and {0} the optional ":port" text.
-            string remoteAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IDocumentsOnlineServices",sPort,protocol,host);
+            string remoteAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IDocumentsOnlineServices",portSuffix,protocol,host);
             Binding binding = null;
             if (isReliableBinding)
             {
@@ -592,7 +592,7 @@ namespace ZenlaVel.PS.Wcf.Client
             }
             else
             {
-                binding = new WSHttpBinding(bSecurity)
+                binding = new WSHttpBinding(securityMode)
                     {
                         MaxBufferPoolSize = Int32.MaxValue,
                         MaxReceivedMessageSize = Int32.MaxValue,
@@ -654,22 +654,22 @@ namespace ZenlaVel.PS.Wcf.Client
             TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
 
             string protocol = "http://";
-            SecurityMode bSecurity = SecurityMode.None;
+            SecurityMode securityMode = SecurityMode.None;
             if (useSSL)
             {
                 protocol = "https://";
-                bSecurity = SecurityMode.Transport;
+                securityMode = SecurityMode.Transport;
             }
 
-            string sPort = string.Empty;
+            string portSuffix = string.Empty;
             if (port.HasValue)
             {
-                sPort = string.Format(":{0}", port.Value);
+                portSuffix = string.Format(":{0}", port.Value);
             }
 
 			bool isReliableBinding = false;
             // {1} is the scheme, {2} the host and {0} the optional ":port" text.
-            string remoteAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IThreadedNotesServices",sPort,protocol,host);
+            string remoteAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IThreadedNotesServices",portSuffix,protocol,host);
             Binding binding = null;
             if (isReliableBinding)
             {
@@ -703,7 +703,7 @@ namespace ZenlaVel.PS.Wcf.Client
             }
             else
             {
-                binding = new WSHttpBinding(bSecurity)
+                binding = new WSHttpBinding(securityMode)
                     {
                         MaxBufferPoolSize = Int32.MaxValue,
                         MaxReceivedMessageSize = Int32.MaxValue,
@@ -765,22 +765,22 @@ namespace ZenlaVel.PS.Wcf.Client
             TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
 
             string protocol = "http://";
-            SecurityMode bSecurity = SecurityMode.None;
+            SecurityMode securityMode = SecurityMode.None;
             if (useSSL)
             {
                 protocol = "https://";
-                bSecurity = SecurityMode.Transport;
+                securityMode = SecurityMode.Transport;
             }
 
-            string sPort = string.Empty;
+            string portSuffix = string.Empty;
             if (port.HasValue)
             {
-                sPort = string.Format(":{0}", port.Value);
+                portSuffix = string.Format(":{0}", port.Value);
             }
 
 			bool isReliableBinding = false;
             // {1} is the scheme, {2} the host and {0} the optional ":port" text.
-            string remoteAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IENServices",sPort,protocol,host);
+            string remoteAddress = string.Format(@"{1}{2}{0}/Finance/Services\WcfProxy/ZenlaVelWcfWebProxy.svc/IENServices",portSuffix,protocol,host);
             Binding binding = null;
             if (isReliableBinding)
             {
@@ -814,7 +814,7 @@ namespace ZenlaVel.PS.Wcf.Client
             }
             else
             {
-                binding = new WSHttpBinding(bSecurity)
+                binding = new WSHttpBinding(securityMode)
                     {
                         MaxBufferPoolSize = Int32.MaxValue,
                         MaxReceivedMessageSize = Int32.MaxValue,
