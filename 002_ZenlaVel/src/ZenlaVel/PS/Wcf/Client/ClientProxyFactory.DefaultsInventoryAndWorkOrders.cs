@@ -143,7 +143,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // deserialize at the serializer's default item limit.
             foreach (OperationDescription op in spsClient.ChannelFactory.Endpoint.Contract.Operations)
             {
-                DataContractSerializerOperationBehavior dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                DataContractSerializerOperationBehavior dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 // An operation that uses a different serializer has no
                 // DataContractSerializerOperationBehavior, so it is left unchanged.
                 if (dataContractBehavior != null)
@@ -269,7 +269,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // large replies can deserialize.
             foreach (OperationDescription op in spsClient.ChannelFactory.Endpoint.Contract.Operations)
             {
-                DataContractSerializerOperationBehavior dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                DataContractSerializerOperationBehavior dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
@@ -386,7 +386,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // Lifts the object-graph item limit on each operation before the client is opened.
             foreach (OperationDescription op in spsClient.ChannelFactory.Endpoint.Contract.Operations)
             {
-                DataContractSerializerOperationBehavior dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                DataContractSerializerOperationBehavior dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
@@ -503,7 +503,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // Raises the object-graph item limit on every operation before the client opens.
             foreach (OperationDescription op in spsClient.ChannelFactory.Endpoint.Contract.Operations)
             {
-                DataContractSerializerOperationBehavior dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                DataContractSerializerOperationBehavior dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
@@ -619,7 +619,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // Raises the object-graph item limit on every operation before the client opens.
             foreach (OperationDescription op in spsClient.ChannelFactory.Endpoint.Contract.Operations)
             {
-                DataContractSerializerOperationBehavior dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                DataContractSerializerOperationBehavior dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
@@ -735,7 +735,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // Raises the object-graph item limit on every operation before the client opens.
             foreach (OperationDescription op in spsClient.ChannelFactory.Endpoint.Contract.Operations)
             {
-                DataContractSerializerOperationBehavior dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                DataContractSerializerOperationBehavior dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
@@ -851,7 +851,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // Raises the object-graph item limit on every operation before the client opens.
             foreach (OperationDescription op in spsClient.ChannelFactory.Endpoint.Contract.Operations)
             {
-                DataContractSerializerOperationBehavior dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                DataContractSerializerOperationBehavior dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;

@@ -75,7 +75,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // DataContractSerializer behaviour are skipped.
             foreach (var item in client.ChannelFactory.Endpoint.Contract.Operations)
             {
-                var dataContractBehavior = item.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                var dataContractBehavior = item.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
@@ -152,7 +152,7 @@ namespace ZenlaVel.PS.Wcf.Client
 
             foreach (var item in client.ChannelFactory.Endpoint.Contract.Operations)
             {
-                var dataContractBehavior = item.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                var dataContractBehavior = item.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
@@ -226,7 +226,7 @@ namespace ZenlaVel.PS.Wcf.Client
 
             foreach (var item in client.ChannelFactory.Endpoint.Contract.Operations)
             {
-                var dataContractBehavior = item.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                var dataContractBehavior = item.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
@@ -301,7 +301,7 @@ namespace ZenlaVel.PS.Wcf.Client
 
             foreach (var item in client.ChannelFactory.Endpoint.Contract.Operations)
             {
-                var dataContractBehavior = item.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                var dataContractBehavior = item.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
@@ -375,7 +375,7 @@ namespace ZenlaVel.PS.Wcf.Client
 
             foreach (var item in client.ChannelFactory.Endpoint.Contract.Operations)
             {
-                var dataContractBehavior = item.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                var dataContractBehavior = item.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
@@ -449,7 +449,7 @@ namespace ZenlaVel.PS.Wcf.Client
 
             foreach (var item in client.ChannelFactory.Endpoint.Contract.Operations)
             {
-                var dataContractBehavior = item.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                var dataContractBehavior = item.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
@@ -523,7 +523,7 @@ namespace ZenlaVel.PS.Wcf.Client
 
             foreach (var item in client.ChannelFactory.Endpoint.Contract.Operations)
             {
-                var dataContractBehavior = item.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                var dataContractBehavior = item.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;

@@ -105,8 +105,7 @@ namespace ZenlaVel.PS.Wcf.Client
             foreach (OperationDescription operation in cli.ChannelFactory.Endpoint.Contract.Operations)
             {
                 var dataContractBehavior =
-                    operation.Behaviors.Find<DataContractSerializerOperationBehavior>()
-                    as DataContractSerializerOperationBehavior;
+                    operation.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
@@ -203,8 +202,7 @@ namespace ZenlaVel.PS.Wcf.Client
             foreach (OperationDescription operation in cli.ChannelFactory.Endpoint.Contract.Operations)
             {
                 var dataContractBehavior =
-                    operation.Behaviors.Find<DataContractSerializerOperationBehavior>()
-                    as DataContractSerializerOperationBehavior;
+                    operation.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
@@ -292,8 +290,7 @@ namespace ZenlaVel.PS.Wcf.Client
             foreach (OperationDescription operation in cli.ChannelFactory.Endpoint.Contract.Operations)
             {
                 var dataContractBehavior =
-                    operation.Behaviors.Find<DataContractSerializerOperationBehavior>()
-                    as DataContractSerializerOperationBehavior;
+                    operation.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
@@ -384,8 +381,7 @@ namespace ZenlaVel.PS.Wcf.Client
             foreach (OperationDescription operation in cli.ChannelFactory.Endpoint.Contract.Operations)
             {
                 var dataContractBehavior =
-                    operation.Behaviors.Find<DataContractSerializerOperationBehavior>()
-                    as DataContractSerializerOperationBehavior;
+                    operation.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
@@ -471,8 +467,7 @@ namespace ZenlaVel.PS.Wcf.Client
             foreach (OperationDescription operation in cli.ChannelFactory.Endpoint.Contract.Operations)
             {
                 var dataContractBehavior =
-                    operation.Behaviors.Find<DataContractSerializerOperationBehavior>()
-                    as DataContractSerializerOperationBehavior;
+                    operation.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
@@ -560,8 +555,7 @@ namespace ZenlaVel.PS.Wcf.Client
             foreach (OperationDescription operation in cli.ChannelFactory.Endpoint.Contract.Operations)
             {
                 var dataContractBehavior =
-                    operation.Behaviors.Find<DataContractSerializerOperationBehavior>()
-                    as DataContractSerializerOperationBehavior;
+                    operation.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
@@ -649,8 +643,7 @@ namespace ZenlaVel.PS.Wcf.Client
             foreach (OperationDescription operation in cli.ChannelFactory.Endpoint.Contract.Operations)
             {
                 var dataContractBehavior =
-                    operation.Behaviors.Find<DataContractSerializerOperationBehavior>()
-                    as DataContractSerializerOperationBehavior;
+                    operation.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;

@@ -110,7 +110,7 @@ namespace ZenlaVel.PS.Wcf.Client
 				// description can only be changed while the client is unopened, so this runs
 				// before the client is handed back.
 				foreach ( OperationDescription od in client.ChannelFactory.Endpoint.Contract.Operations ) {
-					DataContractSerializerOperationBehavior dataContractBehavior = od.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+					DataContractSerializerOperationBehavior dataContractBehavior = od.Behaviors.Find<DataContractSerializerOperationBehavior>();
 					if ( dataContractBehavior != null ) {
 						dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
 					}
@@ -211,7 +211,7 @@ namespace ZenlaVel.PS.Wcf.Client
 				// This must run before the client is opened, because the description is frozen
 				// once it opens.
 				foreach ( OperationDescription od in client.ChannelFactory.Endpoint.Contract.Operations ) {
-					DataContractSerializerOperationBehavior dataContractBehavior = od.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+					DataContractSerializerOperationBehavior dataContractBehavior = od.Behaviors.Find<DataContractSerializerOperationBehavior>();
 					if ( dataContractBehavior != null ) {
 						dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
 					}
@@ -309,7 +309,7 @@ namespace ZenlaVel.PS.Wcf.Client
 				// Lifts the object-graph item limit for every operation on this contract before
 				// first use.
 				foreach ( OperationDescription od in client.ChannelFactory.Endpoint.Contract.Operations ) {
-					DataContractSerializerOperationBehavior dataContractBehavior = od.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+					DataContractSerializerOperationBehavior dataContractBehavior = od.Behaviors.Find<DataContractSerializerOperationBehavior>();
 					if ( dataContractBehavior != null ) {
 						dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
 					}
@@ -405,7 +405,7 @@ namespace ZenlaVel.PS.Wcf.Client
 				// Must run before the client is opened; afterwards the description can no longer
 				// be changed.
 				foreach ( OperationDescription od in client.ChannelFactory.Endpoint.Contract.Operations ) {
-					DataContractSerializerOperationBehavior dataContractBehavior = od.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+					DataContractSerializerOperationBehavior dataContractBehavior = od.Behaviors.Find<DataContractSerializerOperationBehavior>();
 					if ( dataContractBehavior != null ) {
 						dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
 					}
@@ -501,7 +501,7 @@ namespace ZenlaVel.PS.Wcf.Client
 				// Large employee lists can exceed the default item count; this lifts the limit on
 				// each operation.
 				foreach ( OperationDescription od in client.ChannelFactory.Endpoint.Contract.Operations ) {
-					DataContractSerializerOperationBehavior dataContractBehavior = od.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+					DataContractSerializerOperationBehavior dataContractBehavior = od.Behaviors.Find<DataContractSerializerOperationBehavior>();
 					if ( dataContractBehavior != null ) {
 						dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
 					}
@@ -594,7 +594,7 @@ namespace ZenlaVel.PS.Wcf.Client
 				}
 				// Must run before the client is opened.
 				foreach ( OperationDescription od in client.ChannelFactory.Endpoint.Contract.Operations ) {
-					DataContractSerializerOperationBehavior dataContractBehavior = od.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+					DataContractSerializerOperationBehavior dataContractBehavior = od.Behaviors.Find<DataContractSerializerOperationBehavior>();
 					if ( dataContractBehavior != null ) {
 						dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
 					}
@@ -687,7 +687,7 @@ namespace ZenlaVel.PS.Wcf.Client
 				}
 				// Must run before the client is opened.
 				foreach ( OperationDescription od in client.ChannelFactory.Endpoint.Contract.Operations ) {
-					DataContractSerializerOperationBehavior dataContractBehavior = od.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+					DataContractSerializerOperationBehavior dataContractBehavior = od.Behaviors.Find<DataContractSerializerOperationBehavior>();
 					if ( dataContractBehavior != null ) {
 						dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue;
 					}

@@ -168,7 +168,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // deserialize. Operations without this behaviour are left unchanged.
             foreach (OperationDescription op in client.ChannelFactory.Endpoint.Contract.Operations)
             {
-                var dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                var dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
@@ -283,7 +283,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // This raises the serializer object count limit on every operation that has one.
             foreach (OperationDescription op in client.ChannelFactory.Endpoint.Contract.Operations)
             {
-                var dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                var dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
@@ -394,7 +394,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // This raises the serializer object count limit on every operation that has one.
             foreach (OperationDescription op in client.ChannelFactory.Endpoint.Contract.Operations)
             {
-                var dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                var dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
@@ -505,7 +505,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // This raises the serializer object count limit on every operation that has one.
             foreach (OperationDescription op in client.ChannelFactory.Endpoint.Contract.Operations)
             {
-                var dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                var dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
@@ -616,7 +616,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // This raises the serializer object count limit on every operation that has one.
             foreach (OperationDescription op in client.ChannelFactory.Endpoint.Contract.Operations)
             {
-                var dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                var dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
@@ -727,7 +727,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // This raises the serializer object count limit on every operation that has one.
             foreach (OperationDescription op in client.ChannelFactory.Endpoint.Contract.Operations)
             {
-                var dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                var dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
@@ -838,7 +838,7 @@ namespace ZenlaVel.PS.Wcf.Client
             // This raises the serializer object count limit on every operation that has one.
             foreach (OperationDescription op in client.ChannelFactory.Endpoint.Contract.Operations)
             {
-                var dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                var dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 if (dataContractBehavior != null)
                 {
                     dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
