@@ -38,7 +38,7 @@ namespace ZenlaVel.PS.Wcf.Client
         /// <param name="host">The host to call the service on</param>
         /// <param name="port">The port to use or null for default</param>
         /// <param name="useSSL">True if using a secure connection</param>
-        /// <param name="timeout">The timeout for connecting and waiting</param>
+        /// <param name="timeout">The limit for each call</param>
         public static SIProductServicesClient CreateSIProductServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
         {
             TimeSpan sendReceiveTimeout = TimeSpan.FromMinutes(60);
@@ -171,7 +171,7 @@ namespace ZenlaVel.PS.Wcf.Client
         /// <summary>
         /// Create and return a proxy wrapper to call SIProductServices on given server
         /// </summary>
-        /// <param name="timeout">The timeout for connecting and waiting</param>
+        /// <param name="timeout">The limit for each call</param>
         public static SIProductServicesClient CreateSIProductServicesClient(TimeSpan timeout)
         {
             // Same as the parameterless overload, but with the caller's timeout value.
@@ -183,7 +183,7 @@ namespace ZenlaVel.PS.Wcf.Client
         /// <param name="host">The host to call the service on</param>
         /// <param name="port">The port to use or null for default</param>
         /// <param name="useSSL">True if using a secure connection</param>
-        /// <param name="timeout">The timeout for connecting and waiting</param>
+        /// <param name="timeout">The limit for each call</param>
         public static SIWarehouseServicesClient CreateSIWarehouseServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
         {
             TimeSpan sendReceiveTimeout = TimeSpan.FromMinutes(60);
@@ -293,7 +293,7 @@ namespace ZenlaVel.PS.Wcf.Client
         /// <summary>
         /// Create and return a proxy wrapper to call SIWarehouseServices on given server
         /// </summary>
-        /// <param name="timeout">The timeout for connecting and waiting</param>
+        /// <param name="timeout">The limit for each call</param>
         public static SIWarehouseServicesClient CreateSIWarehouseServicesClient(TimeSpan timeout)
         {
             return CreateSIWarehouseServicesClient(TargetServer, Port, IsHttps, timeout);
@@ -304,7 +304,7 @@ namespace ZenlaVel.PS.Wcf.Client
         /// <param name="host">The host to call the service on</param>
         /// <param name="port">The port to use or null for default</param>
         /// <param name="useSSL">True if using a secure connection</param>
-        /// <param name="timeout">The timeout for connecting and waiting</param>
+        /// <param name="timeout">The limit for each call</param>
         public static SIOrderServicesClient CreateSIOrderServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
         {
             TimeSpan sendReceiveTimeout = TimeSpan.FromMinutes(60);
@@ -411,7 +411,7 @@ namespace ZenlaVel.PS.Wcf.Client
         /// <summary>
         /// Create and return a proxy wrapper to call SIOrderServices on given server
         /// </summary>
-        /// <param name="timeout">The timeout for connecting and waiting</param>
+        /// <param name="timeout">The limit for each call</param>
         public static SIOrderServicesClient CreateSIOrderServicesClient(TimeSpan timeout)
         {
             return CreateSIOrderServicesClient(TargetServer, Port, IsHttps, timeout);
@@ -422,7 +422,7 @@ namespace ZenlaVel.PS.Wcf.Client
         /// <param name="host">The host to call the service on</param>
         /// <param name="port">The port to use or null for default</param>
         /// <param name="useSSL">True if using a secure connection</param>
-        /// <param name="timeout">The timeout for connecting and waiting</param>
+        /// <param name="timeout">The limit for each call</param>
         public static WorkFlowMobileServiceClient CreateWorkFlowMobileServiceClient(string host, int? port, bool useSSL, TimeSpan timeout)
         {
             TimeSpan sendReceiveTimeout = TimeSpan.FromMinutes(60);
@@ -527,7 +527,7 @@ namespace ZenlaVel.PS.Wcf.Client
         /// <summary>
         /// Create and return a proxy wrapper to call WorkFlowMobileService on given server
         /// </summary>
-        /// <param name="timeout">The timeout for connecting and waiting</param>
+        /// <param name="timeout">The limit for each call</param>
         public static WorkFlowMobileServiceClient CreateWorkFlowMobileServiceClient(TimeSpan timeout)
         {
             return CreateWorkFlowMobileServiceClient(TargetServer, Port, IsHttps, timeout);
@@ -538,7 +538,7 @@ namespace ZenlaVel.PS.Wcf.Client
         /// <param name="host">The host to call the service on</param>
         /// <param name="port">The port to use or null for default</param>
         /// <param name="useSSL">True if using a secure connection</param>
-        /// <param name="timeout">The timeout for connecting and waiting</param>
+        /// <param name="timeout">The limit for each call</param>
         public static WorkFlowServicesClient CreateWorkFlowServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
         {
             TimeSpan sendReceiveTimeout = TimeSpan.FromMinutes(60);
@@ -643,7 +643,7 @@ namespace ZenlaVel.PS.Wcf.Client
         /// <summary>
         /// Create and return a proxy wrapper to call WorkFlowServices on given server
         /// </summary>
-        /// <param name="timeout">The timeout for connecting and waiting</param>
+        /// <param name="timeout">The limit for each call</param>
         public static WorkFlowServicesClient CreateWorkFlowServicesClient(TimeSpan timeout)
         {
             return CreateWorkFlowServicesClient(TargetServer, Port, IsHttps, timeout);
@@ -654,7 +654,7 @@ namespace ZenlaVel.PS.Wcf.Client
         /// <param name="host">The host to call the service on</param>
         /// <param name="port">The port to use or null for default</param>
         /// <param name="useSSL">True if using a secure connection</param>
-        /// <param name="timeout">The timeout for connecting and waiting</param>
+        /// <param name="timeout">The limit for each call</param>
         public static LaborCostPerWOClient CreateLaborCostPerWOClient(string host, int? port, bool useSSL, TimeSpan timeout)
         {
             TimeSpan sendReceiveTimeout = TimeSpan.FromMinutes(60);
@@ -759,7 +759,7 @@ namespace ZenlaVel.PS.Wcf.Client
         /// <summary>
         /// Create and return a proxy wrapper to call LaborCostPerWO on given server
         /// </summary>
-        /// <param name="timeout">The timeout for connecting and waiting</param>
+        /// <param name="timeout">The limit for each call</param>
         public static LaborCostPerWOClient CreateLaborCostPerWOClient(TimeSpan timeout)
         {
             return CreateLaborCostPerWOClient(TargetServer, Port, IsHttps, timeout);
@@ -770,7 +770,7 @@ namespace ZenlaVel.PS.Wcf.Client
         /// <param name="host">The host to call the service on</param>
         /// <param name="port">The port to use or null for default</param>
         /// <param name="useSSL">True if using a secure connection</param>
-        /// <param name="timeout">The timeout for connecting and waiting</param>
+        /// <param name="timeout">The limit for each call</param>
         public static WorkOrderServicesClient CreateWorkOrderServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
         {
             TimeSpan sendReceiveTimeout = TimeSpan.FromMinutes(60);
@@ -875,7 +875,7 @@ namespace ZenlaVel.PS.Wcf.Client
         /// <summary>
         /// Create and return a proxy wrapper to call WorkOrderServices on given server
         /// </summary>
-        /// <param name="timeout">The timeout for connecting and waiting</param>
+        /// <param name="timeout">The limit for each call</param>
         public static WorkOrderServicesClient CreateWorkOrderServicesClient(TimeSpan timeout)
         {
             return CreateWorkOrderServicesClient(TargetServer, Port, IsHttps, timeout);

@@ -30,8 +30,8 @@ public static FAAssetCodesServiceClient CreateFAAssetCodesServiceClient(string h
     string remoteUri = $"{prefix}{host}{portSuffix}/Finance/Services\\WcfProxy/ZenlaVelWcfWebProxy.svc/IFAAssetCodesService";
     Binding binding = null;
     // int.MaxValue is about 2 GiB, so neither the buffer pool nor the received
-    // message size caps large result sets. String content is limited separately to 8388608 bytes
-    // (8 × 1024 × 1024 = 8 MiB), so one oversized string field still fails deserialization while
+    // message size caps large result sets. String content is limited separately to 8388608 characters
+    // (8 × 1024 × 1024 = 8 Mi), so one oversized string field still fails deserialization while
     // the message as a whole is allowed.
     binding = new WSHttpBinding(securityMode)
     {

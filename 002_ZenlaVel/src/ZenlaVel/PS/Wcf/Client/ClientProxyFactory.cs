@@ -75,9 +75,9 @@ namespace ZenlaVel.PS.Wcf.Client
         /// </summary>
         public static ZenlaVel.PS.Wcf.Client.APServicesClient CreateAPServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
         {
-            // 0.25 minutes is 15 seconds.
             TimeSpan sendReceiveTimeout = TimeSpan.FromMinutes(60d);
             TimeSpan inactivityTimeout = TimeSpan.FromMinutes(10d);
+            // 0.25 minutes is 15 seconds.
             TimeSpan openCloseTimeout = TimeSpan.FromMinutes(0.25);
 
             string protocol = "http://";
