@@ -51,24 +51,24 @@ namespace WCFSI
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler newHandler;
+                System.ComponentModel.PropertyChangedEventHandler original = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    newHandler = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(newHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, handler2, newHandler);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, newValue, comparand);
                 }
-                while ((handler != newHandler));
+                while ((original != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler newHandler;
+                System.ComponentModel.PropertyChangedEventHandler original = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    newHandler = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(newHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, handler2, newHandler);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, newValue, comparand);
                 }
-                while ((handler != newHandler));
+                while ((original != comparand));
             }
         }
         
@@ -165,24 +165,24 @@ namespace WCFSI
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler newHandler;
+                System.ComponentModel.PropertyChangedEventHandler original = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    newHandler = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(newHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, handler2, newHandler);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, newValue, comparand);
                 }
-                while ((handler != newHandler));
+                while ((original != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler newHandler;
+                System.ComponentModel.PropertyChangedEventHandler original = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    newHandler = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(newHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, handler2, newHandler);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, newValue, comparand);
                 }
-                while ((handler != newHandler));
+                while ((original != comparand));
             }
         }
         
@@ -253,24 +253,24 @@ namespace WCFSI
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler newHandler;
+                System.ComponentModel.PropertyChangedEventHandler original = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    newHandler = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(newHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, handler2, newHandler);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, newValue, comparand);
                 }
-                while ((handler != newHandler));
+                while ((original != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler newHandler;
+                System.ComponentModel.PropertyChangedEventHandler original = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    newHandler = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(newHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, handler2, newHandler);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, newValue, comparand);
                 }
-                while ((handler != newHandler));
+                while ((original != comparand));
             }
         }
         

@@ -33,7 +33,7 @@ namespace WcfHR {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged { add { System.ComponentModel.PropertyChangedEventHandler inverse61, original61, current61; current61 = this.propertyChangedField; do { original61 = current61; inverse61 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(original61, value); current61 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, inverse61, original61); } while ((object)current61 != (object)original61); } remove { System.ComponentModel.PropertyChangedEventHandler inverse62, original62, current62; current62 = this.propertyChangedField; do { original62 = current62; inverse62 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(original62, value); current62 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, inverse62, original62); } while ((object)current62 != (object)original62); } }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged { add { System.ComponentModel.PropertyChangedEventHandler newValue, comparand, original; original = this.propertyChangedField; do { comparand = original; newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(comparand, value); original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newValue, comparand); } while ((object)original != (object)comparand); } remove { System.ComponentModel.PropertyChangedEventHandler newValue, comparand, original; original = this.propertyChangedField; do { comparand = original; newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(comparand, value); original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newValue, comparand); } while ((object)original != (object)comparand); } }
         
         protected virtual void RaisePropertyChanged(string propertyName) {
             System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
@@ -47,14 +47,14 @@ namespace WcfHR {
         protected virtual System.ComponentModel.PropertyChangedEventArgs GetPropertyChangedEventArgs(string propertyName) {
             System.ComponentModel.PropertyChangedEventArgs args = null;
 
-            bool lockWasTaken = false; object temp28 = _syncObject; try { System.Threading.Monitor.Enter(temp28, ref lockWasTaken);
+            bool lockWasTaken = false; object lockObject = _syncObject; try { System.Threading.Monitor.Enter(lockObject, ref lockWasTaken);
             
             if ((!_eventArgCache.TryGetValue(propertyName, out args)))
             {
                 args = new System.ComponentModel.PropertyChangedEventArgs(propertyName);
                 _eventArgCache.Add(propertyName, args);
             } }
-            finally { if (lockWasTaken) System.Threading.Monitor.Exit(temp28);  }
+            finally { if (lockWasTaken) System.Threading.Monitor.Exit(lockObject);  }
 
             return args;
         }
@@ -122,7 +122,7 @@ namespace WcfHR {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged { add { System.ComponentModel.PropertyChangedEventHandler inverse63, original63, current63; current63 = this.propertyChangedField; do { original63 = current63; inverse63 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(original63, value); current63 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, inverse63, original63); } while ((object)current63 != (object)original63); } remove { System.ComponentModel.PropertyChangedEventHandler inverse64, original64, current64; current64 = this.propertyChangedField; do { original64 = current64; inverse64 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(original64, value); current64 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, inverse64, original64); } while ((object)current64 != (object)original64); } }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged { add { System.ComponentModel.PropertyChangedEventHandler newValue, comparand, original; original = this.propertyChangedField; do { comparand = original; newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(comparand, value); original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newValue, comparand); } while ((object)original != (object)comparand); } remove { System.ComponentModel.PropertyChangedEventHandler newValue, comparand, original; original = this.propertyChangedField; do { comparand = original; newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(comparand, value); original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newValue, comparand); } while ((object)original != (object)comparand); } }
         
         protected virtual void RaisePropertyChanged(string propertyName) {
             System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
@@ -136,14 +136,14 @@ namespace WcfHR {
         protected virtual System.ComponentModel.PropertyChangedEventArgs GetPropertyChangedEventArgs(string propertyName) {
             System.ComponentModel.PropertyChangedEventArgs args = null;
 
-            bool lockWasTaken = false; object temp29 = _syncObject; try { System.Threading.Monitor.Enter(temp29, ref lockWasTaken);
+            bool lockWasTaken = false; object lockObject = _syncObject; try { System.Threading.Monitor.Enter(lockObject, ref lockWasTaken);
             
             if ((!_eventArgCache.TryGetValue(propertyName, out args)))
             {
                 args = new System.ComponentModel.PropertyChangedEventArgs(propertyName);
                 _eventArgCache.Add(propertyName, args);
             } }
-            finally { if (lockWasTaken) System.Threading.Monitor.Exit(temp29);  }
+            finally { if (lockWasTaken) System.Threading.Monitor.Exit(lockObject);  }
 
             return args;
         }
@@ -237,7 +237,7 @@ namespace WcfHR {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged { add { System.ComponentModel.PropertyChangedEventHandler inverse65, original65, current65; current65 = this.propertyChangedField; do { original65 = current65; inverse65 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(original65, value); current65 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, inverse65, original65); } while ((object)current65 != (object)original65); } remove { System.ComponentModel.PropertyChangedEventHandler inverse66, original66, current66; current66 = this.propertyChangedField; do { original66 = current66; inverse66 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(original66, value); current66 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, inverse66, original66); } while ((object)current66 != (object)original66); } }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged { add { System.ComponentModel.PropertyChangedEventHandler newValue, comparand, original; original = this.propertyChangedField; do { comparand = original; newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(comparand, value); original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newValue, comparand); } while ((object)original != (object)comparand); } remove { System.ComponentModel.PropertyChangedEventHandler newValue, comparand, original; original = this.propertyChangedField; do { comparand = original; newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(comparand, value); original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newValue, comparand); } while ((object)original != (object)comparand); } }
         
         protected virtual void RaisePropertyChanged(string propertyName) {
             System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
@@ -251,14 +251,14 @@ namespace WcfHR {
         protected virtual System.ComponentModel.PropertyChangedEventArgs GetPropertyChangedEventArgs(string propertyName) {
             System.ComponentModel.PropertyChangedEventArgs args = null;
 
-            bool lockWasTaken = false; object temp30 = _syncObject; try { System.Threading.Monitor.Enter(temp30, ref lockWasTaken);
+            bool lockWasTaken = false; object lockObject = _syncObject; try { System.Threading.Monitor.Enter(lockObject, ref lockWasTaken);
             
             if ((!_eventArgCache.TryGetValue(propertyName, out args)))
             {
                 args = new System.ComponentModel.PropertyChangedEventArgs(propertyName);
                 _eventArgCache.Add(propertyName, args);
             } }
-            finally { if (lockWasTaken) System.Threading.Monitor.Exit(temp30);  }
+            finally { if (lockWasTaken) System.Threading.Monitor.Exit(lockObject);  }
 
             return args;
         }
@@ -326,7 +326,7 @@ namespace WcfHR {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged { add { System.ComponentModel.PropertyChangedEventHandler inverse67, original67, current67; current67 = this.propertyChangedField; do { original67 = current67; inverse67 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(original67, value); current67 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, inverse67, original67); } while ((object)current67 != (object)original67); } remove { System.ComponentModel.PropertyChangedEventHandler inverse68, original68, current68; current68 = this.propertyChangedField; do { original68 = current68; inverse68 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(original68, value); current68 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, inverse68, original68); } while ((object)current68 != (object)original68); } }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged { add { System.ComponentModel.PropertyChangedEventHandler newValue, comparand, original; original = this.propertyChangedField; do { comparand = original; newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(comparand, value); original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newValue, comparand); } while ((object)original != (object)comparand); } remove { System.ComponentModel.PropertyChangedEventHandler newValue, comparand, original; original = this.propertyChangedField; do { comparand = original; newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(comparand, value); original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newValue, comparand); } while ((object)original != (object)comparand); } }
         
         protected virtual void RaisePropertyChanged(string propertyName) {
             System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
@@ -340,14 +340,14 @@ namespace WcfHR {
         protected virtual System.ComponentModel.PropertyChangedEventArgs GetPropertyChangedEventArgs(string propertyName) {
             System.ComponentModel.PropertyChangedEventArgs args = null;
 
-            bool lockWasTaken = false; object temp31 = _syncObject; try { System.Threading.Monitor.Enter(temp31, ref lockWasTaken);
+            bool lockWasTaken = false; object lockObject = _syncObject; try { System.Threading.Monitor.Enter(lockObject, ref lockWasTaken);
             
             if ((!_eventArgCache.TryGetValue(propertyName, out args)))
             {
                 args = new System.ComponentModel.PropertyChangedEventArgs(propertyName);
                 _eventArgCache.Add(propertyName, args);
             } }
-            finally { if (lockWasTaken) System.Threading.Monitor.Exit(temp31);  }
+            finally { if (lockWasTaken) System.Threading.Monitor.Exit(lockObject);  }
 
             return args;
         }
@@ -389,7 +389,7 @@ namespace WcfHR {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged { add { System.ComponentModel.PropertyChangedEventHandler inverse69, original69, current69; current69 = this.propertyChangedField; do { original69 = current69; inverse69 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(original69, value); current69 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, inverse69, original69); } while ((object)current69 != (object)original69); } remove { System.ComponentModel.PropertyChangedEventHandler inverse70, original70, current70; current70 = this.propertyChangedField; do { original70 = current70; inverse70 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(original70, value); current70 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, inverse70, original70); } while ((object)current70 != (object)original70); } }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged { add { System.ComponentModel.PropertyChangedEventHandler newValue, comparand, original; original = this.propertyChangedField; do { comparand = original; newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(comparand, value); original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newValue, comparand); } while ((object)original != (object)comparand); } remove { System.ComponentModel.PropertyChangedEventHandler newValue, comparand, original; original = this.propertyChangedField; do { comparand = original; newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(comparand, value); original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newValue, comparand); } while ((object)original != (object)comparand); } }
         
         protected virtual void RaisePropertyChanged(string propertyName) {
             System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
@@ -403,14 +403,14 @@ namespace WcfHR {
         protected virtual System.ComponentModel.PropertyChangedEventArgs GetPropertyChangedEventArgs(string propertyName) {
             System.ComponentModel.PropertyChangedEventArgs args = null;
 
-            bool lockWasTaken = false; object temp32 = _syncObject; try { System.Threading.Monitor.Enter(temp32, ref lockWasTaken);
+            bool lockWasTaken = false; object lockObject = _syncObject; try { System.Threading.Monitor.Enter(lockObject, ref lockWasTaken);
             
             if ((!_eventArgCache.TryGetValue(propertyName, out args)))
             {
                 args = new System.ComponentModel.PropertyChangedEventArgs(propertyName);
                 _eventArgCache.Add(propertyName, args);
             } }
-            finally { if (lockWasTaken) System.Threading.Monitor.Exit(temp32);  }
+            finally { if (lockWasTaken) System.Threading.Monitor.Exit(lockObject);  }
 
             return args;
         }
@@ -504,7 +504,7 @@ namespace WcfHR {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged { add { System.ComponentModel.PropertyChangedEventHandler inverse71, original71, current71; current71 = this.propertyChangedField; do { original71 = current71; inverse71 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(original71, value); current71 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, inverse71, original71); } while ((object)current71 != (object)original71); } remove { System.ComponentModel.PropertyChangedEventHandler inverse72, original72, current72; current72 = this.propertyChangedField; do { original72 = current72; inverse72 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(original72, value); current72 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, inverse72, original72); } while ((object)current72 != (object)original72); } }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged { add { System.ComponentModel.PropertyChangedEventHandler newValue, comparand, original; original = this.propertyChangedField; do { comparand = original; newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(comparand, value); original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newValue, comparand); } while ((object)original != (object)comparand); } remove { System.ComponentModel.PropertyChangedEventHandler newValue, comparand, original; original = this.propertyChangedField; do { comparand = original; newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(comparand, value); original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newValue, comparand); } while ((object)original != (object)comparand); } }
         
         protected virtual void RaisePropertyChanged(string propertyName) {
             System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
@@ -518,14 +518,14 @@ namespace WcfHR {
         protected virtual System.ComponentModel.PropertyChangedEventArgs GetPropertyChangedEventArgs(string propertyName) {
             System.ComponentModel.PropertyChangedEventArgs args = null;
 
-            bool lockWasTaken = false; object temp33 = _syncObject; try { System.Threading.Monitor.Enter(temp33, ref lockWasTaken);
+            bool lockWasTaken = false; object lockObject = _syncObject; try { System.Threading.Monitor.Enter(lockObject, ref lockWasTaken);
             
             if ((!_eventArgCache.TryGetValue(propertyName, out args)))
             {
                 args = new System.ComponentModel.PropertyChangedEventArgs(propertyName);
                 _eventArgCache.Add(propertyName, args);
             } }
-            finally { if (lockWasTaken) System.Threading.Monitor.Exit(temp33);  }
+            finally { if (lockWasTaken) System.Threading.Monitor.Exit(lockObject);  }
 
             return args;
         }
@@ -619,7 +619,7 @@ namespace WcfHR {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged { add { System.ComponentModel.PropertyChangedEventHandler inverse73, original73, current73; current73 = this.propertyChangedField; do { original73 = current73; inverse73 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(original73, value); current73 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, inverse73, original73); } while ((object)current73 != (object)original73); } remove { System.ComponentModel.PropertyChangedEventHandler inverse74, original74, current74; current74 = this.propertyChangedField; do { original74 = current74; inverse74 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(original74, value); current74 = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, inverse74, original74); } while ((object)current74 != (object)original74); } }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged { add { System.ComponentModel.PropertyChangedEventHandler newValue, comparand, original; original = this.propertyChangedField; do { comparand = original; newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(comparand, value); original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newValue, comparand); } while ((object)original != (object)comparand); } remove { System.ComponentModel.PropertyChangedEventHandler newValue, comparand, original; original = this.propertyChangedField; do { comparand = original; newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(comparand, value); original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newValue, comparand); } while ((object)original != (object)comparand); } }
         
         protected virtual void RaisePropertyChanged(string propertyName) {
             System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
@@ -633,14 +633,14 @@ namespace WcfHR {
         protected virtual System.ComponentModel.PropertyChangedEventArgs GetPropertyChangedEventArgs(string propertyName) {
             System.ComponentModel.PropertyChangedEventArgs args = null;
 
-            bool lockWasTaken = false; object temp34 = _syncObject; try { System.Threading.Monitor.Enter(temp34, ref lockWasTaken);
+            bool lockWasTaken = false; object lockObject = _syncObject; try { System.Threading.Monitor.Enter(lockObject, ref lockWasTaken);
             
             if ((!_eventArgCache.TryGetValue(propertyName, out args)))
             {
                 args = new System.ComponentModel.PropertyChangedEventArgs(propertyName);
                 _eventArgCache.Add(propertyName, args);
             } }
-            finally { if (lockWasTaken) System.Threading.Monitor.Exit(temp34);  }
+            finally { if (lockWasTaken) System.Threading.Monitor.Exit(lockObject);  }
 
             return args;
         }

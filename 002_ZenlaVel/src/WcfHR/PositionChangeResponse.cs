@@ -489,24 +489,24 @@ namespace WcfHR {
         /// <remarks/>
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedHandler;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler original = this.propertyChangedHandler;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, newValue, comparand);
                 }
-                while ((handler != handler2));
+                while ((original != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedHandler;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler original = this.propertyChangedHandler;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, handler3, handler2);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, newValue, comparand);
                 }
-                while ((handler != handler2));
+                while ((original != comparand));
             }
         }
         

@@ -387,30 +387,30 @@ namespace WcfHR {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler original = this.PropertyChangedField;
                 do {
-                    PropertyChanged = propertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(PropertyChanged, value);
-                    propertyChangedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, value2, PropertyChanged);
-                } while ((object)PropertyChanged != (object)propertyChangedEventHandler);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(comparand, value);
+                    original = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, newValue, comparand);
+                } while ((object)comparand != (object)original);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler original = this.PropertyChangedField;
                 do {
-                    PropertyChanged = propertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(PropertyChanged, value);
-                    propertyChangedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, value2, PropertyChanged);
-                } while ((object)PropertyChanged != (object)propertyChangedEventHandler);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(comparand, value);
+                    original = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, newValue, comparand);
+                } while ((object)comparand != (object)original);
             }
         }
 
         protected virtual void RaisePropertyChanged(string propertyName) {
             System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
-            System.ComponentModel.PropertyChangedEventArgs PropertyData = this.GetPropertyChangedEventArgs(propertyName);
+            System.ComponentModel.PropertyChangedEventArgs eventArgs = this.GetPropertyChangedEventArgs(propertyName);
             if ((propertyChanged != null)) {
-                propertyChanged(this, PropertyData);
+                propertyChanged(this, eventArgs);
             }
 
             this.AfterPropertyChanged(propertyName);
@@ -545,30 +545,30 @@ namespace WcfHR {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler original = this.PropertyChangedField;
                 do {
-                    PropertyChanged = propertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(PropertyChanged, value);
-                    propertyChangedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, value2, PropertyChanged);
-                } while ((object)PropertyChanged != (object)propertyChangedEventHandler);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(comparand, value);
+                    original = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, newValue, comparand);
+                } while ((object)comparand != (object)original);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler original = this.PropertyChangedField;
                 do {
-                    PropertyChanged = propertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(PropertyChanged, value);
-                    propertyChangedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, value2, PropertyChanged);
-                } while ((object)PropertyChanged != (object)propertyChangedEventHandler);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(comparand, value);
+                    original = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, newValue, comparand);
+                } while ((object)comparand != (object)original);
             }
         }
 
         protected virtual void RaisePropertyChanged(string propertyName) {
             System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
-            System.ComponentModel.PropertyChangedEventArgs PropertyData = this.GetPropertyChangedEventArgs(propertyName);
+            System.ComponentModel.PropertyChangedEventArgs eventArgs = this.GetPropertyChangedEventArgs(propertyName);
             if ((propertyChanged != null)) {
-                propertyChanged(this, PropertyData);
+                propertyChanged(this, eventArgs);
             }
 
             this.AfterPropertyChanged(propertyName);
@@ -679,30 +679,30 @@ namespace WcfHR {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler original = this.PropertyChangedField;
                 do {
-                    PropertyChanged = propertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(PropertyChanged, value);
-                    propertyChangedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, value2, PropertyChanged);
-                } while ((object)PropertyChanged != (object)propertyChangedEventHandler);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(comparand, value);
+                    original = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, newValue, comparand);
+                } while ((object)comparand != (object)original);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler original = this.PropertyChangedField;
                 do {
-                    PropertyChanged = propertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(PropertyChanged, value);
-                    propertyChangedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, value2, PropertyChanged);
-                } while ((object)PropertyChanged != (object)propertyChangedEventHandler);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(comparand, value);
+                    original = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, newValue, comparand);
+                } while ((object)comparand != (object)original);
             }
         }
 
         protected virtual void RaisePropertyChanged(string propertyName) {
             System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
-            System.ComponentModel.PropertyChangedEventArgs PropertyData = this.GetPropertyChangedEventArgs(propertyName);
+            System.ComponentModel.PropertyChangedEventArgs eventArgs = this.GetPropertyChangedEventArgs(propertyName);
             if ((propertyChanged != null)) {
-                propertyChanged(this, PropertyData);
+                propertyChanged(this, eventArgs);
             }
 
             this.AfterPropertyChanged(propertyName);
@@ -777,30 +777,30 @@ namespace WcfHR {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler original = this.PropertyChangedField;
                 do {
-                    PropertyChanged = propertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(PropertyChanged, value);
-                    propertyChangedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, value2, PropertyChanged);
-                } while ((object)PropertyChanged != (object)propertyChangedEventHandler);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(comparand, value);
+                    original = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, newValue, comparand);
+                } while ((object)comparand != (object)original);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler = this.PropertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
+                System.ComponentModel.PropertyChangedEventHandler original = this.PropertyChangedField;
                 do {
-                    PropertyChanged = propertyChangedEventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(PropertyChanged, value);
-                    propertyChangedEventHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, value2, PropertyChanged);
-                } while ((object)PropertyChanged != (object)propertyChangedEventHandler);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(comparand, value);
+                    original = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, newValue, comparand);
+                } while ((object)comparand != (object)original);
             }
         }
 
         protected virtual void RaisePropertyChanged(string propertyName) {
             System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
-            System.ComponentModel.PropertyChangedEventArgs PropertyData = this.GetPropertyChangedEventArgs(propertyName);
+            System.ComponentModel.PropertyChangedEventArgs eventArgs = this.GetPropertyChangedEventArgs(propertyName);
             if ((propertyChanged != null)) {
-                propertyChanged(this, PropertyData);
+                propertyChanged(this, eventArgs);
             }
 
             this.AfterPropertyChanged(propertyName);

@@ -62,24 +62,24 @@ namespace WcfPY {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler original = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    propertyChanged = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler2, propertyChanged);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newValue, comparand);
                 }
-                while ((handler != propertyChanged));
+                while ((original != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler original = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    propertyChanged = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler2, propertyChanged);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newValue, comparand);
                 }
-                while ((handler != propertyChanged));
+                while ((original != comparand));
             }
         }
         
@@ -165,24 +165,24 @@ namespace WcfPY {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler original = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    propertyChanged = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler2, propertyChanged);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newValue, comparand);
                 }
-                while ((handler != propertyChanged));
+                while ((original != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler original = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    propertyChanged = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler2, propertyChanged);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newValue, comparand);
                 }
-                while ((handler != propertyChanged));
+                while ((original != comparand));
             }
         }
         
@@ -281,24 +281,24 @@ namespace WcfPY {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler original = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    propertyChanged = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler2, propertyChanged);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newValue, comparand);
                 }
-                while ((handler != propertyChanged));
+                while ((original != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler original = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    propertyChanged = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler2, propertyChanged);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newValue, comparand);
                 }
-                while ((handler != propertyChanged));
+                while ((original != comparand));
             }
         }
         
@@ -371,24 +371,24 @@ namespace WcfPY {
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler original = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    propertyChanged = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler2, propertyChanged);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newValue, comparand);
                 }
-                while ((handler != propertyChanged));
+                while ((original != comparand));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler original = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler comparand;
                 do {
-                    propertyChanged = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler2, propertyChanged);
+                    comparand = original;
+                    System.ComponentModel.PropertyChangedEventHandler newValue = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newValue, comparand);
                 }
-                while ((handler != propertyChanged));
+                while ((original != comparand));
             }
         }
         

@@ -109,211 +109,211 @@ namespace ZenlaVel.PS.Wcf.Client {
         
         public event System.EventHandler<GetPositionCompletedEventArgs> GetPositionCompleted {
             add {
-                System.EventHandler<GetPositionCompletedEventArgs> inValue = this.getPositionCompletedHandler;
-                System.EventHandler<GetPositionCompletedEventArgs> resVal;
+                System.EventHandler<GetPositionCompletedEventArgs> original = this.getPositionCompletedHandler;
+                System.EventHandler<GetPositionCompletedEventArgs> comparand;
                 do {
-                    resVal = inValue;
-                    System.EventHandler<GetPositionCompletedEventArgs> outVal = ((System.EventHandler<GetPositionCompletedEventArgs>)(System.Delegate.Combine(resVal, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getPositionCompletedHandler, outVal, resVal);
-                } while (((object)inValue != (object)resVal));
+                    comparand = original;
+                    System.EventHandler<GetPositionCompletedEventArgs> newValue = ((System.EventHandler<GetPositionCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.getPositionCompletedHandler, newValue, comparand);
+                } while (((object)original != (object)comparand));
             }
             remove {
-                System.EventHandler<GetPositionCompletedEventArgs> inValue = this.getPositionCompletedHandler;
-                System.EventHandler<GetPositionCompletedEventArgs> resVal;
+                System.EventHandler<GetPositionCompletedEventArgs> original = this.getPositionCompletedHandler;
+                System.EventHandler<GetPositionCompletedEventArgs> comparand;
                 do {
-                    resVal = inValue;
-                    System.EventHandler<GetPositionCompletedEventArgs> outVal = ((System.EventHandler<GetPositionCompletedEventArgs>)(System.Delegate.Remove(resVal, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getPositionCompletedHandler, outVal, resVal);
-                } while (((object)inValue != (object)resVal));
+                    comparand = original;
+                    System.EventHandler<GetPositionCompletedEventArgs> newValue = ((System.EventHandler<GetPositionCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.getPositionCompletedHandler, newValue, comparand);
+                } while (((object)original != (object)comparand));
             }
         }
         
         public event System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs> GetEmployeePositionSalariesCompleted {
             add {
-                System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs> inValue = this.getEmployeePositionSalariesCompletedHandler;
-                System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs> resVal;
+                System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs> original = this.getEmployeePositionSalariesCompletedHandler;
+                System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs> comparand;
                 do {
-                    resVal = inValue;
-                    System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs> outVal = ((System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs>)(System.Delegate.Combine(resVal, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getEmployeePositionSalariesCompletedHandler, outVal, resVal);
-                } while (((object)inValue != (object)resVal));
+                    comparand = original;
+                    System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs> newValue = ((System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.getEmployeePositionSalariesCompletedHandler, newValue, comparand);
+                } while (((object)original != (object)comparand));
             }
             remove {
-                System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs> inValue = this.getEmployeePositionSalariesCompletedHandler;
-                System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs> resVal;
+                System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs> original = this.getEmployeePositionSalariesCompletedHandler;
+                System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs> comparand;
                 do {
-                    resVal = inValue;
-                    System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs> outVal = ((System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs>)(System.Delegate.Remove(resVal, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getEmployeePositionSalariesCompletedHandler, outVal, resVal);
-                } while (((object)inValue != (object)resVal));
+                    comparand = original;
+                    System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs> newValue = ((System.EventHandler<GetEmployeePositionSalariesCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.getEmployeePositionSalariesCompletedHandler, newValue, comparand);
+                } while (((object)original != (object)comparand));
             }
         }
 
         public event System.EventHandler<GetPositionEarningDistributionCompletedEventArgs> GetPositionEarningDistributionCompleted {
             add {
-                System.EventHandler<GetPositionEarningDistributionCompletedEventArgs> inValue = this.getPositionEarningDistributionCompletedHandler;
-                System.EventHandler<GetPositionEarningDistributionCompletedEventArgs> resVal;
+                System.EventHandler<GetPositionEarningDistributionCompletedEventArgs> original = this.getPositionEarningDistributionCompletedHandler;
+                System.EventHandler<GetPositionEarningDistributionCompletedEventArgs> comparand;
                 do {
-                    resVal = inValue;
-                    System.EventHandler<GetPositionEarningDistributionCompletedEventArgs> outVal = ((System.EventHandler<GetPositionEarningDistributionCompletedEventArgs>)(System.Delegate.Combine(resVal, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getPositionEarningDistributionCompletedHandler, outVal, resVal);
-                } while (((object)inValue != (object)resVal));
+                    comparand = original;
+                    System.EventHandler<GetPositionEarningDistributionCompletedEventArgs> newValue = ((System.EventHandler<GetPositionEarningDistributionCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.getPositionEarningDistributionCompletedHandler, newValue, comparand);
+                } while (((object)original != (object)comparand));
             }
             remove {
-                System.EventHandler<GetPositionEarningDistributionCompletedEventArgs> inValue = this.getPositionEarningDistributionCompletedHandler;
-                System.EventHandler<GetPositionEarningDistributionCompletedEventArgs> resVal;
+                System.EventHandler<GetPositionEarningDistributionCompletedEventArgs> original = this.getPositionEarningDistributionCompletedHandler;
+                System.EventHandler<GetPositionEarningDistributionCompletedEventArgs> comparand;
                 do {
-                    resVal = inValue;
-                    System.EventHandler<GetPositionEarningDistributionCompletedEventArgs> outVal = ((System.EventHandler<GetPositionEarningDistributionCompletedEventArgs>)(System.Delegate.Remove(resVal, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getPositionEarningDistributionCompletedHandler, outVal, resVal);
-                } while (((object)inValue != (object)resVal));
+                    comparand = original;
+                    System.EventHandler<GetPositionEarningDistributionCompletedEventArgs> newValue = ((System.EventHandler<GetPositionEarningDistributionCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.getPositionEarningDistributionCompletedHandler, newValue, comparand);
+                } while (((object)original != (object)comparand));
             }
         }
         
         public event System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs> GetExtEmpPayPositionsCompleted {
             add {
-                System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs> inValue = this.getExtEmpPayPositionsCompletedHandler;
-                System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs> resVal;
+                System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs> original = this.getExtEmpPayPositionsCompletedHandler;
+                System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs> comparand;
                 do {
-                    resVal = inValue;
-                    System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs> outVal = ((System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs>)(System.Delegate.Combine(resVal, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getExtEmpPayPositionsCompletedHandler, outVal, resVal);
-                } while (((object)inValue != (object)resVal));
+                    comparand = original;
+                    System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs> newValue = ((System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.getExtEmpPayPositionsCompletedHandler, newValue, comparand);
+                } while (((object)original != (object)comparand));
             }
             remove {
-                System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs> inValue = this.getExtEmpPayPositionsCompletedHandler;
-                System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs> resVal;
+                System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs> original = this.getExtEmpPayPositionsCompletedHandler;
+                System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs> comparand;
                 do {
-                    resVal = inValue;
-                    System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs> outVal = ((System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs>)(System.Delegate.Remove(resVal, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getExtEmpPayPositionsCompletedHandler, outVal, resVal);
-                } while (((object)inValue != (object)resVal));
+                    comparand = original;
+                    System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs> newValue = ((System.EventHandler<GetExtEmpPayPositionsCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.getExtEmpPayPositionsCompletedHandler, newValue, comparand);
+                } while (((object)original != (object)comparand));
             }
         }
 
         public event System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs> GetBlindPositionSearchByCriteriaCompleted {
             add {
-                System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs> inValue = this.getBlindPositionSearchByCriteriaCompletedHandler;
-                System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs> resVal;
+                System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs> original = this.getBlindPositionSearchByCriteriaCompletedHandler;
+                System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs> comparand;
                 do {
-                    resVal = inValue;
-                    System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs> outVal = ((System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs>)(System.Delegate.Combine(resVal, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getBlindPositionSearchByCriteriaCompletedHandler, outVal, resVal);
-                } while (((object)inValue != (object)resVal));
+                    comparand = original;
+                    System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs> newValue = ((System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.getBlindPositionSearchByCriteriaCompletedHandler, newValue, comparand);
+                } while (((object)original != (object)comparand));
             }
             remove {
-                System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs> inValue = this.getBlindPositionSearchByCriteriaCompletedHandler;
-                System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs> resVal;
+                System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs> original = this.getBlindPositionSearchByCriteriaCompletedHandler;
+                System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs> comparand;
                 do {
-                    resVal = inValue;
-                    System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs> outVal = ((System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs>)(System.Delegate.Remove(resVal, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getBlindPositionSearchByCriteriaCompletedHandler, outVal, resVal);
-                } while (((object)inValue != (object)resVal));
+                    comparand = original;
+                    System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs> newValue = ((System.EventHandler<GetBlindPositionSearchByCriteriaCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.getBlindPositionSearchByCriteriaCompletedHandler, newValue, comparand);
+                } while (((object)original != (object)comparand));
             }
         }
         
         public event System.EventHandler<GetBlindPositionSearchCompletedEventArgs> GetBlindPositionSearchCompleted {
             add {
-                System.EventHandler<GetBlindPositionSearchCompletedEventArgs> inValue = this.getBlindPositionSearchCompletedHandler;
-                System.EventHandler<GetBlindPositionSearchCompletedEventArgs> resVal;
+                System.EventHandler<GetBlindPositionSearchCompletedEventArgs> original = this.getBlindPositionSearchCompletedHandler;
+                System.EventHandler<GetBlindPositionSearchCompletedEventArgs> comparand;
                 do {
-                    resVal = inValue;
-                    System.EventHandler<GetBlindPositionSearchCompletedEventArgs> outVal = ((System.EventHandler<GetBlindPositionSearchCompletedEventArgs>)(System.Delegate.Combine(resVal, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getBlindPositionSearchCompletedHandler, outVal, resVal);
-                } while (((object)inValue != (object)resVal));
+                    comparand = original;
+                    System.EventHandler<GetBlindPositionSearchCompletedEventArgs> newValue = ((System.EventHandler<GetBlindPositionSearchCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.getBlindPositionSearchCompletedHandler, newValue, comparand);
+                } while (((object)original != (object)comparand));
             }
             remove {
-                System.EventHandler<GetBlindPositionSearchCompletedEventArgs> inValue = this.getBlindPositionSearchCompletedHandler;
-                System.EventHandler<GetBlindPositionSearchCompletedEventArgs> resVal;
+                System.EventHandler<GetBlindPositionSearchCompletedEventArgs> original = this.getBlindPositionSearchCompletedHandler;
+                System.EventHandler<GetBlindPositionSearchCompletedEventArgs> comparand;
                 do {
-                    resVal = inValue;
-                    System.EventHandler<GetBlindPositionSearchCompletedEventArgs> outVal = ((System.EventHandler<GetBlindPositionSearchCompletedEventArgs>)(System.Delegate.Remove(resVal, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getBlindPositionSearchCompletedHandler, outVal, resVal);
-                } while (((object)inValue != (object)resVal));
+                    comparand = original;
+                    System.EventHandler<GetBlindPositionSearchCompletedEventArgs> newValue = ((System.EventHandler<GetBlindPositionSearchCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.getBlindPositionSearchCompletedHandler, newValue, comparand);
+                } while (((object)original != (object)comparand));
             }
         }
         
         public event System.EventHandler<GetAllPositionSearchCompletedEventArgs> GetAllPositionSearchCompleted {
             add {
-                System.EventHandler<GetAllPositionSearchCompletedEventArgs> inValue = this.getAllPositionSearchCompletedHandler;
-                System.EventHandler<GetAllPositionSearchCompletedEventArgs> resVal;
+                System.EventHandler<GetAllPositionSearchCompletedEventArgs> original = this.getAllPositionSearchCompletedHandler;
+                System.EventHandler<GetAllPositionSearchCompletedEventArgs> comparand;
                 do {
-                    resVal = inValue;
-                    System.EventHandler<GetAllPositionSearchCompletedEventArgs> outVal = ((System.EventHandler<GetAllPositionSearchCompletedEventArgs>)(System.Delegate.Combine(resVal, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getAllPositionSearchCompletedHandler, outVal, resVal);
-                } while (((object)inValue != (object)resVal));
+                    comparand = original;
+                    System.EventHandler<GetAllPositionSearchCompletedEventArgs> newValue = ((System.EventHandler<GetAllPositionSearchCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.getAllPositionSearchCompletedHandler, newValue, comparand);
+                } while (((object)original != (object)comparand));
             }
             remove {
-                System.EventHandler<GetAllPositionSearchCompletedEventArgs> inValue = this.getAllPositionSearchCompletedHandler;
-                System.EventHandler<GetAllPositionSearchCompletedEventArgs> resVal;
+                System.EventHandler<GetAllPositionSearchCompletedEventArgs> original = this.getAllPositionSearchCompletedHandler;
+                System.EventHandler<GetAllPositionSearchCompletedEventArgs> comparand;
                 do {
-                    resVal = inValue;
-                    System.EventHandler<GetAllPositionSearchCompletedEventArgs> outVal = ((System.EventHandler<GetAllPositionSearchCompletedEventArgs>)(System.Delegate.Remove(resVal, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getAllPositionSearchCompletedHandler, outVal, resVal);
-                } while (((object)inValue != (object)resVal));
+                    comparand = original;
+                    System.EventHandler<GetAllPositionSearchCompletedEventArgs> newValue = ((System.EventHandler<GetAllPositionSearchCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.getAllPositionSearchCompletedHandler, newValue, comparand);
+                } while (((object)original != (object)comparand));
             }
         }
 
         public event System.EventHandler<GetPositionSearchCompletedEventArgs> GetPositionSearchCompleted {
             add {
-                System.EventHandler<GetPositionSearchCompletedEventArgs> inValue = this.getPositionSearchCompletedHandler;
-                System.EventHandler<GetPositionSearchCompletedEventArgs> resVal;
+                System.EventHandler<GetPositionSearchCompletedEventArgs> original = this.getPositionSearchCompletedHandler;
+                System.EventHandler<GetPositionSearchCompletedEventArgs> comparand;
                 do {
-                    resVal = inValue;
-                    System.EventHandler<GetPositionSearchCompletedEventArgs> outVal = ((System.EventHandler<GetPositionSearchCompletedEventArgs>)(System.Delegate.Combine(resVal, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getPositionSearchCompletedHandler, outVal, resVal);
-                } while (((object)inValue != (object)resVal));
+                    comparand = original;
+                    System.EventHandler<GetPositionSearchCompletedEventArgs> newValue = ((System.EventHandler<GetPositionSearchCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.getPositionSearchCompletedHandler, newValue, comparand);
+                } while (((object)original != (object)comparand));
             }
             remove {
-                System.EventHandler<GetPositionSearchCompletedEventArgs> inValue = this.getPositionSearchCompletedHandler;
-                System.EventHandler<GetPositionSearchCompletedEventArgs> resVal;
+                System.EventHandler<GetPositionSearchCompletedEventArgs> original = this.getPositionSearchCompletedHandler;
+                System.EventHandler<GetPositionSearchCompletedEventArgs> comparand;
                 do {
-                    resVal = inValue;
-                    System.EventHandler<GetPositionSearchCompletedEventArgs> outVal = ((System.EventHandler<GetPositionSearchCompletedEventArgs>)(System.Delegate.Remove(resVal, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getPositionSearchCompletedHandler, outVal, resVal);
-                } while (((object)inValue != (object)resVal));
+                    comparand = original;
+                    System.EventHandler<GetPositionSearchCompletedEventArgs> newValue = ((System.EventHandler<GetPositionSearchCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.getPositionSearchCompletedHandler, newValue, comparand);
+                } while (((object)original != (object)comparand));
             }
         }
 
         public event System.EventHandler<GetPositionChangeCompletedEventArgs> GetPositionChangeCompleted {
             add {
-                System.EventHandler<GetPositionChangeCompletedEventArgs> inValue = this.getPositionChangeCompletedHandler;
-                System.EventHandler<GetPositionChangeCompletedEventArgs> resVal;
+                System.EventHandler<GetPositionChangeCompletedEventArgs> original = this.getPositionChangeCompletedHandler;
+                System.EventHandler<GetPositionChangeCompletedEventArgs> comparand;
                 do {
-                    resVal = inValue;
-                    System.EventHandler<GetPositionChangeCompletedEventArgs> outVal = ((System.EventHandler<GetPositionChangeCompletedEventArgs>)(System.Delegate.Combine(resVal, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getPositionChangeCompletedHandler, outVal, resVal);
-                } while (((object)inValue != (object)resVal));
+                    comparand = original;
+                    System.EventHandler<GetPositionChangeCompletedEventArgs> newValue = ((System.EventHandler<GetPositionChangeCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.getPositionChangeCompletedHandler, newValue, comparand);
+                } while (((object)original != (object)comparand));
             }
             remove {
-                System.EventHandler<GetPositionChangeCompletedEventArgs> inValue = this.getPositionChangeCompletedHandler;
-                System.EventHandler<GetPositionChangeCompletedEventArgs> resVal;
+                System.EventHandler<GetPositionChangeCompletedEventArgs> original = this.getPositionChangeCompletedHandler;
+                System.EventHandler<GetPositionChangeCompletedEventArgs> comparand;
                 do {
-                    resVal = inValue;
-                    System.EventHandler<GetPositionChangeCompletedEventArgs> outVal = ((System.EventHandler<GetPositionChangeCompletedEventArgs>)(System.Delegate.Remove(resVal, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getPositionChangeCompletedHandler, outVal, resVal);
-                } while (((object)inValue != (object)resVal));
+                    comparand = original;
+                    System.EventHandler<GetPositionChangeCompletedEventArgs> newValue = ((System.EventHandler<GetPositionChangeCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.getPositionChangeCompletedHandler, newValue, comparand);
+                } while (((object)original != (object)comparand));
             }
         }
 
         public event System.EventHandler<GetEmployeePositionTitleCompletedEventArgs> GetEmployeePositionTitleCompleted {
             add {
-                System.EventHandler<GetEmployeePositionTitleCompletedEventArgs> inValue = this.getEmployeePositionTitleCompletedHandler;
-                System.EventHandler<GetEmployeePositionTitleCompletedEventArgs> resVal;
+                System.EventHandler<GetEmployeePositionTitleCompletedEventArgs> original = this.getEmployeePositionTitleCompletedHandler;
+                System.EventHandler<GetEmployeePositionTitleCompletedEventArgs> comparand;
                 do {
-                    resVal = inValue;
-                    System.EventHandler<GetEmployeePositionTitleCompletedEventArgs> outVal = ((System.EventHandler<GetEmployeePositionTitleCompletedEventArgs>)(System.Delegate.Combine(resVal, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getEmployeePositionTitleCompletedHandler, outVal, resVal);
-                } while (((object)inValue != (object)resVal));
+                    comparand = original;
+                    System.EventHandler<GetEmployeePositionTitleCompletedEventArgs> newValue = ((System.EventHandler<GetEmployeePositionTitleCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.getEmployeePositionTitleCompletedHandler, newValue, comparand);
+                } while (((object)original != (object)comparand));
             }
             remove {
-                System.EventHandler<GetEmployeePositionTitleCompletedEventArgs> inValue = this.getEmployeePositionTitleCompletedHandler;
-                System.EventHandler<GetEmployeePositionTitleCompletedEventArgs> resVal;
+                System.EventHandler<GetEmployeePositionTitleCompletedEventArgs> original = this.getEmployeePositionTitleCompletedHandler;
+                System.EventHandler<GetEmployeePositionTitleCompletedEventArgs> comparand;
                 do {
-                    resVal = inValue;
-                    System.EventHandler<GetEmployeePositionTitleCompletedEventArgs> outVal = ((System.EventHandler<GetEmployeePositionTitleCompletedEventArgs>)(System.Delegate.Remove(resVal, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.getEmployeePositionTitleCompletedHandler, outVal, resVal);
-                } while (((object)inValue != (object)resVal));
+                    comparand = original;
+                    System.EventHandler<GetEmployeePositionTitleCompletedEventArgs> newValue = ((System.EventHandler<GetEmployeePositionTitleCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
+                    original = System.Threading.Interlocked.CompareExchange(ref this.getEmployeePositionTitleCompletedHandler, newValue, comparand);
+                } while (((object)original != (object)comparand));
             }
         }
         

@@ -92,17 +92,17 @@ namespace ZenlaVel.PS.Wcf.DataObjects.IxviLin {
         protected virtual PropertyChangedEventArgs GetPropertyChangedEventArgs(
             string propertyName)
         {
-            PropertyChangedEventArgs _event;
+            PropertyChangedEventArgs args;
             lock (_syncObject)
             {
-                if (!_eventArgCache.TryGetValue(propertyName, out _event))
+                if (!_eventArgCache.TryGetValue(propertyName, out args))
                 {
-                    _event = new PropertyChangedEventArgs(propertyName);
-                    _eventArgCache.Add(propertyName, _event);
+                    args = new PropertyChangedEventArgs(propertyName);
+                    _eventArgCache.Add(propertyName, args);
                 }
             }
 
-            return _event;
+            return args;
         }
 
         protected virtual void AfterPropertyChanged(string propertyName)
