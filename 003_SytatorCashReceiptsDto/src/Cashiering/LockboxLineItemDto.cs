@@ -32,7 +32,7 @@ namespace Sytator.CashReceipts.Dto.Cashiering
                     ReceiptBatchId = batchId,
                     RegisterId = registerId,
                     ReceiptDate = PayDate,
-                    ReceiptStatusTypeId = 0,
+                    ReceiptStatusTypeId = (int)ReceiptMasterStatusType.Finalized,
                     Total = Amount
                 },
                 LineItems = new List<ReceiptLineItemDto>(){

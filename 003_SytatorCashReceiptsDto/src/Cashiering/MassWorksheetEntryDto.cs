@@ -32,7 +32,7 @@ namespace Sytator.CashReceipts.Dto.Cashiering
                     ReceiptBatchId = batchId,
                     RegisterId = registerId,
                     ReceiptDate = ReceiptDate ?? DateTime.UtcNow,
-                    ReceiptStatusTypeId = 0,
+                    ReceiptStatusTypeId = (int)ReceiptMasterStatusType.Finalized,
                     Total = Total,
                     PayerName = PayerName
                 },

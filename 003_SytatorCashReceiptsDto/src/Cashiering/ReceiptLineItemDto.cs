@@ -34,10 +34,10 @@ namespace Sytator.CashReceipts.Dto.Cashiering
         public bool IsTaxable { get; set; }
 
         /// <summary>
-        /// Ids 1 and 2 match ChargeEnumType.Misc and ChargeEnumType.Tax. Id 0 is an ordinary
+        /// True for the Misc and Tax charge types. Id 0 (ChargeEnumType.Charge) is an ordinary
         /// Charge.
         /// </summary>
-        public bool IsMiscOrTaxCharge() { return ChargeTypeId == 1 || ChargeTypeId == 2; }
+        public bool IsMiscOrTaxCharge() { return ChargeTypeId == (int)ChargeEnumType.Misc || ChargeTypeId == (int)ChargeEnumType.Tax; }
 
         /// <summary>
         /// These flags record posting to the source system and to finance separately, so a line can
