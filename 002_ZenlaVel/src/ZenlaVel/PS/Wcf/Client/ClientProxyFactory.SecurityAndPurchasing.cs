@@ -282,7 +282,7 @@ namespace ZenlaVel.PS.Wcf.Client
 
         /// <summary>
         /// Builds a LicenseServicesClient. The steps match CreateAuthorizeClient except for the
-        /// ILicenseServices contract in the address.
+        /// ILicenseServices contract in the address and a fixed 10-minute call limit.
         /// </summary>
         public static LicenseServicesClient CreateLicenseServicesClient(string host, int? port, bool useSSL, TimeSpan timeout)
         {
